@@ -1,0 +1,9 @@
+namespace privaza
+{
+    partial class 紫微斗數排盤
+    {
+        private void InitializeComponent()
+        {
+        }
+    }
+}

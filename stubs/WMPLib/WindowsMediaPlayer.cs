@@ -1,0 +1,41 @@
+// Stand-in for Windows Media Player's ActiveX control: it takes the URL to play and shows which
+// URL it plays. It decodes no video.
+using System.Drawing;
+using System.Windows.Forms;
+
+namespace WMPLib
+{
+    public enum WMPPlayState
+    {
+        wmppsUndefined = 0,
+        wmppsPlaying = 3,
+    }
+}
+
+namespace AxWMPLib
+{
+    public class AxWindowsMediaPlayer : Label
+    {
+        private string url = "";
+
+        public AxWindowsMediaPlayer()
+        {
+            BackColor = Color.Black;
+            ForeColor = Color.White;
+            TextAlign = ContentAlignment.MiddleCenter;
+        }
+
+        public string URL
+        {
+            get { return url; }
+            set
+            {
+                url = value ?? "";
+                Text = url;
+                playState = url == "" ? WMPLib.WMPPlayState.wmppsUndefined : WMPLib.WMPPlayState.wmppsPlaying;
+            }
+        }
+
+        public WMPLib.WMPPlayState playState { get; private set; }
+    }
+}
