@@ -762,7 +762,7 @@ namespace privaza
             Button_波浪理論.BackColor = Color.SlateGray;
             Button_波浪理論.Enabled = false;
             Button_波浪理論.Font = new Font("微軟正黑體", 9F, FontStyle.Regular, GraphicsUnit.Point, ((byte)(136)));
-            Button_波浪理論.ForeColor = Color.Transparent;
+            Button_波浪理論.ForeColor = Color.White;
             Button_波浪理論.Location = new Point(780, 10);
             Button_波浪理論.Name = "Button_波浪理論";
             Button_波浪理論.Size = new Size(75, 40);
@@ -776,7 +776,7 @@ namespace privaza
             Button_江恩理論.BackColor = Color.SlateGray;
             Button_江恩理論.Enabled = false;
             Button_江恩理論.Font = new Font("微軟正黑體", 9F, FontStyle.Regular, GraphicsUnit.Point, ((byte)(136)));
-            Button_江恩理論.ForeColor = Color.Transparent;
+            Button_江恩理論.ForeColor = Color.White;
             Button_江恩理論.Location = new Point(706, 10);
             Button_江恩理論.Name = "Button_江恩理論";
             Button_江恩理論.Size = new Size(75, 40);
@@ -789,7 +789,7 @@ namespace privaza
             // 
             LabelPost.BackColor = Color.Transparent;
             LabelPost.Font = new Font("微軟正黑體", 11.25F, FontStyle.Regular, GraphicsUnit.Point, ((byte)(136)));
-            LabelPost.ForeColor = Color.Transparent;
+            LabelPost.ForeColor = Color.White;
             LabelPost.Location = new Point(1400, 0);
             LabelPost.Name = "LabelPost";
             LabelPost.Size = new Size(518, 100);
@@ -819,7 +819,7 @@ namespace privaza
             Button_TX程式碼.BackColor = Color.SlateGray;
             Button_TX程式碼.Enabled = false;
             Button_TX程式碼.Font = new Font("微軟正黑體", 9F, FontStyle.Regular, GraphicsUnit.Point, ((byte)(136)));
-            Button_TX程式碼.ForeColor = Color.Transparent;
+            Button_TX程式碼.ForeColor = Color.White;
             Button_TX程式碼.Location = new Point(1076, 10);
             Button_TX程式碼.Name = "Button_TX程式碼";
             Button_TX程式碼.Size = new Size(75, 40);
@@ -833,7 +833,7 @@ namespace privaza
             Button_當沖訓練.BackColor = Color.SlateGray;
             Button_當沖訓練.Enabled = false;
             Button_當沖訓練.Font = new Font("微軟正黑體", 9F, FontStyle.Regular, GraphicsUnit.Point, ((byte)(136)));
-            Button_當沖訓練.ForeColor = Color.Transparent;
+            Button_當沖訓練.ForeColor = Color.White;
             Button_當沖訓練.Location = new Point(1002, 10);
             Button_當沖訓練.Name = "Button_當沖訓練";
             Button_當沖訓練.Size = new Size(75, 40);
@@ -864,7 +864,7 @@ namespace privaza
             Button_進階程式.BackColor = Color.SlateGray;
             Button_進階程式.Enabled = false;
             Button_進階程式.Font = new Font("微軟正黑體", 9F, FontStyle.Regular, GraphicsUnit.Point, ((byte)(136)));
-            Button_進階程式.ForeColor = Color.Transparent;
+            Button_進階程式.ForeColor = Color.White;
             Button_進階程式.Location = new Point(928, 10);
             Button_進階程式.Name = "Button_進階程式";
             Button_進階程式.Size = new Size(75, 40);
@@ -878,7 +878,7 @@ namespace privaza
             Button_初階程式.BackColor = Color.SlateGray;
             Button_初階程式.Enabled = false;
             Button_初階程式.Font = new Font("微軟正黑體", 9F, FontStyle.Regular, GraphicsUnit.Point, ((byte)(136)));
-            Button_初階程式.ForeColor = Color.Transparent;
+            Button_初階程式.ForeColor = Color.White;
             Button_初階程式.Location = new Point(854, 10);
             Button_初階程式.Name = "Button_初階程式";
             Button_初階程式.Size = new Size(75, 40);
@@ -892,7 +892,7 @@ namespace privaza
             Button_函數指標.BackColor = Color.SlateGray;
             Button_函數指標.Enabled = false;
             Button_函數指標.Font = new Font("微軟正黑體", 9F, FontStyle.Regular, GraphicsUnit.Point, ((byte)(136)));
-            Button_函數指標.ForeColor = Color.Transparent;
+            Button_函數指標.ForeColor = Color.White;
             Button_函數指標.Location = new Point(632, 10);
             Button_函數指標.Name = "Button_函數指標";
             Button_函數指標.Size = new Size(75, 40);
@@ -940,7 +940,7 @@ namespace privaza
             Button_盤勢實戰.BackColor = Color.SlateGray;
             Button_盤勢實戰.Enabled = false;
             Button_盤勢實戰.Font = new Font("微軟正黑體", 9F, FontStyle.Regular, GraphicsUnit.Point, ((byte)(136)));
-            Button_盤勢實戰.ForeColor = Color.Transparent;
+            Button_盤勢實戰.ForeColor = Color.White;
             Button_盤勢實戰.Location = new Point(558, 10);
             Button_盤勢實戰.Name = "Button_盤勢實戰";
             Button_盤勢實戰.Size = new Size(75, 40);
@@ -971,7 +971,7 @@ namespace privaza
             Button_選擇權.BackColor = Color.SlateGray;
             Button_選擇權.Enabled = false;
             Button_選擇權.Font = new Font("微軟正黑體", 9F, FontStyle.Regular, GraphicsUnit.Point, ((byte)(136)));
-            Button_選擇權.ForeColor = Color.Transparent;
+            Button_選擇權.ForeColor = Color.White;
             Button_選擇權.Location = new Point(484, 10);
             Button_選擇權.Name = "Button_選擇權";
             Button_選擇權.Size = new Size(75, 40);
@@ -1002,7 +1002,7 @@ namespace privaza
             Button_技術分析.BackColor = Color.SlateGray;
             Button_技術分析.Enabled = false;
             Button_技術分析.Font = new Font("微軟正黑體", 9F, FontStyle.Regular, GraphicsUnit.Point, ((byte)(136)));
-            Button_技術分析.ForeColor = Color.Transparent;
+            Button_技術分析.ForeColor = Color.White;
             Button_技術分析.Location = new Point(410, 10);
             Button_技術分析.Name = "Button_技術分析";
             Button_技術分析.Size = new Size(75, 40);
