@@ -29,5 +29,48 @@ namespace privaza.Tests
                 home.Dispose();
             }
         }
+
+        [Fact]
+        public void ToolTipsFollowTheScript()
+        {
+            var home = MessageTWTests.OpenHome();
+            try
+            {
+                var key = Dialogs.Find<Button>(home, "Button_金鑰");
+                var tip = (ToolTip)typeof(Home).GetField("ToolTip", System.Reflection.BindingFlags.Instance | System.Reflection.BindingFlags.NonPublic).GetValue(home);
+                Dialogs.Invoke(home, "Control_MouseEnter", key);
+                Assert.Equal("顯示電腦編碼", tip.GetToolTip(key));
+                Properties.Settings.Default.TWCN = false;
+                Dialogs.Invoke(home, "Control_MouseEnter", key);
+                Assert.Equal("显示电脑编码", tip.GetToolTip(key));
+            }
+            finally
+            {
+                Properties.Settings.Default.TWCN = true;
+                home.Dispose();
+            }
+        }
+
+        [Fact]
+        public void RosterEncryptionWritesTheCipheredRoster()
+        {
+            const string roster = "[姓名]王小明[姓名][權限]全系列[權限]";
+            File.WriteAllText("會員名冊原始稿.txt", roster);
+            var home = MessageTWTests.OpenHome();
+            try
+            {
+                var notices = Dialogs.Answer(() => Dialogs.Invoke(home, "會員名冊加密_Click"));
+                Assert.Single(notices);
+                string cipher = File.ReadAllText("會員名冊.txt");
+                Assert.DoesNotContain("王小明", cipher);
+                Assert.Equal(roster, Tool.StringEncrypt.AesDecryptBase64(cipher, "YOUR_ROSTER_KEY"));
+            }
+            finally
+            {
+                home.Dispose();
+                File.Delete("會員名冊原始稿.txt");
+                File.Delete("會員名冊.txt");
+            }
+        }
     }
 }

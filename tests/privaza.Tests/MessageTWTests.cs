@@ -1,60 +1,80 @@
+using System;
 using System.Linq;
 using System.Windows.Forms;
 using Xunit;
 
 namespace privaza.Tests
 {
+    /// <summary>MessageTW's three actions, reached through the Home buttons that ask them.</summary>
     public class MessageTWTests
     {
-        /// <summary>Shows the message, clicks the button and tells whether the second button showed.</summary>
-        private static Form Show(string message, string button, out bool secondShown)
+        internal static Home OpenHome()
         {
-            Properties.Settings.Default.MessageTW = message;
+            var home = new Home();
+            Dialogs.Answer(() => home.Show());
+            return home;
+        }
+
+        /// <summary>Clicks a Home button, then the given button of the MessageTW it opens.</summary>
+        private static Form Ask(Home home, string homeButton, string answer, out bool secondShown)
+        {
             bool shown = false;
-            var form = Dialogs.Answer(() => new MessageTW().ShowDialog(), dialog =>
+            var form = Dialogs.Answer(() => Dialogs.Find<Button>(home, homeButton).PerformClick(), dialog =>
             {
                 shown = Dialogs.Find<Button>(dialog, "Button_第二").Visible;
-                Dialogs.Find<Button>(dialog, button).PerformClick();
+                Dialogs.Find<Button>(dialog, answer).PerformClick();
             }).Single();
             secondShown = shown;
             return form;
         }
 
         [Fact]
-        public void NoticeShowsItsTextsAndOnlyCloses()
+        public void GuestNoticeShowsItsTextsAndOnlyCloses()
         {
             Properties.Settings.Default.TWCN = true;
-            var form = Show("1|遊客身份|您尚未登入學員系統|確定||訊息告知", "Button_第一", out bool secondShown);
-            Assert.Equal("遊客身份", Dialogs.Find<Label>(form, "Label_標題").Text);
-            Assert.Equal("您尚未登入學員系統", Dialogs.Find<Label>(form, "Label_訊息").Text);
-            Assert.Equal("確定", Dialogs.Find<Button>(form, "Button_第一").Text);
-            Assert.False(secondShown);
-            Assert.True(Properties.Settings.Default.TWCN);
+            var home = OpenHome();
+            try
+            {
+                var form = Ask(home, "Button_我的資訊", "Button_第一", out bool secondShown);
+                Assert.IsType<MessageTW>(form);
+                Assert.Equal("遊客身份", Dialogs.Find<Label>(form, "Label_標題").Text);
+                Assert.StartsWith("您尚未登入學員系統\r\n", Dialogs.Find<Label>(form, "Label_訊息").Text);
+                Assert.Equal("確定", Dialogs.Find<Button>(form, "Button_第一").Text);
+                Assert.False(secondShown);
+                Assert.True(home.Visible);
+                Assert.True(Properties.Settings.Default.TWCN);
+            }
+            finally
+            {
+                home.Dispose();
+            }
         }
 
         [Fact]
         public void SwitchFlipsTheScriptSavesAndRestartsOnlyOnTheFirstButton()
         {
             int restarts = 0;
-            var restart = MessageTW.Restart;
+            Action restart = MessageTW.Restart;
             MessageTW.Restart = () => restarts++;
+            Properties.Settings.Default.TWCN = true;
+            Properties.Settings.Default.Save();
+            var home = OpenHome();
             try
             {
-                Properties.Settings.Default.TWCN = true;
-                Properties.Settings.Default.Save();
-                const string ask = "3|切換簡體|是否確定要切換簡體版？|確定切換|取消操作|切換繁簡體";
-                Show(ask, "Button_第二", out bool secondShown);
+                var form = Ask(home, "Button_繁簡", "Button_第二", out bool secondShown);
+                Assert.Equal("切換簡體", Dialogs.Find<Label>(form, "Label_標題").Text);
                 Assert.True(secondShown);
                 Assert.True(Properties.Settings.Default.TWCN);
                 Assert.Equal(0, restarts);
 
-                Show(ask, "Button_第一", out _);
+                Ask(home, "Button_繁簡", "Button_第一", out _);
                 Properties.Settings.Default.Reload();
                 Assert.False(Properties.Settings.Default.TWCN);
                 Assert.Equal(1, restarts);
             }
             finally
             {
+                home.Dispose();
                 MessageTW.Restart = restart;
                 Properties.Settings.Default.TWCN = true;
                 Properties.Settings.Default.Save();
@@ -64,12 +84,11 @@ namespace privaza.Tests
         [Fact]
         public void CloseSystemEndsTheProgram()
         {
-            var main = new Form();
-            main.Show();
-            Show("3|執行確認|是否確定要關閉系統？|確定關閉|取消操作|關閉系統", "Button_第一", out _);
+            var home = OpenHome();
+            Ask(home, "Button_關閉系統", "Button_第一", out _);
             Application.DoEvents();
-            Assert.False(main.Visible);
-            main.Dispose();
+            Assert.False(home.Visible);
+            home.Dispose();
         }
     }
 }
