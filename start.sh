@@ -9,7 +9,7 @@ dotnet build "$here/src/privaza.csproj" -nologo -v q
 python3 "$here/stubs/server/server.py" "$port" &
 server=$!
 trap 'kill $server' EXIT
-export http_proxy=http://127.0.0.1:$port MONO_IOMAP=all
+export http_proxy=http://127.0.0.1:$port MONO_IOMAP=all FONTCONFIG_FILE="$here/fonts.conf"
 export XDG_DATA_HOME=${XDG_DATA_HOME:-$here/.run/data}
 mkdir -p "$XDG_DATA_HOME"
 cd "$here/src/bin/Debug/net48"

@@ -8,7 +8,7 @@ dotnet build "$here/tests/privaza.Tests/privaza.Tests.csproj" -nologo -v q
 python3 "$here/stubs/server/server.py" "$port" &
 server=$!
 trap 'kill $server' EXIT
-export http_proxy=http://127.0.0.1:$port MONO_IOMAP=all
+export http_proxy=http://127.0.0.1:$port MONO_IOMAP=all FONTCONFIG_FILE="$here/fonts.conf"
 export XDG_DATA_HOME=$(mktemp -d)
 bin="$here/tests/privaza.Tests/bin/Debug/net48"
 cd "$bin"
