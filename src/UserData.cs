@@ -1,5 +1,6 @@
 using System;
 using System.Drawing;
+using System.Linq;
 using System.Windows.Forms;
 
 namespace privaza
@@ -11,7 +12,6 @@ namespace privaza
     public class UserData : Form
     {
         private Label Label_標題;
-        private Label Label_欄位;
         private Label Label_資料;
         private Button Button_關閉;
 
@@ -22,13 +22,16 @@ namespace privaza
 
         private void UserData_Load(object sender, EventArgs e)
         {
+            string 欄位 = "姓名|帳號|電話|代購額度|權限|推廣員";
             if (!Properties.Settings.Default.TWCN)
             {
                 Label_標題.Text = Tool.ToSimplified(Label_標題.Text);
-                Label_欄位.Text = Tool.ToSimplified(Label_欄位.Text);
+                欄位 = Tool.ToSimplified(欄位);
                 Button_關閉.Text = Tool.ToSimplified(Button_關閉.Text);
             }
-            Label_資料.Text = Properties.Settings.Default.姓名 + "\r\n\r\n" + Properties.Settings.Default.帳號 + "\r\n\r\n" + Properties.Settings.Default.電話 + "\r\n\r\n" + Properties.Settings.Default.代購額度 + "\r\n\r\n" + Properties.Settings.Default.權限 + "\r\n\r\n" + Properties.Settings.Default.推廣員;
+            string[] 名稱 = 欄位.Split('|');
+            string[] 資料 = { Properties.Settings.Default.姓名, Properties.Settings.Default.帳號, Properties.Settings.Default.電話, Properties.Settings.Default.代購額度, Properties.Settings.Default.權限, Properties.Settings.Default.推廣員 };
+            Label_資料.Text = string.Join("\r\n\r\n", 名稱.Select((名, i) => 名 + "：" + 資料[i]));
         }
 
         private void Button_關閉_Click(object sender, EventArgs e)
@@ -39,7 +42,6 @@ namespace privaza
         private void InitializeComponent()
         {
             Label_標題 = new Label();
-            Label_欄位 = new Label();
             Label_資料 = new Label();
             Button_關閉 = new Button();
             SuspendLayout();
@@ -55,24 +57,14 @@ namespace privaza
             Label_標題.Text = "我的資訊";
             Label_標題.TextAlign = ContentAlignment.MiddleCenter;
             // 
-            // Label_欄位
-            // 
-            Label_欄位.Font = new Font("微軟正黑體", 11.25F, FontStyle.Regular, GraphicsUnit.Point, ((byte)(136)));
-            Label_欄位.ForeColor = Color.White;
-            Label_欄位.Location = new Point(20, 50);
-            Label_欄位.Name = "Label_欄位";
-            Label_欄位.Size = new Size(100, 210);
-            Label_欄位.TabIndex = 1;
-            Label_欄位.Text = "姓名\r\n\r\n帳號\r\n\r\n電話\r\n\r\n代購額度\r\n\r\n權限\r\n\r\n推廣員";
-            // 
             // Label_資料
             // 
             Label_資料.Font = new Font("微軟正黑體", 11.25F, FontStyle.Regular, GraphicsUnit.Point, ((byte)(136)));
             Label_資料.ForeColor = Color.White;
-            Label_資料.Location = new Point(120, 50);
+            Label_資料.Location = new Point(20, 50);
             Label_資料.Name = "Label_資料";
-            Label_資料.Size = new Size(260, 210);
-            Label_資料.TabIndex = 2;
+            Label_資料.Size = new Size(360, 210);
+            Label_資料.TabIndex = 1;
             // 
             // Button_關閉
             // 
@@ -83,7 +75,7 @@ namespace privaza
             Button_關閉.Location = new Point(115, 270);
             Button_關閉.Name = "Button_關閉";
             Button_關閉.Size = new Size(170, 40);
-            Button_關閉.TabIndex = 3;
+            Button_關閉.TabIndex = 2;
             Button_關閉.Text = "關閉";
             Button_關閉.Click += new EventHandler(Button_關閉_Click);
             // 
@@ -92,7 +84,6 @@ namespace privaza
             BackColor = Color.SteelBlue;
             ClientSize = new Size(400, 330);
             Controls.Add(Label_標題);
-            Controls.Add(Label_欄位);
             Controls.Add(Label_資料);
             Controls.Add(Button_關閉);
             FormBorderStyle = FormBorderStyle.None;

@@ -49,7 +49,7 @@ namespace privaza.Tests
                 設定.姓名 = "王小明"; 設定.帳號 = "A001"; 設定.電話 = "0912345678";
                 設定.代購額度 = "50000"; 設定.權限 = "全系列股東"; 設定.推廣員 = "陳推廣";
                 var form = Assert.IsType<UserData>(按(home, "Button_我的資訊"));
-                Assert.Equal("王小明\r\n\r\nA001\r\n\r\n0912345678\r\n\r\n50000\r\n\r\n全系列股東\r\n\r\n陳推廣", Dialogs.Find<Label>(form, "Label_資料").Text);
+                Assert.Equal("姓名：王小明\r\n\r\n帳號：A001\r\n\r\n電話：0912345678\r\n\r\n代購額度：50000\r\n\r\n權限：全系列股東\r\n\r\n推廣員：陳推廣", Dialogs.Find<Label>(form, "Label_資料").Text);
             });
         }
 
