@@ -57,8 +57,8 @@ namespace privaza
             {
                 decimal 漲跌 = 單位價格 * 時間 * 角度[i, 0] / 角度[i, 1];
                 ListViewItem 項目 = new ListViewItem(角度[i, 0] + "×" + 角度[i, 1]);
-                項目.SubItems.Add(Math.Round(樞紐 + 漲跌, 2).ToString("0.##"));
-                項目.SubItems.Add(Math.Round(樞紐 - 漲跌, 2).ToString("0.##"));
+                項目.SubItems.Add(Math.Round(樞紐 + 漲跌, 2, MidpointRounding.AwayFromZero).ToString("0.##"));
+                項目.SubItems.Add(Math.Round(樞紐 - 漲跌, 2, MidpointRounding.AwayFromZero).ToString("0.##"));
                 ListView_角度.Items.Add(項目);
             }
         }
