@@ -182,17 +182,7 @@ namespace privaza
                 string text4 = "";
                 string text5 = "";
                 string text6 = "";
-                foreach (ManagementObject item in from ManagementObject x in new ManagementClass("Win32_Processor").GetInstances()
-                                                  select x)
-                {
-                    text = item.Properties["ProcessorId"].Value.ToString();
-                    break;
-                }
-                foreach (ManagementObject instance in new ManagementClass("Win32_DiskDrive").GetInstances())
-                {
-                    text3 = (string)instance.Properties["Model"].Value;
-                }
-                text4 = text + "*" + text3;
+                text4 = Key.電腦編碼();
                 WebClient webClient3 = new WebClient();
                 string text7 = webClient3.DownloadString("http://academy.example/privaza/會員名冊.txt");
                 text7 = Tool.StringEncrypt.AesDecryptBase64(text7, "");

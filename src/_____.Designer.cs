@@ -29,7 +29,7 @@ namespace privaza
             this.Button_Close.FlatAppearance.MouseOverBackColor = System.Drawing.Color.SteelBlue;
             this.Button_Close.FlatStyle = System.Windows.Forms.FlatStyle.Flat;
             this.Button_Close.Font = new System.Drawing.Font("微軟正黑體", 11.25F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(136)));
-            this.Button_Close.ForeColor = System.Drawing.Color.Transparent;
+            this.Button_Close.ForeColor = System.Drawing.Color.White;
             this.Button_Close.Location = new System.Drawing.Point(0, 560);
             this.Button_Close.Name = "Button_Close";
             this.Button_Close.Size = new System.Drawing.Size(350, 40);

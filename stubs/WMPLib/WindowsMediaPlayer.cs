@@ -5,10 +5,10 @@ using System.Windows.Forms;
 
 namespace WMPLib
 {
+    // The program only names this namespace (using WMPLib;): one type keeps it in being.
     public enum WMPPlayState
     {
         wmppsUndefined = 0,
-        wmppsPlaying = 3,
     }
 }
 
@@ -32,10 +32,7 @@ namespace AxWMPLib
             {
                 url = value ?? "";
                 Text = url;
-                playState = url == "" ? WMPLib.WMPPlayState.wmppsUndefined : WMPLib.WMPPlayState.wmppsPlaying;
             }
         }
-
-        public WMPLib.WMPPlayState playState { get; private set; }
     }
 }
