@@ -94,7 +94,7 @@ namespace privaza
                 // onward.
                 if (day <= 5)
                     月支藏干 = "辛";
-                else if (day >= 6 & day <= 10)
+                else if (day >= 6 & day <= 15)
                     月支藏干 = "癸";
                 else
                     月支藏干 = "己";
@@ -489,6 +489,40 @@ namespace privaza
 
             // An empty string here means 月支 held no recognised branch.
             return 月支藏干;
+        }
+
+        /// <summary>
+        /// The solar month of a yyyyMMdd date counted from 寅: 立春 opens month 1, 驚蟄 month 2, …
+        /// 大雪 month 11 and 小寒 month 12. A term's own day belongs to the month it opens.
+        /// </summary>
+        private int 命宮節氣(int yyyyMMdd)
+        {
+            DateTime 日期 = new DateTime(yyyyMMdd / 10000, yyyyMMdd / 100 % 100, yyyyMMdd % 100);
+            int 月 = 11;
+            for (int n = 0; n < 12 && 日期 >= Tool.節氣(日期.Year, n).Date; n++)
+                月 = n == 0 ? 12 : n;
+            return 月;
+        }
+
+        /// <summary>
+        /// The days from a yyyyMMdd birth date to the 節 bounding its solar month: the next one when
+        /// the luck periods run forward (yang year stem and male, or yin year stem and female), the
+        /// previous one otherwise.
+        /// </summary>
+        private int 起運年齡(int yyyyMMdd)
+        {
+            DateTime 日期 = new DateTime(yyyyMMdd / 10000, yyyyMMdd / 100 % 100, yyyyMMdd % 100);
+            DateTime 前節 = Tool.節氣(日期.Year - 1, 11).Date, 後節 = Tool.節氣(日期.Year + 1, 0).Date;
+            for (int n = 0; n < 12; n++)
+            {
+                DateTime 節 = Tool.節氣(日期.Year, n).Date;
+                if (節 <= 日期) 前節 = 節;
+                else if (節 < 後節) 後節 = 節;
+            }
+            string 干 = Tool.GetYearSix(yyyyMMdd).Substring(0, 1);
+            if ("甲丙戊庚壬".IndexOf(干) > -1 & Radio男.Checked | "乙丁己辛癸".IndexOf(干) > -1 & Radio女.Checked)
+                return (後節 - 日期).Days;
+            return (日期 - 前節).Days;
         }
     }
 }
