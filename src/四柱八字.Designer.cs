@@ -233,13 +233,13 @@ namespace privaza
             Panel_Top.Controls.Add(Button_批命);
             Panel_Top.Controls.Add(Button_加入名冊);
             Panel_Top.Controls.Add(Button_名冊);
-            Panel_Top.Controls.Add(LabelTitle1);
             Panel_Top.Controls.Add(Radio女);
             Panel_Top.Controls.Add(Radio男);
             Panel_Top.Controls.Add(DateTimePicker1);
             Panel_Top.Controls.Add(ComboBox時辰);
             Panel_Top.Controls.Add(TextBox姓名);
             Panel_Top.Controls.Add(Button_資料生成);
+            Panel_Top.Controls.Add(LabelTitle1);
             Panel_Top.BackColor = Color.SteelBlue;
             Panel_Top.Location = new Point(0, 0);
             Panel_Top.Name = "Panel_Top";
@@ -495,9 +495,9 @@ namespace privaza
             // pictureBox_B3
             // 
             pictureBox_B3.BackColor = Color.SaddleBrown;
-            pictureBox_B3.Location = new Point(0, 265);
+            pictureBox_B3.Location = new Point(61, 265);
             pictureBox_B3.Name = "pictureBox_B3";
-            pictureBox_B3.Size = new Size(430, 1);
+            pictureBox_B3.Size = new Size(369, 1);
             // 
             // label_藏干
             // 
@@ -1512,9 +1512,9 @@ namespace privaza
             // pictureBox_D3
             // 
             pictureBox_D3.BackColor = Color.SaddleBrown;
-            pictureBox_D3.Location = new Point(0, 135);
+            pictureBox_D3.Location = new Point(81, 135);
             pictureBox_D3.Name = "pictureBox_D3";
-            pictureBox_D3.Size = new Size(760, 1);
+            pictureBox_D3.Size = new Size(679, 1);
             // 
             // label_大限藏干
             // 
@@ -1934,8 +1934,7 @@ namespace privaza
             // 
             // 四柱八字
             // 
-            AutoScaleDimensions = new SizeF(6F, 12F);
-            AutoScaleMode = AutoScaleMode.Font;
+            AutoScaleMode = AutoScaleMode.None;
             BackColor = Color.White;
             ClientSize = new Size(1920, 980);
             Controls.Add(Panel_流年);
