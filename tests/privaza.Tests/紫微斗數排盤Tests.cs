@@ -1,0 +1,196 @@
+using System;
+using System.IO;
+using System.Linq;
+using System.Windows.Forms;
+using Xunit;
+
+namespace privaza.Tests
+{
+    public class 紫微斗數排盤Tests
+    {
+        /// <summary>The window shown (Load has run) and filled with one birth, 1990-05-07 卯時, male.</summary>
+        private static 紫微斗數排盤 Open(string name = "王小明")
+        {
+            var form = new 紫微斗數排盤();
+            form.Show();
+            Dialogs.Find<TextBox>(form, "TextBox姓名").Text = name;
+            Dialogs.Find<RadioButton>(form, "Radio男").Checked = true;
+            Dialogs.Find<DateTimePicker>(form, "DateTimePicker1").Value = new DateTime(1990, 5, 7);
+            Dialogs.Find<DateTimePicker>(form, "DateTimePicker2").Value = new DateTime(2026, 12, 14);
+            Dialogs.Find<ComboBox>(form, "ComboBox時辰").SelectedIndex = 3;
+            return form;
+        }
+
+        private static T Field<T>(object form, string name)
+        {
+            return (T)typeof(紫微斗數排盤).GetField(name, System.Reflection.BindingFlags.Instance | System.Reflection.BindingFlags.NonPublic).GetValue(form);
+        }
+
+        private static string Shown(紫微斗數排盤 form)
+        {
+            return string.Concat(Dialogs.Find<Panel>(form, "PanelShow").Controls.Cast<Control>().Select(c => c.Text));
+        }
+
+        [Fact]
+        public void 資料生成FillsTheTitleLinesAndEnablesTheCharts()
+        {
+            using (var form = Open())
+            {
+                Assert.False(Dialogs.Find<Button>(form, "本命盤").Enabled);
+                Dialogs.Find<Button>(form, "Button_資料生成").PerformClick();
+                Assert.StartsWith("中曆：1990年\u30004月\u300013日", Dialogs.Find<Label>(form, "LabelTitle2").Text);
+                Assert.Contains("八字：庚午．辛巳．壬申．癸卯", Dialogs.Find<Label>(form, "LabelTitle2").Text);
+                Assert.Contains("生肖：馬年生", Dialogs.Find<Label>(form, "LabelTitle2").Text);
+                Assert.EndsWith("甲子：丙午年庚子月壬戌日", Dialogs.Find<Label>(form, "LabelTitle3").Text);
+                Assert.Equal("五行：戊寅城頭土\u3000\u3000\u3000陰陽：陽男\u3000\u3000\u3000命主：祿存\u3000\u3000\u3000身主：火星", Dialogs.Find<Label>(form, "LabelTitle4").Text);
+                Assert.True(new[] { "本命盤", "大限盤", "小限盤", "流年盤", "流月盤", "流日盤" }.All(b => Dialogs.Find<Button>(form, b).Enabled));
+            }
+        }
+
+        /// <summary>The text of a MessageBox (Mono shows it as a modal form that paints its text).</summary>
+        private static string MessageText(Form box)
+        {
+            return (string)box.GetType().GetField("msgbox_text", System.Reflection.BindingFlags.Instance | System.Reflection.BindingFlags.NonPublic).GetValue(box);
+        }
+
+        [Fact]
+        public void 資料生成WithoutANameShowsTheErrorAndLeavesTheChartsOff()
+        {
+            using (var form = Open(" "))
+            {
+                var shown = Dialogs.Answer(() => Dialogs.Find<Button>(form, "Button_資料生成").PerformClick());
+                Assert.Equal("資料填寫錯誤\r\n\r\n姓名或生辰未指定填寫", MessageText(shown.Single()));
+                Assert.False(Dialogs.Find<Button>(form, "本命盤").Enabled);
+                Assert.False(Dialogs.Find<Button>(form, "Button_批命").Visible);
+            }
+        }
+
+        [Fact]
+        public void EachChartLaysTheStarsIntoTheTwelvePalaces()
+        {
+            using (var form = Open())
+            {
+                Dialogs.Find<Button>(form, "Button_資料生成").PerformClick();
+                var palaces = Field<Panel[]>(form, "Panel區域");
+                var stars = Field<Button[]>(form, "Buttons星曜");
+                foreach (var (chart, mark) in new[] { ("本命盤", "本命宮"), ("大限盤", "大限命"), ("小限盤", "小限命"), ("流年盤", "流年命"), ("流月盤", "流月命"), ("流日盤", "流日命") })
+                {
+                    Dialogs.Find<Button>(form, chart).PerformClick();
+                    var names = Field<Label[]>(form, "Label宮桓").Skip(1).Select(l => l.Text).ToList();
+                    Assert.Equal(12, names.Distinct().Count());
+                    Assert.Single(names, n => n.StartsWith(mark));
+                    Assert.All(stars.Skip(1), s => Assert.Contains(s, palaces.Skip(1).SelectMany(p => p.Controls.Cast<Control>())));
+                }
+            }
+        }
+
+        [Fact]
+        public void AStarButtonShowsItsExplanation()
+        {
+            using (var form = Open())
+            {
+                Dialogs.Find<Button>(form, "Button_資料生成").PerformClick();
+                Dialogs.Find<Button>(form, "本命盤").PerformClick();
+                Field<Button[]>(form, "Buttons星曜")[1].PerformClick();
+                Assert.StartsWith("［紫微］甲級星．五行陰土．化氣為尊", Shown(form));
+            }
+        }
+
+        [Fact]
+        public void TheRosterKeepsTheNameAndItsButtonRegeneratesTheChart()
+        {
+            File.Delete("生辰名冊.txt");
+            try
+            {
+                using (var form = Open())
+                {
+                    var shown = Dialogs.Answer(() => Dialogs.Find<Button>(form, "Button_加入名冊").PerformClick());
+                    Assert.Equal("生辰名冊添增完成", MessageText(shown.Single()));
+                    Dialogs.Find<Button>(form, "Button_資料生成").PerformClick();
+                    string title2 = Dialogs.Find<Label>(form, "LabelTitle2").Text, title4 = Dialogs.Find<Label>(form, "LabelTitle4").Text;
+                    Dialogs.Find<TextBox>(form, "TextBox姓名").Text = "別人";
+                    Dialogs.Find<RadioButton>(form, "Radio女").Checked = true;
+                    Dialogs.Find<DateTimePicker>(form, "DateTimePicker1").Value = new DateTime(2001, 1, 1);
+                    Dialogs.Find<ComboBox>(form, "ComboBox時辰").SelectedIndex = 0;
+                    Dialogs.Find<Button>(form, "Button_名冊").PerformClick();
+                    var names = Dialogs.Find<Panel>(form, "PanelShow").Controls.Cast<Button>().ToList();
+                    Assert.Equal(new[] { "王小明" }, names.Select(b => b.Text));
+                    names[0].PerformClick();
+                    Assert.Equal("王小明", Dialogs.Find<TextBox>(form, "TextBox姓名").Text);
+                    Assert.True(Dialogs.Find<RadioButton>(form, "Radio男").Checked);
+                    Assert.Equal(new DateTime(1990, 5, 7), Dialogs.Find<DateTimePicker>(form, "DateTimePicker1").Value.Date);
+                    Assert.Equal(title2, Dialogs.Find<Label>(form, "LabelTitle2").Text);
+                    Assert.Equal(title4, Dialogs.Find<Label>(form, "LabelTitle4").Text);
+                }
+            }
+            finally
+            {
+                File.Delete("生辰名冊.txt");
+            }
+        }
+
+        [Fact]
+        public void 畫面輸出SavesAPictureOfTheWindow()
+        {
+            string file = Path.Combine(Path.GetTempPath(), "紫微斗數排盤畫面.png");
+            File.Delete(file);
+            try
+            {
+                using (var form = Open())
+                {
+                    Dialogs.Answer(() => Dialogs.Find<Button>(form, "Button_畫面輸出").PerformClick(), dialog =>
+                    {
+                        Descendants(dialog).OfType<ComboBox>().Single(c => c.Text == "").Text = file;
+                        Descendants(dialog).OfType<Button>().Single(b => b.Text == "Save").PerformClick();
+                    });
+                    using (var image = System.Drawing.Image.FromFile(file))
+                        Assert.Equal(form.Size, image.Size);
+                }
+            }
+            finally
+            {
+                File.Delete(file);
+            }
+        }
+
+        private static System.Collections.Generic.IEnumerable<Control> Descendants(Control c)
+        {
+            return c.Controls.Cast<Control>().SelectMany(x => new[] { x }.Concat(Descendants(x)));
+        }
+
+        [Fact]
+        public void 關閉ClosesTheWindow()
+        {
+            var form = Open();
+            Dialogs.Find<Button>(form, "Button_關閉").PerformClick();
+            Assert.True(form.IsDisposed);
+        }
+
+        [Fact]
+        public void 批命ShowsTheBirthCheckAndWritesTheReadingOfEachPalace()
+        {
+            Properties.Settings.Default.權限 = "rennelio";
+            try
+            {
+                using (var form = Open())
+                {
+                    Dialogs.Find<Button>(form, "Button_資料生成").PerformClick();
+                    Dialogs.Find<Button>(form, "本命盤").PerformClick();
+                    Assert.True(Dialogs.Find<Button>(form, "Button_批命").Visible);
+                    Dialogs.Find<Button>(form, "Button_批命").PerformClick();
+                    Assert.NotEqual("", Shown(form));
+                    string reading = File.ReadAllText("王小明.txt", System.Text.Encoding.Unicode);
+                    var palaces = new[] { "命宮", "兄弟宮", "夫妻宮", "子女宮", "財帛宮", "疾厄宮", "遷移宮", "奴僕宮", "官祿宮", "田宅宮", "福德宮", "父母宮" };
+                    var lines = reading.Split('\n');
+                    Assert.Equal(palaces, lines.Where(l => palaces.Contains(l)));
+                    Assert.Contains(lines, l => l.Contains("［"));
+                }
+            }
+            finally
+            {
+                Properties.Settings.Default.權限 = "";
+                File.Delete("王小明.txt");
+            }
+        }
+    }
+}
