@@ -177,8 +177,6 @@ namespace privaza
             }
             try
             {
-                string text = "";
-                string text3 = "";
                 string text4 = "";
                 string text5 = "";
                 string text6 = "";
