@@ -2,6 +2,7 @@
 // Win32_Processor.ProcessorId and Win32_DiskDrive.Model, from this machine's /proc and /sys.
 using System.Collections;
 using System.Collections.Generic;
+using System.Globalization;
 using System.IO;
 using System.Linq;
 
@@ -31,7 +32,8 @@ namespace System.Management
             return new ManagementObjectCollection(list);
         }
 
-        // The CPU's identity as /proc/cpuinfo gives it: vendor, family, model and stepping in hex.
+        // The CPU's identity as /proc/cpuinfo gives it, in hex: on x86 vendor, family, model and
+        // stepping; on Arm "ARM" with implementer, variant, part and revision.
         private static string ProcessorId()
         {
             var info = new Dictionary<string, string>();
@@ -45,18 +47,26 @@ namespace System.Management
                     if (!info.ContainsKey(key)) info[key] = line.Substring(colon + 1).Trim();
                 }
             }
-            string Hex(string key) => info.TryGetValue(key, out string v) && int.TryParse(v, out int n) ? n.ToString("X2") : "00";
+            string Hex(string key) => info.TryGetValue(key, out string v) && (v.StartsWith("0x")
+                ? int.TryParse(v.Substring(2), NumberStyles.HexNumber, null, out int n) : int.TryParse(v, out n)) ? n.ToString("X2") : "00";
+            if (info.ContainsKey("CPU implementer"))
+                return "ARM" + Hex("CPU implementer") + Hex("CPU variant") + Hex("CPU part") + Hex("CPU revision");
             string vendor = info.TryGetValue("vendor_id", out string id) ? id : "Unknown";
             return vendor + Hex("cpu family") + Hex("model") + Hex("stepping");
         }
 
+        // Each disk's device/model; a virtio disk, which has none, gives its device/vendor and device/device.
         private static IEnumerable<string> DiskModels()
         {
             if (!Directory.Exists("/sys/block")) return new[] { "Unknown" };
+            string Read(string d, string name)
+            {
+                string file = Path.Combine(d, "device", name);
+                return File.Exists(file) ? File.ReadAllText(file).Trim() : null;
+            }
             var models = Directory.GetDirectories("/sys/block")
-                .Select(d => Path.Combine(d, "device", "model"))
-                .Where(File.Exists)
-                .Select(f => File.ReadAllText(f).Trim())
+                .Select(d => Read(d, "model") ?? (Read(d, "device") != null ? Read(d, "vendor") + ":" + Read(d, "device") : null))
+                .Where(m => m != null)
                 .ToList();
             return models.Count > 0 ? models : new List<string> { "Unknown" };
         }

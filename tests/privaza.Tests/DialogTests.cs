@@ -92,6 +92,7 @@ namespace privaza.Tests
             {
                 var box = Dialogs.Find<TextBox>(Assert.IsType<Key>(按(home, "Button_金鑰")), "TextBox_電腦編碼");
                 Assert.Equal(cpu + "*" + disk, box.Text);
+                Assert.DoesNotContain("Unknown", box.Text);
                 Assert.True(box.ReadOnly);
             });
         }
