@@ -91,14 +91,15 @@ namespace privaza
             saveDlg.Filter = "*.png|*.jpg";
             if (saveDlg.ShowDialog() == DialogResult.OK)
             {
-                // Pauses so the dialog has closed and the form has repainted before the screen is
+                // Pauses so the dialog has closed, then lets the form repaint before the screen is
                 // captured.
                 Thread.Sleep(1000);
+                Application.DoEvents();
                 Image image = new Bitmap(Width, Height);
                 Graphics g = Graphics.FromImage(image);
                 // Copies whatever is on screen at the form's location, so any window overlapping
                 // the form ends up in the image too.
-                g.CopyFromScreen(new Point(this.Location.X, this.Location.Y), new Point(this.Location.X, this.Location.Y), new Size(this.Width, this.Height));
+                g.CopyFromScreen(new Point(this.Location.X, this.Location.Y), new Point(0, 0), new Size(this.Width, this.Height));
                 IntPtr dc1 = g.GetHdc();
                 g.ReleaseHdc(dc1);
                 image.Save(saveDlg.FileName);

@@ -1,4 +1,5 @@
 using System;
+using System.Drawing;
 using System.IO;
 using System.Linq;
 using System.Windows.Forms;
@@ -143,8 +144,19 @@ namespace privaza.Tests
                         Descendants(dialog).OfType<ComboBox>().Single(c => c.Text == "").Text = file;
                         Descendants(dialog).OfType<Button>().Single(b => b.Text == "Save").PerformClick();
                     });
-                    using (var image = System.Drawing.Image.FromFile(file))
+                    // The picture is the window as the screen shows it, once repainted: from its
+                    // top row, and without the closed dialog.
+                    Application.DoEvents();
+                    using (var image = new Bitmap(file))
+                    using (var screen = new Bitmap(form.Width, form.Height))
+                    {
+                        using (var g = Graphics.FromImage(screen))
+                            g.CopyFromScreen(form.Location, Point.Empty, form.Size);
                         Assert.Equal(form.Size, image.Size);
+                        for (int y = 0; y < image.Height; y += 10)
+                            for (int x = 0; x < image.Width; x += 10)
+                                Assert.Equal(screen.GetPixel(x, y), image.GetPixel(x, y));
+                    }
                 }
             }
             finally
