@@ -95,7 +95,7 @@ namespace privaza
             return new DateTime(2000, 1, 1, 12, 0, 0).AddDays(jd - 2451545.0).AddHours(8);
         }
 
-        private static double 儒略日(DateTime utc)
+        internal static double 儒略日(DateTime utc)
         {
             return 2451545.0 + (utc - new DateTime(2000, 1, 1, 12, 0, 0)).TotalDays;
         }
@@ -104,7 +104,7 @@ namespace privaza
         /// The sun's apparent longitude in degrees on a Julian day, from the low-precision solar
         /// formula (good to about 0.01° for 1900–2100).
         /// </summary>
-        private static double 太陽黃經(double jd)
+        internal static double 太陽黃經(double jd)
         {
             double T = (jd - 2451545.0) / 36525;
             double rad = Math.PI / 180;

@@ -492,16 +492,18 @@ namespace privaza
         }
 
         /// <summary>
-        /// The solar month of a yyyyMMdd date counted from 寅: 立春 opens month 1, 驚蟄 month 2, …
-        /// 大雪 month 11 and 小寒 month 12. A term's own day belongs to the month it opens.
+        /// The 命宮 of a yyyyMMdd date and the hour in ComboBox時辰, as its slot counted from 寅 (1 = 寅
+        /// … 12 = 丑): the birth hour is put on the sun's palace and counted forward to 卯. The sun's
+        /// palace turns at each 中氣: 大寒 (300°) 子, 雨水 亥, 春分 戌 … 冬至 丑; a term's own day
+        /// belongs to the palace it opens, so the sun is taken at the day's end (China Standard Time).
         /// </summary>
         private int 命宮節氣(int yyyyMMdd)
         {
             DateTime 日期 = new DateTime(yyyyMMdd / 10000, yyyyMMdd / 100 % 100, yyyyMMdd % 100);
-            int 月 = 11;
-            for (int n = 0; n < 12 && 日期 >= Tool.節氣(日期.Year, n).Date; n++)
-                月 = n == 0 ? 12 : n;
-            return 月;
+            double 黃經 = Tool.太陽黃經(Tool.儒略日(日期.AddHours(16)));
+            int 太陽宮 = (12 - (int)((黃經 + 60) % 360 / 30)) % 12;
+            int 命宮 = (太陽宮 + 3 - ComboBox時辰.SelectedIndex + 12) % 12;
+            return (命宮 + 10) % 12 + 1;
         }
 
         /// <summary>

@@ -68,7 +68,7 @@ namespace privaza.Tests
                 // 2000-01-01 子時: 己卯 year, 丙子 month, 戊午 day, 壬子 hour.
                 Assert.Equal("己卯丙子戊午壬子", string.Concat(new[] { "年", "月", "日", "時" }.Select(p => Text(form, "label_" + p + "干") + Text(form, "label_" + p + "支"))));
                 Assert.Equal("順逆：陰男", Text(form, "Label_順逆"));
-                Assert.Equal("命宮：丙子", Text(form, "Label_命宮"));
+                Assert.Equal("命宮：戊辰", Text(form, "Label_命宮"));
                 Assert.Equal("胎元：丁卯", Text(form, "Label_胎元"));
                 Assert.Equal("正\n財", Text(form, "label_日主神"));
                 Assert.Equal("[年]城頭土", Text(form, "label_年納音"));
@@ -172,14 +172,30 @@ namespace privaza.Tests
         }
 
         [Fact]
-        public void 命宮節氣CountsTheSolarMonthFrom立春AndTurnsOnTheTermsDay()
+        public void 命宮節氣PutsTheHourOnTheSunsPalaceWhichTurnsOnThe中氣sDay()
         {
             using (var form = new 四柱八字())
             {
-                Assert.Equal(11, Call(form, "命宮節氣", 20000105));
-                Assert.Equal(12, Call(form, "命宮節氣", 20000106));
-                Assert.Equal(12, Call(form, "命宮節氣", 20000203));
-                Assert.Equal(1, Call(form, "命宮節氣", 20000204));
+                var 時辰 = (ComboBox)typeof(四柱八字).GetField("ComboBox時辰", BindingFlags.Instance | BindingFlags.NonPublic).GetValue(form);
+                // 2000-01-21 is 大寒: the sun leaves 丑 for 子. 子時 counted to 卯 lands on 辰 (slot 3), then 卯 (2).
+                時辰.SelectedIndex = 0;
+                Assert.Equal(3, Call(form, "命宮節氣", 20000120));
+                Assert.Equal(2, Call(form, "命宮節氣", 20000121));
+                // 卯時 lands on the sun's own palace, 子 (slot 11).
+                時辰.SelectedIndex = 3;
+                Assert.Equal(11, Call(form, "命宮節氣", 20000121));
+            }
+        }
+
+        [Fact]
+        public void 資料生成Takes命宮sStemFromTheYearStem()
+        {
+            Properties.Settings.Default.TWCN = true;
+            // 1984-02-05 午時: a 甲子 year, the sun in 子; 午 counted to 卯 lands on 酉, whose 甲-year stem is 癸.
+            using (var form = Filled("王小明", new DateTime(1984, 2, 5), 6, true))
+            {
+                Click(form, "Button_資料生成");
+                Assert.Equal("命宮：癸酉", Text(form, "Label_命宮"));
             }
         }
 
