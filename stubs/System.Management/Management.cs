@@ -65,7 +65,7 @@ namespace System.Management
                 return File.Exists(file) ? File.ReadAllText(file).Trim() : null;
             }
             var models = Directory.GetDirectories("/sys/block")
-                .Select(d => Read(d, "model") ?? (Read(d, "device") != null ? Read(d, "vendor") + ":" + Read(d, "device") : null))
+                .Select(d => Read(d, "model") ?? (Read(d, "device") is string device ? Read(d, "vendor") + ":" + device : null))
                 .Where(m => m != null)
                 .ToList();
             return models.Count > 0 ? models : new List<string> { "Unknown" };
