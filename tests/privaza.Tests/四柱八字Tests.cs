@@ -176,7 +176,7 @@ namespace privaza.Tests
         {
             using (var form = new 四柱八字())
             {
-                var 時辰 = (ComboBox)typeof(四柱八字).GetField("ComboBox時辰", BindingFlags.Instance | BindingFlags.NonPublic).GetValue(form);
+                var 時辰 = Dialogs.Find<ComboBox>(form, "ComboBox時辰");
                 // 2000-01-21 is 大寒: the sun leaves 丑 for 子. 子時 counted to 卯 lands on 辰 (slot 3), then 卯 (2).
                 時辰.SelectedIndex = 0;
                 Assert.Equal(3, Call(form, "命宮節氣", 20000120));
@@ -204,8 +204,8 @@ namespace privaza.Tests
         {
             using (var form = new 四柱八字())
             {
-                var 男 = (RadioButton)typeof(四柱八字).GetField("Radio男", BindingFlags.Instance | BindingFlags.NonPublic).GetValue(form);
-                var 女 = (RadioButton)typeof(四柱八字).GetField("Radio女", BindingFlags.Instance | BindingFlags.NonPublic).GetValue(form);
+                var 男 = Dialogs.Find<RadioButton>(form, "Radio男");
+                var 女 = Dialogs.Find<RadioButton>(form, "Radio女");
                 // 2000-02-04 is 立春 of the 庚辰 (yang) year; 2000-02-03 still belongs to 己卯 (yin).
                 男.Checked = true;
                 Assert.Equal(30, Call(form, "起運年齡", 20000204));
