@@ -128,26 +128,33 @@ namespace privaza
                 Button_飛星斗數.Text = Tool.ToSimplified(Button_飛星斗數.Text);
             }
             WebClient webClient = new WebClient();
-            if (Properties.Settings.Default.TWCN)
+            try
             {
-                LabelPost.Text = webClient.DownloadString("http://academy.example/privaza/課程時間.txt");
+                if (Properties.Settings.Default.TWCN)
+                {
+                    LabelPost.Text = webClient.DownloadString("http://academy.example/privaza/課程時間.txt");
+                }
+                else
+                {
+                    LabelPost.Text = Tool.ToSimplified(webClient.DownloadString("http://academy.example/privaza/課程時間.txt"));
+                }
             }
-            else
+            catch
             {
-                LabelPost.Text = Tool.ToSimplified(webClient.DownloadString("http://academy.example/privaza/課程時間.txt"));
+                // The version check below tells the user that the server cannot be reached.
             }
             SetBounds(0, 0, Screen.PrimaryScreen.Bounds.Width, 100);
             LabelPost.SetBounds(1400, 0, Width - 1400, 90);
             Process[] processesByName = Process.GetProcessesByName("privaza");
             if (processesByName.Length > 1)
             {
-                processesByName[0].Kill();
+                processesByName.First(p => p.Id != Process.GetCurrentProcess().Id).Kill();
             }
             try
             {
                 WebClient webClient2 = new WebClient();
                 string text = webClient2.DownloadString("http://academy.example/privaza/Post.txt").Substring(9, 7);
-                string text2 = FileVersionInfo.GetVersionInfo(Environment.CurrentDirectory + "\\privaza.exe").FileVersion.ToString();
+                string text2 = FileVersionInfo.GetVersionInfo(typeof(Home).Assembly.Location).FileVersion.ToString();
                 if (text != text2)
                 {
                     if (Properties.Settings.Default.TWCN)

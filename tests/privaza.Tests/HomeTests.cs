@@ -1,5 +1,6 @@
 using System.IO;
 using System.Linq;
+using System.Net;
 using System.Windows.Forms;
 using Xunit;
 
@@ -26,6 +27,25 @@ namespace privaza.Tests
             }
             finally
             {
+                home.Dispose();
+            }
+        }
+
+        [Fact]
+        public void LoadWithoutTheServerStillStartsAndSaysTheServerIsUnreachable()
+        {
+            var proxy = WebRequest.DefaultWebProxy;
+            WebRequest.DefaultWebProxy = new WebProxy("http://127.0.0.1:1");
+            var home = new Home();
+            try
+            {
+                var dialogs = Dialogs.Answer(() => home.Show());
+                Assert.Equal(new[] { "伺服器異常", "伺服器異常", "遊客身份" }, dialogs.Select(d => Dialogs.Find<Label>(d, "Label_標題").Text));
+                Assert.True(home.Visible);
+            }
+            finally
+            {
+                WebRequest.DefaultWebProxy = proxy;
                 home.Dispose();
             }
         }
