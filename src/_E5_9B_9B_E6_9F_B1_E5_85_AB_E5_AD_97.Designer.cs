@@ -34,6 +34,11 @@ namespace privaza
         {
             if (System.IO.File.Exists("生辰名冊.txt"))
             {
+                for (int i = Panel_名冊.Controls.Count - 1; i >= 0; i--)
+                {
+                    Panel_名冊.Controls[i].Font.Dispose();
+                    Panel_名冊.Controls[i].Dispose();
+                }
                 Panel_名冊.Controls.Clear();
                 string sLine, NameList = "", 姓名;
                 int ct = 1, X = 10, Y = 10;
@@ -54,6 +59,7 @@ namespace privaza
                 reader = new System.IO.StringReader(NameList);
                 while ((姓名 = reader.ReadLine()) != null & 姓名 != "" & 姓名 != "．")
                 {
+                    if (ct == Buttons.Length) System.Array.Resize(ref Buttons, ct + 1);
                     Buttons[ct] = new System.Windows.Forms.Button();
                     Buttons[ct].Name = 姓名;
                     Buttons[ct].Text = 姓名;
@@ -86,12 +92,17 @@ namespace privaza
             string sLine;
             System.Windows.Forms.Button 名單;
             名單 = (System.Windows.Forms.Button)sender;
+            for (int i = Panel_名冊.Controls.Count - 1; i >= 0; i--)
+            {
+                Panel_名冊.Controls[i].Font.Dispose();
+                Panel_名冊.Controls[i].Dispose();
+            }
             Panel_名冊.Controls.Clear();
             using (System.IO.StreamReader infile = new System.IO.StreamReader("生辰名冊.txt", System.Text.Encoding.Unicode))
             {
                 while ((sLine = infile.ReadLine()) != null)
                 {
-                    if (sLine != "" & sLine.IndexOf(名單.Name) > -1)
+                    if (sLine != "" & sLine.IndexOf(名單.Name + "/") == 0)
                     {
                         TextBox姓名.Text = sLine.Substring(0, sLine.IndexOf("/"));
                         sLine = sLine.Substring(sLine.IndexOf("/") + 1, sLine.Length - sLine.IndexOf("/") - 1);

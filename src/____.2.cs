@@ -12,13 +12,19 @@ namespace privaza
         private void Button_資料生成_Click(object sender, EventArgs e)
         {
             // The year grid is rebuilt from new controls on every run. Clearing first keeps the
-            // new lines and labels from stacking on top of the previous chart's.
+            // new lines and labels from stacking on top of the previous chart's; the old ones and
+            // the labels' fonts are released, so their handles don't pile up.
+            for (int i = Panel_流年.Controls.Count - 1; i >= 0; i--)
+            {
+                if (Panel_流年.Controls[i] is Label) Panel_流年.Controls[i].Font.Dispose();
+                Panel_流年.Controls[i].Dispose();
+            }
             Panel_流年.Controls.Clear();
             // All result labels are reset before the input check. Several later steps depend on
             // that: the 神煞 labels are only appended to with +=, and the middle and residual
             // hidden-stem labels are only written when the branch has that many hidden stems.
             // Their 神 labels are filled only when the stem label is not "".
-            label_年主神.Text = ""; label_月主神.Text = ""; label_時主神.Text = "";
+            label_年主神.Text = ""; label_月主神.Text = ""; label_日主神.Text = ""; label_時主神.Text = "";
             // The 納音 labels fall back to just the pillar tag. If a pillar matches none of the 30
             // pairs below, it keeps this text.
             label_年納音.Text = "[年]"; label_月納音.Text = "[月]"; label_日納音.Text = "[日]"; label_時納音.Text = "[時]";

@@ -88,6 +88,24 @@ namespace privaza.Tests
         }
 
         [Fact]
+        public void 資料生成AgainReleasesThePreviousYearGridAndItsFonts()
+        {
+            Properties.Settings.Default.TWCN = true;
+            using (var form = Filled("王小明", new DateTime(2000, 1, 1), 0, true))
+            {
+                Click(form, "Button_資料生成");
+                var grid = Dialogs.Find<Panel>(form, "Panel_流年").Controls;
+                Control line = grid[0], age = grid[22];
+                Font font = age.Font;
+                Click(form, "Button_資料生成");
+                Assert.True(line.IsDisposed);
+                Assert.True(age.IsDisposed);
+                Assert.ThrowsAny<Exception>(() => font.GetHeight());
+                Assert.Equal(3 + 19 + 80 * 4, grid.Count);
+            }
+        }
+
+        [Fact]
         public void TheDayMastersGodFollowsTheStemRulingTheMiddleOfA丑Month()
         {
             Properties.Settings.Default.TWCN = true;
@@ -149,6 +167,47 @@ namespace privaza.Tests
                 Assert.Equal(new DateTime(1990, 3, 5), Dialogs.Find<DateTimePicker>(form, "DateTimePicker1").Value.Date);
                 Assert.Equal(6, Dialogs.Find<ComboBox>(form, "ComboBox時辰").SelectedIndex);
                 Assert.Empty(名冊.Controls);
+            }
+            finally
+            {
+                form.Dispose();
+                File.Delete("生辰名冊.txt");
+            }
+        }
+
+        [Fact]
+        public void ANameButtonLoadsThatPersonNotOneWhoseNameHoldsTheName()
+        {
+            File.WriteAllText("生辰名冊.txt", "小明/男/1990-03-05/午\n王小明/女/2001-01-01/子\n", Encoding.Unicode);
+            var form = new 四柱八字();
+            form.Show();
+            try
+            {
+                Click(form, "Button_名冊");
+                Dialogs.Find<Panel>(form, "Panel_名冊").Controls.Cast<Button>().First(b => b.Text == "小明").PerformClick();
+                Assert.Equal("小明", Dialogs.Find<TextBox>(form, "TextBox姓名").Text);
+                Assert.True(Dialogs.Find<RadioButton>(form, "Radio男").Checked);
+                Assert.Equal(new DateTime(1990, 3, 5), Dialogs.Find<DateTimePicker>(form, "DateTimePicker1").Value.Date);
+            }
+            finally
+            {
+                form.Dispose();
+                File.Delete("生辰名冊.txt");
+            }
+        }
+
+        [Fact]
+        public void TheRosterShowsAButtonForEachOfAHundredNames()
+        {
+            File.WriteAllText("生辰名冊.txt", string.Concat(Enumerable.Range(1, 100).Select(n => "王" + n + "/男/1990-03-05/午\n")), Encoding.Unicode);
+            var form = new 四柱八字();
+            form.Show();
+            try
+            {
+                Click(form, "Button_名冊");
+                var 名冊 = Dialogs.Find<Panel>(form, "Panel_名冊").Controls;
+                Assert.Equal(100, 名冊.Count);
+                Assert.Equal("王100", 名冊[99].Text);
             }
             finally
             {
