@@ -990,6 +990,15 @@ namespace privaza
                 //關閉Form
                 Close();
             }
+            else if (button.Name.Substring(0, 9) == "Button紫微飛")
+            {
+                Settings.Default.Videopath = "http://media.example/privaza/" + 紫微飛星路徑 + button.Text + ".mp4";
+                //開啟新窗體_影片
+                Video video = new Video();
+                video.Show();
+                //關閉Form
+                Close();
+            }
             else if (button.Name.Substring(0, 9) == "Button四柱八")
             {
                 Settings.Default.Videopath = "http://media.example/privaza/" + 四柱八字路徑 + button.Text + ".mp4";
