@@ -19,7 +19,11 @@ namespace privaza
         {
             // Removes the previous explanation so the panel only ever holds the label built by
             // this call.
-            PanelShow.Controls.Clear();
+            while (PanelShow.Controls.Count > 0)
+            {
+                PanelShow.Controls[0].Font.Dispose();
+                PanelShow.Controls[0].Dispose();
+            }
             Button L星曜查詢 = (Button)sender;
             // MaximumSize height 0 leaves the height unbounded, so with AutoSize the text wraps at
             // the width and grows downward. For example, a 300-pixel panel wraps at 265 pixels,
@@ -624,7 +628,9 @@ namespace privaza
                 
                 Labels使用說明.Text += "　　　　從祿存安博士．陽男陰女順時針．陰男陽女逆時針．依序安博士．力士．青龍．小耗．將軍．奏書．飛廉．喜神．病符．大耗．伏兵．官府\n\n";
             }
-            else if (L星曜查詢.Name == "小耗")
+            // Grade 戊 has its own 小耗, 病符 and 大耗 (Buttons星曜[92], [98], [93]): those buttons pass
+            // these grade-丁 branches by and take theirs below.
+            else if (L星曜查詢.Name == "小耗" & L星曜查詢 != Buttons星曜[92])
             {
                 Labels使用說明.Text += "［小耗］丁級星\n\n";
                 
@@ -664,7 +670,7 @@ namespace privaza
                 
                 Labels使用說明.Text += "　　　　從祿存安博士．陽男陰女順時針．陰男陽女逆時針．依序安博士．力士．青龍．小耗．將軍．奏書．飛廉．喜神．病符．大耗．伏兵．官府\n\n";
             }
-            else if (L星曜查詢.Name == "病符")
+            else if (L星曜查詢.Name == "病符" & L星曜查詢 != Buttons星曜[98])
             {
                 Labels使用說明.Text += "［病符］丁級星\n\n";
                 
@@ -672,7 +678,7 @@ namespace privaza
                 
                 Labels使用說明.Text += "　　　　從祿存安博士．陽男陰女順時針．陰男陽女逆時針．依序安博士．力士．青龍．小耗．將軍．奏書．飛廉．喜神．病符．大耗．伏兵．官府\n\n";
             }
-            else if (L星曜查詢.Name == "大耗")
+            else if (L星曜查詢.Name == "大耗" & L星曜查詢 != Buttons星曜[93])
             {
                 Labels使用說明.Text += "［大耗］丁級星\n\n";
                 
@@ -850,7 +856,7 @@ namespace privaza
                 
                 Labels使用說明.Text += "　　　　主耗敗．破財\n\n";
                 
-                Labels使用說明.Text += "　　　　午地起子順時針數之．數至生年行運地支安小耗\n\n";
+                Labels使用說明.Text += "　　　　午地起子順時針數之．數至生年行運地支安大耗\n\n";
             }
             else if (L星曜查詢.Name == "龍德")
             {

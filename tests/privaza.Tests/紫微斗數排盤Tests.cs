@@ -94,6 +94,15 @@ namespace privaza.Tests
                 Dialogs.Find<Button>(form, "本命盤").PerformClick();
                 Field<Button[]>(form, "Buttons星曜")[1].PerformClick();
                 Assert.StartsWith("［紫微］甲級星．五行陰土．化氣為尊", Shown(form));
+                // 小耗, 大耗 and 病符 are names of grade 丁 and of grade 戊: each button shows its own.
+                Field<Button[]>(form, "Buttons星曜")[66].PerformClick();
+                Assert.StartsWith("［小耗］丁級星", Shown(form));
+                Field<Button[]>(form, "Buttons星曜")[92].PerformClick();
+                Assert.StartsWith("［小耗］戊級星", Shown(form));
+                Field<Button[]>(form, "Buttons星曜")[93].PerformClick();
+                Assert.StartsWith("［大耗］戊級星", Shown(form));
+                Field<Button[]>(form, "Buttons星曜")[98].PerformClick();
+                Assert.StartsWith("［病符］戊級星", Shown(form));
             }
         }
 
