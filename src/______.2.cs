@@ -96,7 +96,7 @@ namespace privaza
 			Panel區域[Buttons星曜位置[23]].Controls.Add(Buttons星曜[23]);
 			Buttons星曜[23].SetBounds(0,HH[Buttons星曜位置[23]],Panel區域[Buttons星曜位置[23]].Width/2,30);
 			HH[Buttons星曜位置[23]] +=30;
-			if("2.5.8.11".IndexOf(Buttons星曜位置[23].ToString())>-1)
+			if(".2.5.8.11.".IndexOf("."+Buttons星曜位置[23]+".")>-1)
 				Buttons星曜[23].ForeColor =Color.Red;
 			else if("1.4.7.10".IndexOf(Buttons星曜位置[23].ToString())>-1)
 				Buttons星曜[23].ForeColor =Color.Black;
@@ -132,7 +132,7 @@ namespace privaza
 			Panel區域[Buttons星曜位置[25]].Controls.Add(Buttons星曜[25]);
 			Buttons星曜[25].SetBounds(0,HH[Buttons星曜位置[25]],Panel區域[Buttons星曜位置[25]].Width/2,30);
 			HH[Buttons星曜位置[25]] +=30;
-			if("3.4.7.8.11.12".IndexOf(Buttons星曜位置[25].ToString())>-1)
+			if(".3.4.7.8.11.12.".IndexOf("."+Buttons星曜位置[25]+".")>-1)
 				Buttons星曜[25].ForeColor =Color.Red;
 			else if("1.2.5.9.10".IndexOf(Buttons星曜位置[25].ToString())>-1)
 				Buttons星曜[25].ForeColor =Color.Black;
@@ -149,7 +149,7 @@ namespace privaza
 			Panel區域[Buttons星曜位置[26]].Controls.Add(Buttons星曜[26]);
 			Buttons星曜[26].SetBounds(0,HH[Buttons星曜位置[26]],Panel區域[Buttons星曜位置[26]].Width/2,30);
 			HH[Buttons星曜位置[26]] +=30;
-			if("3.7.11".IndexOf(Buttons星曜位置[26].ToString())>-1)
+			if(".3.7.11.".IndexOf("."+Buttons星曜位置[26]+".")>-1)
 				Buttons星曜[26].ForeColor =Color.Red;
 			else if("1.2.5.9.10".IndexOf(Buttons星曜位置[26].ToString())>-1)
 				Buttons星曜[26].ForeColor =Color.Black;
@@ -181,7 +181,7 @@ namespace privaza
 			// wide.
 			Buttons星曜[29].SetBounds(Panel區域[Buttons星曜位置[29]].Width/2,HH[Buttons星曜位置[29]],Panel區域[Buttons星曜位置[29]].Width/4,30);
 			HH[Buttons星曜位置[29]] +=30;
-			if("2.3.4.5.11.12".IndexOf(Buttons星曜位置[29].ToString())>-1)
+			if(".2.3.4.5.11.12.".IndexOf("."+Buttons星曜位置[29]+".")>-1)
 				Buttons星曜[29].ForeColor =Color.Red;
 			else if("1.6.7.8.9.10".IndexOf(Buttons星曜位置[29].ToString())>-1)
 				Buttons星曜[29].ForeColor =Color.Black;
@@ -307,7 +307,7 @@ namespace privaza
 			Panel區域[Buttons星曜位置[43]].Controls.Add(Buttons星曜[43]);
 			Buttons星曜[43].SetBounds(Panel區域[Buttons星曜位置[43]].Width/2,HH[Buttons星曜位置[43]],Panel區域[Buttons星曜位置[43]].Width/4,30);
 			HH[Buttons星曜位置[43]] +=30;
-			if("3.4.10.11".IndexOf(Buttons星曜位置[43].ToString())>-1	)
+			if(".3.4.10.11.".IndexOf("."+Buttons星曜位置[43]+".")>-1	)
 				Buttons星曜[43].ForeColor =Color.Red;
 			else if("2.8".IndexOf(Buttons星曜位置[43].ToString())>-1)
 				Buttons星曜[43].ForeColor =Color.Black;
@@ -318,7 +318,7 @@ namespace privaza
 			Panel區域[Buttons星曜位置[44]].Controls.Add(Buttons星曜[44]);
 			Buttons星曜[44].SetBounds(Panel區域[Buttons星曜位置[44]].Width/2,HH[Buttons星曜位置[44]],Panel區域[Buttons星曜位置[44]].Width/4,30);
 			HH[Buttons星曜位置[44]] +=30;
-			if("4.10.11.12".IndexOf(Buttons星曜位置[44].ToString())>-1)
+			if(".4.10.11.12.".IndexOf("."+Buttons星曜位置[44]+".")>-1)
 				Buttons星曜[44].ForeColor =Color.Red;
 			else if("2.8".IndexOf(Buttons星曜位置[44].ToString())>-1)
 				Buttons星曜[44].ForeColor =Color.Black;

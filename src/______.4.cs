@@ -175,14 +175,14 @@ namespace privaza
 				}
 			}
 			// After the monthly loop, num2 is already 12 past its start. For example, start 5
-			// becomes 17 after the loop, and day 20 makes it 36. The two subtractions bring that
-			// to 12.
+			// becomes 17 after the loop, and day 20 makes it 36. The subtractions bring that
+			// to 12, and a late start with a late day (12 + 12 + 29 = 53) to 5.
 			num2 += day行運農曆日期D - 1;
 			if (num2 > 12)
 			{
 				num2 -= 12;
 			}
-			if (num2 > 12)
+			while (num2 > 12)
 			{
 				num2 -= 12;
 			}

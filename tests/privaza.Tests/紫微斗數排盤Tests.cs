@@ -85,6 +85,59 @@ namespace privaza.Tests
             }
         }
 
+        /// <summary>The window filled with another birth and its chart laid by the given chart button.</summary>
+        private static 紫微斗數排盤 Chart(DateTime born, int hour, string chart, DateTime? fortune = null)
+        {
+            var form = Open();
+            Dialogs.Find<DateTimePicker>(form, "DateTimePicker1").Value = born;
+            Dialogs.Find<ComboBox>(form, "ComboBox時辰").SelectedIndex = hour;
+            if (fortune != null) Dialogs.Find<DateTimePicker>(form, "DateTimePicker2").Value = fortune.Value;
+            Dialogs.Find<Button>(form, "Button_資料生成").PerformClick();
+            Dialogs.Find<Button>(form, chart).PerformClick();
+            return form;
+        }
+
+        [Fact]
+        public void 本命盤ColoursAStarByItsWholePalaceNumber()
+        {
+            // 壬申 year, 4th lunar month, 戌 hour: 擎羊, 火星 and 天刑 in palace 1, which no red
+            // list holds (1 is inside 11 and 10).
+            using (var form = Chart(new DateTime(1992, 5, 15), 10, "本命盤"))
+            {
+                var palaces = Field<Panel[]>(form, "Panel區域");
+                var stars = Field<Button[]>(form, "Buttons星曜");
+                Assert.All(new[] { 23, 25, 43 }, i => Assert.Same(palaces[1], stars[i].Parent));
+                Assert.Equal(Color.Black, stars[23].ForeColor);
+                Assert.Equal(Color.Black, stars[25].ForeColor);
+                Assert.Equal(Color.SteelBlue, stars[43].ForeColor);
+            }
+            // 己卯 year, 1st lunar month, 寅 hour: 鈴星 and 紅鸞 in palace 1, 天姚 in palace 2 (inside 12).
+            using (var form = Chart(new DateTime(1999, 3, 1), 2, "本命盤"))
+            {
+                var palaces = Field<Panel[]>(form, "Panel區域");
+                var stars = Field<Button[]>(form, "Buttons星曜");
+                Assert.Same(palaces[1], stars[26].Parent);
+                Assert.Same(palaces[1], stars[29].Parent);
+                Assert.Same(palaces[2], stars[44].Parent);
+                Assert.Equal(Color.Black, stars[26].ForeColor);
+                Assert.Equal(Color.Black, stars[29].ForeColor);
+                Assert.Equal(Color.Black, stars[44].ForeColor);
+            }
+        }
+
+        [Fact]
+        public void 流日盤LaysALateDayOfALateMonth()
+        {
+            // The 29th day of the 11th lunar month, counted from a late monthly palace, runs past
+            // 36 positions.
+            using (var form = Chart(new DateTime(1992, 5, 15), 10, "流日盤", new DateTime(2027, 1, 6)))
+            {
+                var names = Field<Label[]>(form, "Label宮桓").Skip(1).Select(l => l.Text).ToList();
+                Assert.Equal(12, names.Distinct().Count());
+                Assert.Single(names, n => n.StartsWith("流日命"));
+            }
+        }
+
         [Fact]
         public void AStarButtonShowsItsExplanation()
         {
