@@ -340,9 +340,9 @@ namespace privaza
                 this.PanelShow.Controls.Clear();
                 string S1, S2 = "", S3;
                 int IicA = 1, IicB = 10, IicC = 10;
-                // Buttons are stored from index 1, so this array holds at most 98 names. A longer
-                // roster throws at the 99th.
-                Button[] Buttonsks = new Button[99];
+                // Buttons are stored from index 1, so the array has one slot more than the roster
+                // has lines.
+                Button[] Buttonsks = new Button[File.ReadAllLines("生辰名冊.txt", Encoding.Unicode).Length + 1];
                 using(StreamReader SR = new StreamReader ("生辰名冊.txt", Encoding.Unicode)) {
                     while((S1 = SR.ReadLine()) != null) {
                         if(S1 != "") {

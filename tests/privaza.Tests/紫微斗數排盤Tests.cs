@@ -193,6 +193,24 @@ namespace privaza.Tests
         }
 
         [Fact]
+        public void 名冊ListsARosterOfNinetyNineNames()
+        {
+            File.WriteAllText("生辰名冊.txt", string.Concat(Enumerable.Range(1, 99).Select(n => "名" + n + "/男/1990-05-07/卯\n")), System.Text.Encoding.Unicode);
+            try
+            {
+                using (var form = Open())
+                {
+                    Dialogs.Find<Button>(form, "Button_名冊").PerformClick();
+                    Assert.Equal(Enumerable.Range(1, 99).Select(n => "名" + n), Dialogs.Find<Panel>(form, "PanelShow").Controls.Cast<Button>().Select(b => b.Text));
+                }
+            }
+            finally
+            {
+                File.Delete("生辰名冊.txt");
+            }
+        }
+
+        [Fact]
         public void 畫面輸出SavesAPictureOfTheWindow()
         {
             string file = Path.Combine(Path.GetTempPath(), "紫微斗數排盤畫面.png");
