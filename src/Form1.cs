@@ -88,7 +88,7 @@ namespace privaza
         private void Button_畫面輸出_Click(object sender, EventArgs e)  //輸出畫面
         {
             var saveDlg = new SaveFileDialog();
-            saveDlg.Filter = "*.png|*.jpg";
+            saveDlg.Filter = "*.png|*.png";
             if (saveDlg.ShowDialog() == DialogResult.OK)
             {
                 // Pauses so the dialog has closed, then lets the form repaint before the screen is
@@ -103,6 +103,8 @@ namespace privaza
                 IntPtr dc1 = g.GetHdc();
                 g.ReleaseHdc(dc1);
                 image.Save(saveDlg.FileName);
+                g.Dispose();
+                image.Dispose();
 
             }
         }
@@ -128,10 +130,18 @@ namespace privaza
         private void 排盤前置動作_Click(object sender, EventArgs e)
         {
 
-            this.PanelShow.Controls.Clear();
+            while (PanelShow.Controls.Count > 0)
+            {
+                PanelShow.Controls[0].Font.Dispose();
+                PanelShow.Controls[0].Dispose();
+            }
             for (var x = 1; x <= 12; x++)
             {
-                Panel區域[x].Controls.Clear();
+                while (Panel區域[x].Controls.Count > 0)
+                {
+                    Panel區域[x].Controls[0].Font.Dispose();
+                    Panel區域[x].Controls[0].Dispose();
+                }
                 Panel區域[x].AutoScroll = true;
             }
 

@@ -76,7 +76,10 @@ namespace privaza.Tests
                 var stars = Field<Button[]>(form, "Buttons星曜");
                 foreach (var (chart, mark) in new[] { ("本命盤", "本命宮"), ("大限盤", "大限命"), ("小限盤", "小限命"), ("流年盤", "流年命"), ("流月盤", "流月命"), ("流日盤", "流日命") })
                 {
+                    var before = palaces.Skip(1).SelectMany(p => p.Controls.Cast<Control>()).ToList();
                     Dialogs.Find<Button>(form, chart).PerformClick();
+                    // The chart laid before is disposed, not left to pile up.
+                    Assert.All(before, c => Assert.True(c.IsDisposed));
                     var names = Field<Label[]>(form, "Label宮桓").Skip(1).Select(l => l.Text).ToList();
                     Assert.Equal(12, names.Distinct().Count());
                     Assert.Single(names, n => n.StartsWith(mark));
