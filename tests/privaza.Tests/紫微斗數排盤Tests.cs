@@ -76,12 +76,68 @@ namespace privaza.Tests
                 var stars = Field<Button[]>(form, "Buttons星曜");
                 foreach (var (chart, mark) in new[] { ("本命盤", "本命宮"), ("大限盤", "大限命"), ("小限盤", "小限命"), ("流年盤", "流年命"), ("流月盤", "流月命"), ("流日盤", "流日命") })
                 {
+                    var before = palaces.Skip(1).SelectMany(p => p.Controls.Cast<Control>()).ToList();
                     Dialogs.Find<Button>(form, chart).PerformClick();
+                    // The chart laid before is disposed, not left to pile up.
+                    Assert.All(before, c => Assert.True(c.IsDisposed));
                     var names = Field<Label[]>(form, "Label宮桓").Skip(1).Select(l => l.Text).ToList();
                     Assert.Equal(12, names.Distinct().Count());
                     Assert.Single(names, n => n.StartsWith(mark));
                     Assert.All(stars.Skip(1), s => Assert.Contains(s, palaces.Skip(1).SelectMany(p => p.Controls.Cast<Control>())));
                 }
+            }
+        }
+
+        /// <summary>The window filled with another birth and its chart laid by the given chart button.</summary>
+        private static 紫微斗數排盤 Chart(DateTime born, int hour, string chart, DateTime? fortune = null)
+        {
+            var form = Open();
+            Dialogs.Find<DateTimePicker>(form, "DateTimePicker1").Value = born;
+            Dialogs.Find<ComboBox>(form, "ComboBox時辰").SelectedIndex = hour;
+            if (fortune != null) Dialogs.Find<DateTimePicker>(form, "DateTimePicker2").Value = fortune.Value;
+            Dialogs.Find<Button>(form, "Button_資料生成").PerformClick();
+            Dialogs.Find<Button>(form, chart).PerformClick();
+            return form;
+        }
+
+        [Fact]
+        public void 本命盤ColoursAStarByItsWholePalaceNumber()
+        {
+            // 壬申 year, 4th lunar month, 戌 hour: 擎羊, 火星 and 天刑 in palace 1, which no red
+            // list holds (1 is inside 11 and 10).
+            using (var form = Chart(new DateTime(1992, 5, 15), 10, "本命盤"))
+            {
+                var palaces = Field<Panel[]>(form, "Panel區域");
+                var stars = Field<Button[]>(form, "Buttons星曜");
+                Assert.All(new[] { 23, 25, 43 }, i => Assert.Same(palaces[1], stars[i].Parent));
+                Assert.Equal(Color.Black, stars[23].ForeColor);
+                Assert.Equal(Color.Black, stars[25].ForeColor);
+                Assert.Equal(Color.SteelBlue, stars[43].ForeColor);
+            }
+            // 己卯 year, 1st lunar month, 寅 hour: 鈴星 and 紅鸞 in palace 1, 天姚 in palace 2 (inside 12).
+            using (var form = Chart(new DateTime(1999, 3, 1), 2, "本命盤"))
+            {
+                var palaces = Field<Panel[]>(form, "Panel區域");
+                var stars = Field<Button[]>(form, "Buttons星曜");
+                Assert.Same(palaces[1], stars[26].Parent);
+                Assert.Same(palaces[1], stars[29].Parent);
+                Assert.Same(palaces[2], stars[44].Parent);
+                Assert.Equal(Color.Black, stars[26].ForeColor);
+                Assert.Equal(Color.Black, stars[29].ForeColor);
+                Assert.Equal(Color.Black, stars[44].ForeColor);
+            }
+        }
+
+        [Fact]
+        public void 流日盤LaysALateDayOfALateMonth()
+        {
+            // The 29th day of the 11th lunar month, counted from a late monthly palace, runs past
+            // 36 positions.
+            using (var form = Chart(new DateTime(1992, 5, 15), 10, "流日盤", new DateTime(2027, 1, 6)))
+            {
+                var names = Field<Label[]>(form, "Label宮桓").Skip(1).Select(l => l.Text).ToList();
+                Assert.Equal(12, names.Distinct().Count());
+                Assert.Single(names, n => n.StartsWith("流日命"));
             }
         }
 
@@ -94,6 +150,15 @@ namespace privaza.Tests
                 Dialogs.Find<Button>(form, "本命盤").PerformClick();
                 Field<Button[]>(form, "Buttons星曜")[1].PerformClick();
                 Assert.StartsWith("［紫微］甲級星．五行陰土．化氣為尊", Shown(form));
+                // 小耗, 大耗 and 病符 are names of grade 丁 and of grade 戊: each button shows its own.
+                Field<Button[]>(form, "Buttons星曜")[66].PerformClick();
+                Assert.StartsWith("［小耗］丁級星", Shown(form));
+                Field<Button[]>(form, "Buttons星曜")[92].PerformClick();
+                Assert.StartsWith("［小耗］戊級星", Shown(form));
+                Field<Button[]>(form, "Buttons星曜")[93].PerformClick();
+                Assert.StartsWith("［大耗］戊級星", Shown(form));
+                Field<Button[]>(form, "Buttons星曜")[98].PerformClick();
+                Assert.StartsWith("［病符］戊級星", Shown(form));
             }
         }
 
@@ -122,6 +187,24 @@ namespace privaza.Tests
                     Assert.Equal(new DateTime(1990, 5, 7), Dialogs.Find<DateTimePicker>(form, "DateTimePicker1").Value.Date);
                     Assert.Equal(title2, Dialogs.Find<Label>(form, "LabelTitle2").Text);
                     Assert.Equal(title4, Dialogs.Find<Label>(form, "LabelTitle4").Text);
+                }
+            }
+            finally
+            {
+                File.Delete("生辰名冊.txt");
+            }
+        }
+
+        [Fact]
+        public void 名冊ListsARosterOfNinetyNineNames()
+        {
+            File.WriteAllText("生辰名冊.txt", string.Concat(Enumerable.Range(1, 99).Select(n => "名" + n + "/男/1990-05-07/卯\n")), System.Text.Encoding.Unicode);
+            try
+            {
+                using (var form = Open())
+                {
+                    Dialogs.Find<Button>(form, "Button_名冊").PerformClick();
+                    Assert.Equal(Enumerable.Range(1, 99).Select(n => "名" + n), Dialogs.Find<Panel>(form, "PanelShow").Controls.Cast<Button>().Select(b => b.Text));
                 }
             }
             finally
