@@ -448,7 +448,7 @@ namespace privaza
             else
                 i = Convert.ToInt32(LabelTitle3.Text.Substring(LabelTitle3.Text.IndexOf("虚岁：") + 3, LabelTitle3.Text.LastIndexOf("岁　　") - LabelTitle3.Text.IndexOf("虚岁：") - 3));
             // Unlike the ten-year and minor-period charts, there is no warning if no period
-            // contains the age. The start stays 0, and the first name is written to slot 0.
+            // contains the age. The start stays 0, and no ten-year names are written.
             for (int icount = 1; icount <= 12; icount++)
             {
                 大限起始年齁 = Convert.ToInt32(Label大限[icount].Text.Substring(0, Label大限[icount].Text.IndexOf("~")));
@@ -459,7 +459,7 @@ namespace privaza
                     break;
                 }
             }
-            while (大限盤10宮字義 != "")
+            while (大限盤10宮字義 != "" & 大限10宮X > 0)
             {
                 if (大限10宮X <= 12)
                     Label宮桓[大限10宮X].Text = 大限盤10宮字義.Substring(0, 3);
