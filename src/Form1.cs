@@ -12,24 +12,28 @@ namespace privaza
     {
         /// <summary>
         /// Loads a roster record for the clicked button and redraws the chart. Each line is read as
-        /// name/sex/date/hour, split on "/". Every line containing the button's Name is applied and
-        /// regenerated in turn, so the last matching line decides what is left on screen.
+        /// name/sex/date/hour, split on "/". Every line whose name is the button's Name is applied
+        /// and regenerated in turn, so the last matching line decides what is left on screen.
         /// </summary>
         protected void Buttons_Click(object sender, EventArgs e)
         {
             Button buttonDD = (Button)sender;
 
             // Clears the display panel before any record is loaded, so old content is gone even
-            // when no line matches.
-            this.PanelShow.Controls.Clear();
+            // when no line matches; the old buttons and their fonts are released.
+            while (PanelShow.Controls.Count > 0)
+            {
+                PanelShow.Controls[0].Font.Dispose();
+                PanelShow.Controls[0].Dispose();
+            }
             using (var aa = new StreamReader("生辰名冊.txt", Encoding.Unicode))
             {
                 string sLine;
                 while ((sLine = aa.ReadLine()) != null)
                 {
                     // The non-short-circuit & evaluates both sides, which is harmless here because
-                    // IndexOf on an empty line simply returns -1 or 0.
-                    if (("" != sLine) & (-1 < sLine.IndexOf(buttonDD.Name)))
+                    // IndexOf on an empty line simply returns -1.
+                    if (("" != sLine) & (0 == sLine.IndexOf(buttonDD.Name + "/")))
                     {
                         TextBox姓名.Text = sLine.Substring(0, sLine.IndexOf("/"));
                         // Drops everything up to and including the first "/". The same step

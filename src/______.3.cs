@@ -197,7 +197,11 @@ namespace privaza
                 PanelShow.Controls.Clear();
                 for (int a = 1; a <= 12; a++)
                 {
-                    Panel區域[a].Controls.Clear();
+                    while (Panel區域[a].Controls.Count > 0)
+                    {
+                        Panel區域[a].Controls[0].Font.Dispose();
+                        Panel區域[a].Controls[0].Dispose();
+                    }
                     Panel區域[a].AutoScroll = true;
                 }
 
@@ -416,7 +420,11 @@ namespace privaza
                 PanelShow.Controls.Clear();
                 for (int a = 1; a <= 12; a++)
                 {
-                    Panel區域[a].Controls.Clear();
+                    while (Panel區域[a].Controls.Count > 0)
+                    {
+                        Panel區域[a].Controls[0].Font.Dispose();
+                        Panel區域[a].Controls[0].Dispose();
+                    }
                     Panel區域[a].AutoScroll = true;
                 }
 

@@ -336,8 +336,12 @@ namespace privaza
         {
             if(File.Exists("生辰名冊.txt")) {
                 // Clearing first means repeated clicks rebuild the list instead of stacking
-                // duplicates.
-                this.PanelShow.Controls.Clear();
+                // duplicates; the old controls and their fonts are released.
+                while (PanelShow.Controls.Count > 0)
+                {
+                    PanelShow.Controls[0].Font.Dispose();
+                    PanelShow.Controls[0].Dispose();
+                }
                 string S1, S2 = "", S3;
                 int IicA = 1, IicB = 10, IicC = 10;
                 // Buttons are stored from index 1, so the array has one slot more than the roster

@@ -196,6 +196,27 @@ namespace privaza.Tests
         }
 
         [Fact]
+        public void ANameButtonLoadsThatPersonNotOneWhoseNameHoldsTheName()
+        {
+            File.WriteAllText("生辰名冊.txt", "小明/男/1990-05-07/卯\n王小明/女/2001-01-01/子\n", System.Text.Encoding.Unicode);
+            try
+            {
+                using (var form = Open("別人"))
+                {
+                    Dialogs.Find<Button>(form, "Button_名冊").PerformClick();
+                    Dialogs.Find<Panel>(form, "PanelShow").Controls.Cast<Button>().First(b => b.Text == "小明").PerformClick();
+                    Assert.Equal("小明", Dialogs.Find<TextBox>(form, "TextBox姓名").Text);
+                    Assert.True(Dialogs.Find<RadioButton>(form, "Radio男").Checked);
+                    Assert.Equal(new DateTime(1990, 5, 7), Dialogs.Find<DateTimePicker>(form, "DateTimePicker1").Value.Date);
+                }
+            }
+            finally
+            {
+                File.Delete("生辰名冊.txt");
+            }
+        }
+
+        [Fact]
         public void 名冊ListsARosterOfNinetyNineNames()
         {
             File.WriteAllText("生辰名冊.txt", string.Concat(Enumerable.Range(1, 99).Select(n => "名" + n + "/男/1990-05-07/卯\n")), System.Text.Encoding.Unicode);
