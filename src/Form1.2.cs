@@ -36,13 +36,13 @@ namespace privaza
         public bool 四化(int A,int B)
         {
             bool a = false;
-            if (B == 1 & Buttons星曜[A].Text.IndexOf("[生祿]") >-1)
+            if (B == 1 & Buttons星曜[A].Text.IndexOf("[化祿]") >-1)
                 a = true;
-            else if(B == 2 & Buttons星曜[A].Text.IndexOf("[生權]") > -1)
+            else if(B == 2 & Buttons星曜[A].Text.IndexOf("[化權]") > -1)
                 a = true;
-            else if(B == 3 & Buttons星曜[A].Text.IndexOf("[生科]") > -1)
+            else if(B == 3 & Buttons星曜[A].Text.IndexOf("[化科]") > -1)
                 a = true;
-            else if(B == 4 & Buttons星曜[A].Text.IndexOf("[生忌]") > -1)
+            else if(B == 4 & Buttons星曜[A].Text.IndexOf("[化忌]") > -1)
                 a = true;
             return a;
         }
@@ -454,7 +454,7 @@ namespace privaza
                     "　　　　　　　　　　　夫妻之間常吵架\n" +
                     "　　　　　　　　　　　配偶若不病則有災殃\n";
             if (A == 108)
-                a = "　　　　　　　［絕地］與配偶無緣．或夫妻無情\n";
+                a += "　　　　　　　［絕地］與配偶無緣．或夫妻無情\n";
             if (A == 109)
                 a = "　　　　　　　［胎地］首婚有剋．二婚能白頭偕老\n";
             if (A == 110)

@@ -18,7 +18,7 @@ namespace privaza
             // & and | do not short-circuit here, so every helper such as 見 is called even when A
             // does not match. & binds tighter than |, so each "A == x & cond | A == y & cond" line
             // groups per star as intended.
-            if (A == 1 & 見(A, 2, 0, 0, 0))
+            if (A == 2 & 見(A, 27, 28, 0, 0))
                 functionReturnValue = "［天府］［劫空］手足之間刑剋相殘" + '\n';
 
             else if (A == 3 & 不見(A, 8, 10, 12, 0))

@@ -82,7 +82,7 @@ namespace privaza
             if (A == 27 & 見(A, 28, 0, 0, 0)) Str = "［地劫］［地空］不可常換工作．越換越不利\n";
             if (A == 43 & 忌(A) | A == 43 & 煞(A)) Str = "［天刑］［忌煞］易有官非．衝動急躁．需防意外\n";
             if (A == 43 & 見(A, 84, 0, 0, 0) & 空宮(A)) Str = "［天刑］［咸池］［空宮］事業工作上容易接近桃花．宜從事婦產科\n";
-            if (A == 84 & 見(A, 23, 24, 0, 0)) Str = "［力士］［羊陀］事業會徒勞無功．且工作上需防受到權貴相害\n";
+            if (A == 64 & 見(A, 23, 24, 0, 0)) Str = "［力士］［羊陀］事業會徒勞無功．且工作上需防受到權貴相害\n";
             return Str;
         }
         /// <summary>
@@ -154,10 +154,7 @@ namespace privaza
             if (A == 27 & 空宮(A) | A == 28 & 空宮(A)) Str = "［劫空］［空宮］自己要置產不容易．會租屋．若此時財帛宮有財星時．宜炒房獲利\n";
             if (A == 27 & 坐(A, 1, 4, 7, 10)) Str = "［地劫］［四敗］別和異性合夥．會破財\n";
             if (A == 27 & 見(A, 43, 0, 0, 0)) Str = "［地劫］［天刑］牢獄之災\n";
-            // This test does not involve A. When star 32 sits in the property palace and the 見
-            // check holds, it sets the text for every call, whatever star is passed. Being last,
-            // it overrides every earlier rule.
-            if (Buttons星曜位置[32] == C田宅 & 見(32, 43, 0, 0, 0)) Str = "［封誥］［天刑］牢獄之災\n";
+            if (A == 32 & 見(A, 43, 0, 0, 0)) Str = "［封誥］［天刑］牢獄之災\n";
             return Str;
         }
         /// <summary>
@@ -180,7 +177,7 @@ namespace privaza
                 if (煞(A)) Str = "［太陽］［巨門］［煞］容易招惹他人對自己的誤會．或自己容易受到他人的壓力或威脅\n";
                 // Placed last in the block, so when this holds it replaces any transformation or 煞
                 // text set above.
-                if (見(A, 44, 84, 0, 0) & !空(A) & 不見(A, 43, 0, 0, 0)) Str = "［太陽］［巨門］［姚池］［無空刑］［女］太過爛淫．不能自律\n";
+                if (見(A, 44, 84, 0, 0) & !空(A) & 不見(A, 43, 0, 0, 0) & Radio女.Checked) Str = "［太陽］［巨門］［姚池］［無空刑］［女］太過爛淫．不能自律\n";
             }
             else if (A == 14 & 不見(A, 1, 5, 7, 0))
             {
