@@ -2193,8 +2193,12 @@ namespace privaza
             }
             #endregion
             // Removes the label from the previous run, so repeated calls show one result instead
-            // of stacking labels.
-            PanelShow.Controls.Clear();
+            // of stacking labels; the old label and its font are released.
+            while (PanelShow.Controls.Count > 0)
+            {
+                PanelShow.Controls[0].Font.Dispose();
+                PanelShow.Controls[0].Dispose();
+            }
             Label 說明 = new Label();
             // AutoSize lets the label grow to fit the assembled text.
             說明.AutoSize = true;
