@@ -144,17 +144,16 @@ namespace privaza
             }
             SetBounds(0, 0, Screen.PrimaryScreen.Bounds.Width, 100);
             LabelPost.SetBounds(1400, 0, Width - 1400, 90);
-            Process[] processesByName = Process.GetProcessesByName("privaza");
-            if (processesByName.Length > 1)
+            Process[] privazaProcesses = Process.GetProcessesByName("privaza");
+            if (privazaProcesses.Length > 1)
             {
-                processesByName.First(p => p.Id != Process.GetCurrentProcess().Id).Kill();
+                privazaProcesses.First(p => p.Id != Process.GetCurrentProcess().Id).Kill();
             }
             try
             {
-                WebClient webClient2 = new WebClient();
-                string text = webClient2.DownloadString("http://academy.example/privaza/Post.txt").Substring(9, 7);
-                string text2 = FileVersionInfo.GetVersionInfo(typeof(Home).Assembly.Location).FileVersion.ToString();
-                if (text != text2)
+                string latestVersion = webClient.DownloadString("http://academy.example/privaza/Post.txt").Substring(9, 7);
+                string programVersion = FileVersionInfo.GetVersionInfo(typeof(Home).Assembly.Location).FileVersion.ToString();
+                if (latestVersion != programVersion)
                 {
                     if (Properties.Settings.Default.TWCN)
                     {
