@@ -163,8 +163,8 @@ namespace privaza
                     {
                         Properties.Settings.Default.MessageTW = "1|版本异常|目前已有最新版本\r\n\r\n请洽您的推广员索取最新版本\r\n\r\n软件仍可继续使用\r\n\r\n只是最新功能无法运行|确定||讯息告知";
                     }
-                    Form form = new MessageTW();
-                    form.ShowDialog();
+                    MessageTW messageTW = new MessageTW();
+                    messageTW.ShowDialog();
                 }
             }
             catch
@@ -177,8 +177,8 @@ namespace privaza
                 {
                     Properties.Settings.Default.MessageTW = "1|伺服器异常|目前系统无法连接远端伺服器\r\n\r\n请通知学院管理员\r\n\r\n跳过此讯息\r\n\r\n仍可以游客身份执行功能|确定||讯息告知";
                 }
-                Form form2 = new MessageTW();
-                form2.ShowDialog();
+                MessageTW messageTW = new MessageTW();
+                messageTW.ShowDialog();
             }
             try
             {
@@ -278,8 +278,8 @@ namespace privaza
                 {
                     Properties.Settings.Default.MessageTW = "1|游客身份|您尚未登入学员系统\r\n\r\n有可能是因为您还未完成编码设定\r\n\r \n有可能是因为您并非学院学员\r\n\r\n请尽快洽询学院推广员完成办理|确定||讯息告知";
                 }
-                Form form4 = new MessageTW();
-                form4.ShowDialog();
+                MessageTW messageTW = new MessageTW();
+                messageTW.ShowDialog();
             }
             Button_技術分析.Enabled = true;
             Button_選擇權.Enabled = true;
@@ -313,8 +313,8 @@ namespace privaza
                     {
                         Properties.Settings.Default.MessageTW = "1|游客身份|您尚未登入学员系统\r\n\r\n有可能是因为您还未完成编码设定\r\n\r \n有可能是因为您并非学院学员\r\n\r\n请尽快洽询学院推广员完成办理|确定||讯息告知";
                     }
-                    Form form = new MessageTW();
-                    form.ShowDialog();
+                    MessageTW messageTW = new MessageTW();
+                    messageTW.ShowDialog();
                 }
             }
             else if (button.Name == "Button_公告新聞")
@@ -332,8 +332,8 @@ namespace privaza
                 {
                     Properties.Settings.Default.MessageTW = "3|切换繁体|是否确定要切换繁体版？\r\n\r\n确定切换系统将会重启！|确定切换|取消操作|切換繁簡體";
                 }
-                Form form = new MessageTW();
-                form.ShowDialog();
+                MessageTW messageTW = new MessageTW();
+                messageTW.ShowDialog();
             }
             else if (button.Name == "Button_金鑰")
             {
@@ -389,8 +389,8 @@ namespace privaza
                 {
                     Properties.Settings.Default.MessageTW = "3|执行确认|是否确定要关闭系统？|确定关闭|取消操作|關閉系統";
                 }
-                Form form = new MessageTW();
-                form.ShowDialog();
+                MessageTW messageTW = new MessageTW();
+                messageTW.ShowDialog();
             }
             else
             {
