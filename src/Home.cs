@@ -377,7 +377,7 @@ namespace privaza
             }
             else if (button.Name == "Button_隱藏系統")
             {
-                base.WindowState = FormWindowState.Minimized;
+                WindowState = FormWindowState.Minimized;
             }
             else if (button.Name == "Button_關閉系統")
             {
