@@ -4,7 +4,6 @@ using System.Diagnostics;
 using System.Drawing;
 using System.IO;
 using System.Linq;
-using System.Management;
 using System.Net;
 using System.Text;
 using System.Windows.Forms;
@@ -145,17 +144,16 @@ namespace privaza
             }
             SetBounds(0, 0, Screen.PrimaryScreen.Bounds.Width, 100);
             LabelPost.SetBounds(1400, 0, Width - 1400, 90);
-            Process[] processesByName = Process.GetProcessesByName("privaza");
-            if (processesByName.Length > 1)
+            Process[] privazaProcesses = Process.GetProcessesByName("privaza");
+            if (privazaProcesses.Length > 1)
             {
-                processesByName.First(p => p.Id != Process.GetCurrentProcess().Id).Kill();
+                privazaProcesses.First(p => p.Id != Process.GetCurrentProcess().Id).Kill();
             }
             try
             {
-                WebClient webClient2 = new WebClient();
-                string text = webClient2.DownloadString("http://academy.example/privaza/Post.txt").Substring(9, 7);
-                string text2 = FileVersionInfo.GetVersionInfo(typeof(Home).Assembly.Location).FileVersion.ToString();
-                if (text != text2)
+                string latestVersion = webClient.DownloadString("http://academy.example/privaza/Post.txt").Substring(9, 7);
+                string programVersion = FileVersionInfo.GetVersionInfo(typeof(Home).Assembly.Location).FileVersion.ToString();
+                if (latestVersion != programVersion)
                 {
                     if (Properties.Settings.Default.TWCN)
                     {
@@ -165,8 +163,8 @@ namespace privaza
                     {
                         Properties.Settings.Default.MessageTW = "1|版本异常|目前已有最新版本\r\n\r\n请洽您的推广员索取最新版本\r\n\r\n软件仍可继续使用\r\n\r\n只是最新功能无法运行|确定||讯息告知";
                     }
-                    Form form = new MessageTW();
-                    form.ShowDialog();
+                    MessageTW messageTW = new MessageTW();
+                    messageTW.ShowDialog();
                 }
             }
             catch
@@ -179,8 +177,8 @@ namespace privaza
                 {
                     Properties.Settings.Default.MessageTW = "1|伺服器异常|目前系统无法连接远端伺服器\r\n\r\n请通知学院管理员\r\n\r\n跳过此讯息\r\n\r\n仍可以游客身份执行功能|确定||讯息告知";
                 }
-                Form form2 = new MessageTW();
-                form2.ShowDialog();
+                MessageTW messageTW = new MessageTW();
+                messageTW.ShowDialog();
             }
             try
             {
@@ -280,8 +278,8 @@ namespace privaza
                 {
                     Properties.Settings.Default.MessageTW = "1|游客身份|您尚未登入学员系统\r\n\r\n有可能是因为您还未完成编码设定\r\n\r \n有可能是因为您并非学院学员\r\n\r\n请尽快洽询学院推广员完成办理|确定||讯息告知";
                 }
-                Form form4 = new MessageTW();
-                form4.ShowDialog();
+                MessageTW messageTW = new MessageTW();
+                messageTW.ShowDialog();
             }
             Button_技術分析.Enabled = true;
             Button_選擇權.Enabled = true;
@@ -315,8 +313,8 @@ namespace privaza
                     {
                         Properties.Settings.Default.MessageTW = "1|游客身份|您尚未登入学员系统\r\n\r\n有可能是因为您还未完成编码设定\r\n\r \n有可能是因为您并非学院学员\r\n\r\n请尽快洽询学院推广员完成办理|确定||讯息告知";
                     }
-                    Form form = new MessageTW();
-                    form.ShowDialog();
+                    MessageTW messageTW = new MessageTW();
+                    messageTW.ShowDialog();
                 }
             }
             else if (button.Name == "Button_公告新聞")
@@ -334,8 +332,8 @@ namespace privaza
                 {
                     Properties.Settings.Default.MessageTW = "3|切换繁体|是否确定要切换繁体版？\r\n\r\n确定切换系统将会重启！|确定切换|取消操作|切換繁簡體";
                 }
-                Form form = new MessageTW();
-                form.ShowDialog();
+                MessageTW messageTW = new MessageTW();
+                messageTW.ShowDialog();
             }
             else if (button.Name == "Button_金鑰")
             {
@@ -379,7 +377,7 @@ namespace privaza
             }
             else if (button.Name == "Button_隱藏系統")
             {
-                base.WindowState = FormWindowState.Minimized;
+                WindowState = FormWindowState.Minimized;
             }
             else if (button.Name == "Button_關閉系統")
             {
@@ -391,8 +389,8 @@ namespace privaza
                 {
                     Properties.Settings.Default.MessageTW = "3|执行确认|是否确定要关闭系统？|确定关闭|取消操作|關閉系統";
                 }
-                Form form = new MessageTW();
-                form.ShowDialog();
+                MessageTW messageTW = new MessageTW();
+                messageTW.ShowDialog();
             }
             else
             {
