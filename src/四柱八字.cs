@@ -1,7 +1,6 @@
 using System;
 using System.ComponentModel;
 using System.Drawing;
-using System.Management;
 using System.Windows.Forms;
 
 namespace privaza
