@@ -706,7 +706,7 @@ namespace privaza
                 var 月支Id = "子丑寅卯辰巳午未申酉戌亥".IndexOf(月支) + 3;
                 if (月支Id >= 12) 月支Id -= 12;
                 Label_胎元.Text = "胎元：" + 天干[月干ID] + 地支[月支Id];
-                string 五行局 = "";
+                string 命宮天干 = "";
                 // 命宮節氣 takes the same yyyyMMdd integer form as the pillar lookups above.
                 陽曆年 = DateTimePicker1.Value.Year.ToString();
                 if (DateTimePicker1.Value.Month < 10) 陽曆月 = "0" + DateTimePicker1.Value.Month.ToString();
@@ -717,20 +717,20 @@ namespace privaza
                 // The result must be 1..12, because after subtracting 1 it indexes 12-character
                 // strings. Anything else makes Substring throw. A value of 1 picks the first slot,
                 // which is 寅.
-                int 命宮的節氣 = 命宮節氣(日期int) - 1;
-                string 命宮地支 = "寅卯辰巳午未申酉戌亥子丑".Substring(命宮的節氣, 1);
+                int 命宮位 = 命宮節氣(日期int) - 1;
+                string 命宮地支 = "寅卯辰巳午未申酉戌亥子丑".Substring(命宮位, 1);
                 // Each year-stem pair uses a 12-character stem sequence aligned with the 寅-first
                 // branch string, so the stem and branch for a slot come from the same index. For 甲
                 // or 己 years the 寅 slot gets 丙, for 乙/庚 it gets 戊, for 丙/辛 庚, for 丁/壬 壬, and for
                 // 戊/癸 甲. Example: a 丁 year with slot index 4 gives 午 and stem 丙, so 命宮 is 丙午. If
                 // 年干 matches none of the five pairs, the variable stays "" and only the branch is
                 // shown.
-                if (年干 == "甲" | 年干 == "己") 五行局 = "丙丁戊己庚辛壬癸甲乙丙丁".Substring(命宮的節氣, 1);
-                else if (年干 == "乙" | 年干 == "庚") 五行局 = "戊己庚辛壬癸甲乙丙丁戊己".Substring(命宮的節氣, 1);
-                else if (年干 == "丙" | 年干 == "辛") 五行局 = "庚辛壬癸甲乙丙丁戊己庚辛".Substring(命宮的節氣, 1);
-                else if (年干 == "丁" | 年干 == "壬") 五行局 = "壬癸甲乙丙丁戊己庚辛壬癸".Substring(命宮的節氣, 1);
-                else if (年干 == "戊" | 年干 == "癸") 五行局 = "甲乙丙丁戊己庚辛壬癸甲乙".Substring(命宮的節氣, 1);
-                Label_命宮.Text = "命宮：" + 五行局 + 命宮地支;
+                if (年干 == "甲" | 年干 == "己") 命宮天干 = "丙丁戊己庚辛壬癸甲乙丙丁".Substring(命宮位, 1);
+                else if (年干 == "乙" | 年干 == "庚") 命宮天干 = "戊己庚辛壬癸甲乙丙丁戊己".Substring(命宮位, 1);
+                else if (年干 == "丙" | 年干 == "辛") 命宮天干 = "庚辛壬癸甲乙丙丁戊己庚辛".Substring(命宮位, 1);
+                else if (年干 == "丁" | 年干 == "壬") 命宮天干 = "壬癸甲乙丙丁戊己庚辛壬癸".Substring(命宮位, 1);
+                else if (年干 == "戊" | 年干 == "癸") 命宮天干 = "甲乙丙丁戊己庚辛壬癸甲乙".Substring(命宮位, 1);
+                Label_命宮.Text = "命宮：" + 命宮天干 + 命宮地支;
                 string 陽曆年1, 陽曆月1, 陽曆日1;
                 string 當令 = "";
                 陽曆年1 = DateTimePicker1.Value.Year.ToString();
@@ -1258,17 +1258,17 @@ namespace privaza
                 // entry is one such year-day pair.
                 if ("庚戌甲辰.辛亥乙巳.壬寅丙申.癸巳丁亥.甲戌庚辰.甲辰戊戌.乙亥辛巳.乙未己丑.丙寅壬申.丁巳癸亥".IndexOf(年干 + 年支 + 日干 + 日支) > -1) { label_特神煞.Text += "十惡大敗　\n"; }
                 string 陽曆年2, 陽曆月2, 陽曆日2;
-                int 觀日期 = 0;
+                int 起運日數 = 0;
                 陽曆年2 = DateTimePicker1.Value.Year.ToString();
                 if (DateTimePicker1.Value.Month < 10) 陽曆月2 = "0" + DateTimePicker1.Value.Month.ToString();
                 else 陽曆月2 = DateTimePicker1.Value.Month.ToString();
                 if (DateTimePicker1.Value.Day < 10) 陽曆日2 = "0" + DateTimePicker1.Value.Day.ToString();
                 else 陽曆日2 = DateTimePicker1.Value.Day.ToString();
                 // 起運年齡 receives the same yyyyMMdd integer used for the other date lookups.
-                觀日期 = 起運年齡(Convert.ToInt32(陽曆年2 + 陽曆月2 + 陽曆日2));
-                // Integer division already truncates, so this is floor(觀日期 / 3) + 1. For example,
+                起運日數 = 起運年齡(Convert.ToInt32(陽曆年2 + 陽曆月2 + 陽曆日2));
+                // Integer division already truncates, so this is floor(起運日數 / 3) + 1. For example,
                 // 14 gives 4 + 1 = 5, and 0..2 give 1.
-                大運年齡 = Convert.ToInt32(觀日期 / 3) + 1;
+                大運年齡 = Convert.ToInt32(起運日數 / 3) + 1;
                 // With 大運年齡 = 5 the eight labels read "05 - 15", "16 - 25", …, "76 - 85". Only the
                 // first is zero-padded; later start ages are at least 大運年齡 + 11.
                 if (大運年齡 < 10)
@@ -1292,9 +1292,9 @@ namespace privaza
                 // doubled length. The reversed copies serve the backward direction: the month stem
                 // is looked up in the reversed cycle and stepped forward in it, which walks the
                 // normal cycle backwards.
-                string 天干一 = "甲乙丙丁戊己庚辛壬癸甲乙丙丁戊己庚辛壬癸";
+                string 天干順 = "甲乙丙丁戊己庚辛壬癸甲乙丙丁戊己庚辛壬癸";
                 string 天干逆 = "癸壬辛庚己戊丁丙乙甲癸壬辛庚己戊丁丙乙甲";
-                string 地支一 = "子丑寅卯辰巳午未申酉戌亥子丑寅卯辰巳午未申酉戌亥";
+                string 地支順 = "子丑寅卯辰巳午未申酉戌亥子丑寅卯辰巳午未申酉戌亥";
                 string 地支逆 = "亥戌酉申未午巳辰卯寅丑子亥戌酉申未午巳辰卯寅丑子";
                 // `&` binds tighter than `|` in C#, so this reads as (yang year stem and male) or
                 // (yin year stem and female). Those two cases count the luck periods forward from
@@ -1305,49 +1305,49 @@ namespace privaza
                 {
                     // Forward count: period n takes the stem n steps after the month stem. For
                     // example, month stem 丙 (index 2) gives periods 丁, 戊, 己, 庚, 辛, 壬, 癸, 甲.
-                    label_一大限干.Text = 天干一["甲乙丙丁戊己庚辛壬癸".IndexOf(月干) + 1].ToString();
+                    label_一大限干.Text = 天干順["甲乙丙丁戊己庚辛壬癸".IndexOf(月干) + 1].ToString();
                     if ("甲乙".IndexOf(label_一大限干.Text) > -1) label_一大限干.ForeColor = Color.Green;
                     else if ("丙丁".IndexOf(label_一大限干.Text) > -1) label_一大限干.ForeColor = Color.Red;
                     else if ("戊己".IndexOf(label_一大限干.Text) > -1) label_一大限干.ForeColor = Color.Sienna;
                     else if ("庚辛".IndexOf(label_一大限干.Text) > -1) label_一大限干.ForeColor = Color.Gold;
                     else if ("壬癸".IndexOf(label_一大限干.Text) > -1) label_一大限干.ForeColor = Color.Blue;
-                    label_二大限干.Text = 天干一["甲乙丙丁戊己庚辛壬癸".IndexOf(月干) + 2].ToString();
+                    label_二大限干.Text = 天干順["甲乙丙丁戊己庚辛壬癸".IndexOf(月干) + 2].ToString();
                     if ("甲乙".IndexOf(label_二大限干.Text) > -1) label_二大限干.ForeColor = Color.Green;
                     else if ("丙丁".IndexOf(label_二大限干.Text) > -1) label_二大限干.ForeColor = Color.Red;
                     else if ("戊己".IndexOf(label_二大限干.Text) > -1) label_二大限干.ForeColor = Color.Sienna;
                     else if ("庚辛".IndexOf(label_二大限干.Text) > -1) label_二大限干.ForeColor = Color.Gold;
                     else if ("壬癸".IndexOf(label_二大限干.Text) > -1) label_二大限干.ForeColor = Color.Blue;
-                    label_三大限干.Text = 天干一["甲乙丙丁戊己庚辛壬癸".IndexOf(月干) + 3].ToString();
+                    label_三大限干.Text = 天干順["甲乙丙丁戊己庚辛壬癸".IndexOf(月干) + 3].ToString();
                     if ("甲乙".IndexOf(label_三大限干.Text) > -1) label_三大限干.ForeColor = Color.Green;
                     else if ("丙丁".IndexOf(label_三大限干.Text) > -1) label_三大限干.ForeColor = Color.Red;
                     else if ("戊己".IndexOf(label_三大限干.Text) > -1) label_三大限干.ForeColor = Color.Sienna;
                     else if ("庚辛".IndexOf(label_三大限干.Text) > -1) label_三大限干.ForeColor = Color.Gold;
                     else if ("壬癸".IndexOf(label_三大限干.Text) > -1) label_三大限干.ForeColor = Color.Blue;
-                    label_四大限干.Text = 天干一["甲乙丙丁戊己庚辛壬癸".IndexOf(月干) + 4].ToString();
+                    label_四大限干.Text = 天干順["甲乙丙丁戊己庚辛壬癸".IndexOf(月干) + 4].ToString();
                     if ("甲乙".IndexOf(label_四大限干.Text) > -1) label_四大限干.ForeColor = Color.Green;
                     else if ("丙丁".IndexOf(label_四大限干.Text) > -1) label_四大限干.ForeColor = Color.Red;
                     else if ("戊己".IndexOf(label_四大限干.Text) > -1) label_四大限干.ForeColor = Color.Sienna;
                     else if ("庚辛".IndexOf(label_四大限干.Text) > -1) label_四大限干.ForeColor = Color.Gold;
                     else if ("壬癸".IndexOf(label_四大限干.Text) > -1) label_四大限干.ForeColor = Color.Blue;
-                    label_五大限干.Text = 天干一["甲乙丙丁戊己庚辛壬癸".IndexOf(月干) + 5].ToString();
+                    label_五大限干.Text = 天干順["甲乙丙丁戊己庚辛壬癸".IndexOf(月干) + 5].ToString();
                     if ("甲乙".IndexOf(label_五大限干.Text) > -1) label_五大限干.ForeColor = Color.Green;
                     else if ("丙丁".IndexOf(label_五大限干.Text) > -1) label_五大限干.ForeColor = Color.Red;
                     else if ("戊己".IndexOf(label_五大限干.Text) > -1) label_五大限干.ForeColor = Color.Sienna;
                     else if ("庚辛".IndexOf(label_五大限干.Text) > -1) label_五大限干.ForeColor = Color.Gold;
                     else if ("壬癸".IndexOf(label_五大限干.Text) > -1) label_五大限干.ForeColor = Color.Blue;
-                    label_六大限干.Text = 天干一["甲乙丙丁戊己庚辛壬癸".IndexOf(月干) + 6].ToString();
+                    label_六大限干.Text = 天干順["甲乙丙丁戊己庚辛壬癸".IndexOf(月干) + 6].ToString();
                     if ("甲乙".IndexOf(label_六大限干.Text) > -1) label_六大限干.ForeColor = Color.Green;
                     else if ("丙丁".IndexOf(label_六大限干.Text) > -1) label_六大限干.ForeColor = Color.Red;
                     else if ("戊己".IndexOf(label_六大限干.Text) > -1) label_六大限干.ForeColor = Color.Sienna;
                     else if ("庚辛".IndexOf(label_六大限干.Text) > -1) label_六大限干.ForeColor = Color.Gold;
                     else if ("壬癸".IndexOf(label_六大限干.Text) > -1) label_六大限干.ForeColor = Color.Blue;
-                    label_七大限干.Text = 天干一["甲乙丙丁戊己庚辛壬癸".IndexOf(月干) + 7].ToString();
+                    label_七大限干.Text = 天干順["甲乙丙丁戊己庚辛壬癸".IndexOf(月干) + 7].ToString();
                     if ("甲乙".IndexOf(label_七大限干.Text) > -1) label_七大限干.ForeColor = Color.Green;
                     else if ("丙丁".IndexOf(label_七大限干.Text) > -1) label_七大限干.ForeColor = Color.Red;
                     else if ("戊己".IndexOf(label_七大限干.Text) > -1) label_七大限干.ForeColor = Color.Sienna;
                     else if ("庚辛".IndexOf(label_七大限干.Text) > -1) label_七大限干.ForeColor = Color.Gold;
                     else if ("壬癸".IndexOf(label_七大限干.Text) > -1) label_七大限干.ForeColor = Color.Blue;
-                    label_八大限干.Text = 天干一["甲乙丙丁戊己庚辛壬癸".IndexOf(月干) + 8].ToString();
+                    label_八大限干.Text = 天干順["甲乙丙丁戊己庚辛壬癸".IndexOf(月干) + 8].ToString();
                     if ("甲乙".IndexOf(label_八大限干.Text) > -1) label_八大限干.ForeColor = Color.Green;
                     else if ("丙丁".IndexOf(label_八大限干.Text) > -1) label_八大限干.ForeColor = Color.Red;
                     else if ("戊己".IndexOf(label_八大限干.Text) > -1) label_八大限干.ForeColor = Color.Sienna;
@@ -1356,49 +1356,49 @@ namespace privaza
                     // Forward branches: month branch 寅 (index 2) gives periods 卯, 辰, 巳, 午, 未, 申,
                     // 酉, 戌. The stem and branch of each period move together, so each period is
                     // again a stem-branch pair.
-                    label_一大限支.Text = 地支一["子丑寅卯辰巳午未申酉戌亥".IndexOf(月支) + 1].ToString();
+                    label_一大限支.Text = 地支順["子丑寅卯辰巳午未申酉戌亥".IndexOf(月支) + 1].ToString();
                     if ("子亥".IndexOf(label_一大限支.Text) > -1) label_一大限支.ForeColor = Color.Blue;
                     else if ("寅卯".IndexOf(label_一大限支.Text) > -1) label_一大限支.ForeColor = Color.Green;
                     else if ("巳午".IndexOf(label_一大限支.Text) > -1) label_一大限支.ForeColor = Color.Red;
                     else if ("申酉".IndexOf(label_一大限支.Text) > -1) label_一大限支.ForeColor = Color.Gold;
                     else label_一大限支.ForeColor = Color.Sienna;
-                    label_二大限支.Text = 地支一["子丑寅卯辰巳午未申酉戌亥".IndexOf(月支) + 2].ToString();
+                    label_二大限支.Text = 地支順["子丑寅卯辰巳午未申酉戌亥".IndexOf(月支) + 2].ToString();
                     if ("子亥".IndexOf(label_二大限支.Text) > -1) label_二大限支.ForeColor = Color.Blue;
                     else if ("寅卯".IndexOf(label_二大限支.Text) > -1) label_二大限支.ForeColor = Color.Green;
                     else if ("巳午".IndexOf(label_二大限支.Text) > -1) label_二大限支.ForeColor = Color.Red;
                     else if ("申酉".IndexOf(label_二大限支.Text) > -1) label_二大限支.ForeColor = Color.Gold;
                     else label_二大限支.ForeColor = Color.Sienna;
-                    label_三大限支.Text = 地支一["子丑寅卯辰巳午未申酉戌亥".IndexOf(月支) + 3].ToString();
+                    label_三大限支.Text = 地支順["子丑寅卯辰巳午未申酉戌亥".IndexOf(月支) + 3].ToString();
                     if ("子亥".IndexOf(label_三大限支.Text) > -1) label_三大限支.ForeColor = Color.Blue;
                     else if ("寅卯".IndexOf(label_三大限支.Text) > -1) label_三大限支.ForeColor = Color.Green;
                     else if ("巳午".IndexOf(label_三大限支.Text) > -1) label_三大限支.ForeColor = Color.Red;
                     else if ("申酉".IndexOf(label_三大限支.Text) > -1) label_三大限支.ForeColor = Color.Gold;
                     else label_三大限支.ForeColor = Color.Sienna;
-                    label_四大限支.Text = 地支一["子丑寅卯辰巳午未申酉戌亥".IndexOf(月支) + 4].ToString();
+                    label_四大限支.Text = 地支順["子丑寅卯辰巳午未申酉戌亥".IndexOf(月支) + 4].ToString();
                     if ("子亥".IndexOf(label_四大限支.Text) > -1) label_四大限支.ForeColor = Color.Blue;
                     else if ("寅卯".IndexOf(label_四大限支.Text) > -1) label_四大限支.ForeColor = Color.Green;
                     else if ("巳午".IndexOf(label_四大限支.Text) > -1) label_四大限支.ForeColor = Color.Red;
                     else if ("申酉".IndexOf(label_四大限支.Text) > -1) label_四大限支.ForeColor = Color.Gold;
                     else label_四大限支.ForeColor = Color.Sienna;
-                    label_五大限支.Text = 地支一["子丑寅卯辰巳午未申酉戌亥".IndexOf(月支) + 5].ToString();
+                    label_五大限支.Text = 地支順["子丑寅卯辰巳午未申酉戌亥".IndexOf(月支) + 5].ToString();
                     if ("子亥".IndexOf(label_五大限支.Text) > -1) label_五大限支.ForeColor = Color.Blue;
                     else if ("寅卯".IndexOf(label_五大限支.Text) > -1) label_五大限支.ForeColor = Color.Green;
                     else if ("巳午".IndexOf(label_五大限支.Text) > -1) label_五大限支.ForeColor = Color.Red;
                     else if ("申酉".IndexOf(label_五大限支.Text) > -1) label_五大限支.ForeColor = Color.Gold;
                     else label_五大限支.ForeColor = Color.Sienna;
-                    label_六大限支.Text = 地支一["子丑寅卯辰巳午未申酉戌亥".IndexOf(月支) + 6].ToString();
+                    label_六大限支.Text = 地支順["子丑寅卯辰巳午未申酉戌亥".IndexOf(月支) + 6].ToString();
                     if ("子亥".IndexOf(label_六大限支.Text) > -1) label_六大限支.ForeColor = Color.Blue;
                     else if ("寅卯".IndexOf(label_六大限支.Text) > -1) label_六大限支.ForeColor = Color.Green;
                     else if ("巳午".IndexOf(label_六大限支.Text) > -1) label_六大限支.ForeColor = Color.Red;
                     else if ("申酉".IndexOf(label_六大限支.Text) > -1) label_六大限支.ForeColor = Color.Gold;
                     else label_六大限支.ForeColor = Color.Sienna;
-                    label_七大限支.Text = 地支一["子丑寅卯辰巳午未申酉戌亥".IndexOf(月支) + 7].ToString();
+                    label_七大限支.Text = 地支順["子丑寅卯辰巳午未申酉戌亥".IndexOf(月支) + 7].ToString();
                     if ("子亥".IndexOf(label_七大限支.Text) > -1) label_七大限支.ForeColor = Color.Blue;
                     else if ("寅卯".IndexOf(label_七大限支.Text) > -1) label_七大限支.ForeColor = Color.Green;
                     else if ("巳午".IndexOf(label_七大限支.Text) > -1) label_七大限支.ForeColor = Color.Red;
                     else if ("申酉".IndexOf(label_七大限支.Text) > -1) label_七大限支.ForeColor = Color.Gold;
                     else label_七大限支.ForeColor = Color.Sienna;
-                    label_八大限支.Text = 地支一["子丑寅卯辰巳午未申酉戌亥".IndexOf(月支) + 8].ToString();
+                    label_八大限支.Text = 地支順["子丑寅卯辰巳午未申酉戌亥".IndexOf(月支) + 8].ToString();
                     if ("子亥".IndexOf(label_八大限支.Text) > -1) label_八大限支.ForeColor = Color.Blue;
                     else if ("寅卯".IndexOf(label_八大限支.Text) > -1) label_八大限支.ForeColor = Color.Green;
                     else if ("巳午".IndexOf(label_八大限支.Text) > -1) label_八大限支.ForeColor = Color.Red;
@@ -1521,15 +1521,15 @@ namespace privaza
                 label_八大限主神.Text = 用神(label_八大限干.Text).Substring(0, 1) + "\n" + 用神(label_八大限干.Text).Substring(1, 1);
                 // The hidden stems of each luck-period branch use the same 1–3 character layout as
                 // the pillar branches.
-                var 一大限支 = 藏干(label_一大限支.Text);
-                var 二大限支 = 藏干(label_二大限支.Text);
-                var 三大限支 = 藏干(label_三大限支.Text);
-                var 四大限支 = 藏干(label_四大限支.Text);
-                var 五大限支 = 藏干(label_五大限支.Text);
-                var 六大限支 = 藏干(label_六大限支.Text);
-                var 七大限支 = 藏干(label_七大限支.Text);
-                var 八大限支 = 藏干(label_八大限支.Text);
-                label_一大限主氣.Text = 一大限支.Substring(0, 1);
+                var 一大限藏干 = 藏干(label_一大限支.Text);
+                var 二大限藏干 = 藏干(label_二大限支.Text);
+                var 三大限藏干 = 藏干(label_三大限支.Text);
+                var 四大限藏干 = 藏干(label_四大限支.Text);
+                var 五大限藏干 = 藏干(label_五大限支.Text);
+                var 六大限藏干 = 藏干(label_六大限支.Text);
+                var 七大限藏干 = 藏干(label_七大限支.Text);
+                var 八大限藏干 = 藏干(label_八大限支.Text);
+                label_一大限主氣.Text = 一大限藏干.Substring(0, 1);
                 if ("甲乙".IndexOf(label_一大限主氣.Text) > -1) label_一大限主氣.ForeColor = Color.Green;
                 else if ("丙丁".IndexOf(label_一大限主氣.Text) > -1) label_一大限主氣.ForeColor = Color.Red;
                 else if ("戊己".IndexOf(label_一大限主氣.Text) > -1) label_一大限主氣.ForeColor = Color.Sienna;
@@ -1539,9 +1539,9 @@ namespace privaza
                 // The middle and residual labels and their 神 labels are filled together inside the
                 // length check, so a period with fewer hidden stems keeps both blank from the
                 // reset.
-                if (一大限支.Length > 1)
+                if (一大限藏干.Length > 1)
                 {
-                    label_一大限中氣.Text = 一大限支.Substring(1, 1);
+                    label_一大限中氣.Text = 一大限藏干.Substring(1, 1);
                     if ("甲乙".IndexOf(label_一大限中氣.Text) > -1) label_一大限中氣.ForeColor = Color.Green;
                     else if ("丙丁".IndexOf(label_一大限中氣.Text) > -1) label_一大限中氣.ForeColor = Color.Red;
                     else if ("戊己".IndexOf(label_一大限中氣.Text) > -1) label_一大限中氣.ForeColor = Color.Sienna;
@@ -1549,9 +1549,9 @@ namespace privaza
                     else if ("壬癸".IndexOf(label_一大限中氣.Text) > -1) label_一大限中氣.ForeColor = Color.Blue;
                     label_一大限中氣神.Text = 用神(label_一大限中氣.Text).Substring(0, 1) + "\n" + 用神(label_一大限中氣.Text).Substring(1, 1);
                 }
-                if (一大限支.Length > 2)
+                if (一大限藏干.Length > 2)
                 {
-                    label_一大限餘氣.Text = 一大限支.Substring(2, 1);
+                    label_一大限餘氣.Text = 一大限藏干.Substring(2, 1);
                     if ("甲乙".IndexOf(label_一大限餘氣.Text) > -1) label_一大限餘氣.ForeColor = Color.Green;
                     else if ("丙丁".IndexOf(label_一大限餘氣.Text) > -1) label_一大限餘氣.ForeColor = Color.Red;
                     else if ("戊己".IndexOf(label_一大限餘氣.Text) > -1) label_一大限餘氣.ForeColor = Color.Sienna;
@@ -1559,16 +1559,16 @@ namespace privaza
                     else if ("壬癸".IndexOf(label_一大限餘氣.Text) > -1) label_一大限餘氣.ForeColor = Color.Blue;
                     label_一大限餘氣神.Text = 用神(label_一大限餘氣.Text).Substring(0, 1) + "\n" + 用神(label_一大限餘氣.Text).Substring(1, 1);
                 }
-                label_二大限主氣.Text = 二大限支.Substring(0, 1);
+                label_二大限主氣.Text = 二大限藏干.Substring(0, 1);
                 if ("甲乙".IndexOf(label_二大限主氣.Text) > -1) label_二大限主氣.ForeColor = Color.Green;
                 else if ("丙丁".IndexOf(label_二大限主氣.Text) > -1) label_二大限主氣.ForeColor = Color.Red;
                 else if ("戊己".IndexOf(label_二大限主氣.Text) > -1) label_二大限主氣.ForeColor = Color.Sienna;
                 else if ("庚辛".IndexOf(label_二大限主氣.Text) > -1) label_二大限主氣.ForeColor = Color.Gold;
                 else if ("壬癸".IndexOf(label_二大限主氣.Text) > -1) label_二大限主氣.ForeColor = Color.Blue;
                 label_二大限主氣神.Text = 用神(label_二大限主氣.Text).Substring(0, 1) + "\n" + 用神(label_二大限主氣.Text).Substring(1, 1);
-                if (二大限支.Length > 1)
+                if (二大限藏干.Length > 1)
                 {
-                    label_二大限中氣.Text = 二大限支.Substring(1, 1);
+                    label_二大限中氣.Text = 二大限藏干.Substring(1, 1);
                     if ("甲乙".IndexOf(label_二大限中氣.Text) > -1) label_二大限中氣.ForeColor = Color.Green;
                     else if ("丙丁".IndexOf(label_二大限中氣.Text) > -1) label_二大限中氣.ForeColor = Color.Red;
                     else if ("戊己".IndexOf(label_二大限中氣.Text) > -1) label_二大限中氣.ForeColor = Color.Sienna;
@@ -1576,9 +1576,9 @@ namespace privaza
                     else if ("壬癸".IndexOf(label_二大限中氣.Text) > -1) label_二大限中氣.ForeColor = Color.Blue;
                     label_二大限中氣神.Text = 用神(label_二大限中氣.Text).Substring(0, 1) + "\n" + 用神(label_二大限中氣.Text).Substring(1, 1);
                 }
-                if (二大限支.Length > 2)
+                if (二大限藏干.Length > 2)
                 {
-                    label_二大限餘氣.Text = 二大限支.Substring(2, 1);
+                    label_二大限餘氣.Text = 二大限藏干.Substring(2, 1);
                     if ("甲乙".IndexOf(label_二大限餘氣.Text) > -1) label_二大限餘氣.ForeColor = Color.Green;
                     else if ("丙丁".IndexOf(label_二大限餘氣.Text) > -1) label_二大限餘氣.ForeColor = Color.Red;
                     else if ("戊己".IndexOf(label_二大限餘氣.Text) > -1) label_二大限餘氣.ForeColor = Color.Sienna;
@@ -1586,16 +1586,16 @@ namespace privaza
                     else if ("壬癸".IndexOf(label_二大限餘氣.Text) > -1) label_二大限餘氣.ForeColor = Color.Blue;
                     label_二大限餘氣神.Text = 用神(label_二大限餘氣.Text).Substring(0, 1) + "\n" + 用神(label_二大限餘氣.Text).Substring(1, 1);
                 }
-                label_三大限主氣.Text = 三大限支.Substring(0, 1);
+                label_三大限主氣.Text = 三大限藏干.Substring(0, 1);
                 if ("甲乙".IndexOf(label_三大限主氣.Text) > -1) label_三大限主氣.ForeColor = Color.Green;
                 else if ("丙丁".IndexOf(label_三大限主氣.Text) > -1) label_三大限主氣.ForeColor = Color.Red;
                 else if ("戊己".IndexOf(label_三大限主氣.Text) > -1) label_三大限主氣.ForeColor = Color.Sienna;
                 else if ("庚辛".IndexOf(label_三大限主氣.Text) > -1) label_三大限主氣.ForeColor = Color.Gold;
                 else if ("壬癸".IndexOf(label_三大限主氣.Text) > -1) label_三大限主氣.ForeColor = Color.Blue;
                 label_三大限主氣神.Text = 用神(label_三大限主氣.Text).Substring(0, 1) + "\n" + 用神(label_三大限主氣.Text).Substring(1, 1);
-                if (三大限支.Length > 1)
+                if (三大限藏干.Length > 1)
                 {
-                    label_三大限中氣.Text = 三大限支.Substring(1, 1);
+                    label_三大限中氣.Text = 三大限藏干.Substring(1, 1);
                     if ("甲乙".IndexOf(label_三大限中氣.Text) > -1) label_三大限中氣.ForeColor = Color.Green;
                     else if ("丙丁".IndexOf(label_三大限中氣.Text) > -1) label_三大限中氣.ForeColor = Color.Red;
                     else if ("戊己".IndexOf(label_三大限中氣.Text) > -1) label_三大限中氣.ForeColor = Color.Sienna;
@@ -1603,9 +1603,9 @@ namespace privaza
                     else if ("壬癸".IndexOf(label_三大限中氣.Text) > -1) label_三大限中氣.ForeColor = Color.Blue;
                     label_三大限中氣神.Text = 用神(label_三大限中氣.Text).Substring(0, 1) + "\n" + 用神(label_三大限中氣.Text).Substring(1, 1);
                 }
-                if (三大限支.Length > 2)
+                if (三大限藏干.Length > 2)
                 {
-                    label_三大限餘氣.Text = 三大限支.Substring(2, 1);
+                    label_三大限餘氣.Text = 三大限藏干.Substring(2, 1);
                     if ("甲乙".IndexOf(label_三大限餘氣.Text) > -1) label_三大限餘氣.ForeColor = Color.Green;
                     else if ("丙丁".IndexOf(label_三大限餘氣.Text) > -1) label_三大限餘氣.ForeColor = Color.Red;
                     else if ("戊己".IndexOf(label_三大限餘氣.Text) > -1) label_三大限餘氣.ForeColor = Color.Sienna;
@@ -1613,16 +1613,16 @@ namespace privaza
                     else if ("壬癸".IndexOf(label_三大限餘氣.Text) > -1) label_三大限餘氣.ForeColor = Color.Blue;
                     label_三大限餘氣神.Text = 用神(label_三大限餘氣.Text).Substring(0, 1) + "\n" + 用神(label_三大限餘氣.Text).Substring(1, 1);
                 }
-                label_四大限主氣.Text = 四大限支.Substring(0, 1);
+                label_四大限主氣.Text = 四大限藏干.Substring(0, 1);
                 if ("甲乙".IndexOf(label_四大限主氣.Text) > -1) label_四大限主氣.ForeColor = Color.Green;
                 else if ("丙丁".IndexOf(label_四大限主氣.Text) > -1) label_四大限主氣.ForeColor = Color.Red;
                 else if ("戊己".IndexOf(label_四大限主氣.Text) > -1) label_四大限主氣.ForeColor = Color.Sienna;
                 else if ("庚辛".IndexOf(label_四大限主氣.Text) > -1) label_四大限主氣.ForeColor = Color.Gold;
                 else if ("壬癸".IndexOf(label_四大限主氣.Text) > -1) label_四大限主氣.ForeColor = Color.Blue;
                 label_四大限主氣神.Text = 用神(label_四大限主氣.Text).Substring(0, 1) + "\n" + 用神(label_四大限主氣.Text).Substring(1, 1);
-                if (四大限支.Length > 1)
+                if (四大限藏干.Length > 1)
                 {
-                    label_四大限中氣.Text = 四大限支.Substring(1, 1);
+                    label_四大限中氣.Text = 四大限藏干.Substring(1, 1);
                     if ("甲乙".IndexOf(label_四大限中氣.Text) > -1) label_四大限中氣.ForeColor = Color.Green;
                     else if ("丙丁".IndexOf(label_四大限中氣.Text) > -1) label_四大限中氣.ForeColor = Color.Red;
                     else if ("戊己".IndexOf(label_四大限中氣.Text) > -1) label_四大限中氣.ForeColor = Color.Sienna;
@@ -1630,9 +1630,9 @@ namespace privaza
                     else if ("壬癸".IndexOf(label_四大限中氣.Text) > -1) label_四大限中氣.ForeColor = Color.Blue;
                     label_四大限中氣神.Text = 用神(label_四大限中氣.Text).Substring(0, 1) + "\n" + 用神(label_四大限中氣.Text).Substring(1, 1);
                 }
-                if (四大限支.Length > 2)
+                if (四大限藏干.Length > 2)
                 {
-                    label_四大限餘氣.Text = 四大限支.Substring(2, 1);
+                    label_四大限餘氣.Text = 四大限藏干.Substring(2, 1);
                     if ("甲乙".IndexOf(label_四大限餘氣.Text) > -1) label_四大限餘氣.ForeColor = Color.Green;
                     else if ("丙丁".IndexOf(label_四大限餘氣.Text) > -1) label_四大限餘氣.ForeColor = Color.Red;
                     else if ("戊己".IndexOf(label_四大限餘氣.Text) > -1) label_四大限餘氣.ForeColor = Color.Sienna;
@@ -1640,16 +1640,16 @@ namespace privaza
                     else if ("壬癸".IndexOf(label_四大限餘氣.Text) > -1) label_四大限餘氣.ForeColor = Color.Blue;
                     label_四大限餘氣神.Text = 用神(label_四大限餘氣.Text).Substring(0, 1) + "\n" + 用神(label_四大限餘氣.Text).Substring(1, 1);
                 }
-                label_五大限主氣.Text = 五大限支.Substring(0, 1);
+                label_五大限主氣.Text = 五大限藏干.Substring(0, 1);
                 if ("甲乙".IndexOf(label_五大限主氣.Text) > -1) label_五大限主氣.ForeColor = Color.Green;
                 else if ("丙丁".IndexOf(label_五大限主氣.Text) > -1) label_五大限主氣.ForeColor = Color.Red;
                 else if ("戊己".IndexOf(label_五大限主氣.Text) > -1) label_五大限主氣.ForeColor = Color.Sienna;
                 else if ("庚辛".IndexOf(label_五大限主氣.Text) > -1) label_五大限主氣.ForeColor = Color.Gold;
                 else if ("壬癸".IndexOf(label_五大限主氣.Text) > -1) label_五大限主氣.ForeColor = Color.Blue;
                 label_五大限主氣神.Text = 用神(label_五大限主氣.Text).Substring(0, 1) + "\n" + 用神(label_五大限主氣.Text).Substring(1, 1);
-                if (五大限支.Length > 1)
+                if (五大限藏干.Length > 1)
                 {
-                    label_五大限中氣.Text = 五大限支.Substring(1, 1);
+                    label_五大限中氣.Text = 五大限藏干.Substring(1, 1);
                     if ("甲乙".IndexOf(label_五大限中氣.Text) > -1) label_五大限中氣.ForeColor = Color.Green;
                     else if ("丙丁".IndexOf(label_五大限中氣.Text) > -1) label_五大限中氣.ForeColor = Color.Red;
                     else if ("戊己".IndexOf(label_五大限中氣.Text) > -1) label_五大限中氣.ForeColor = Color.Sienna;
@@ -1657,9 +1657,9 @@ namespace privaza
                     else if ("壬癸".IndexOf(label_五大限中氣.Text) > -1) label_五大限中氣.ForeColor = Color.Blue;
                     label_五大限中氣神.Text = 用神(label_五大限中氣.Text).Substring(0, 1) + "\n" + 用神(label_五大限中氣.Text).Substring(1, 1);
                 }
-                if (五大限支.Length > 2)
+                if (五大限藏干.Length > 2)
                 {
-                    label_五大限餘氣.Text = 五大限支.Substring(2, 1);
+                    label_五大限餘氣.Text = 五大限藏干.Substring(2, 1);
                     if ("甲乙".IndexOf(label_五大限餘氣.Text) > -1) label_五大限餘氣.ForeColor = Color.Green;
                     else if ("丙丁".IndexOf(label_五大限餘氣.Text) > -1) label_五大限餘氣.ForeColor = Color.Red;
                     else if ("戊己".IndexOf(label_五大限餘氣.Text) > -1) label_五大限餘氣.ForeColor = Color.Sienna;
@@ -1667,16 +1667,16 @@ namespace privaza
                     else if ("壬癸".IndexOf(label_五大限餘氣.Text) > -1) label_五大限餘氣.ForeColor = Color.Blue;
                     label_五大限餘氣神.Text = 用神(label_五大限餘氣.Text).Substring(0, 1) + "\n" + 用神(label_五大限餘氣.Text).Substring(1, 1);
                 }
-                label_六大限主氣.Text = 六大限支.Substring(0, 1);
+                label_六大限主氣.Text = 六大限藏干.Substring(0, 1);
                 if ("甲乙".IndexOf(label_六大限主氣.Text) > -1) label_六大限主氣.ForeColor = Color.Green;
                 else if ("丙丁".IndexOf(label_六大限主氣.Text) > -1) label_六大限主氣.ForeColor = Color.Red;
                 else if ("戊己".IndexOf(label_六大限主氣.Text) > -1) label_六大限主氣.ForeColor = Color.Sienna;
                 else if ("庚辛".IndexOf(label_六大限主氣.Text) > -1) label_六大限主氣.ForeColor = Color.Gold;
                 else if ("壬癸".IndexOf(label_六大限主氣.Text) > -1) label_六大限主氣.ForeColor = Color.Blue;
                 label_六大限主氣神.Text = 用神(label_六大限主氣.Text).Substring(0, 1) + "\n" + 用神(label_六大限主氣.Text).Substring(1, 1);
-                if (六大限支.Length > 1)
+                if (六大限藏干.Length > 1)
                 {
-                    label_六大限中氣.Text = 六大限支.Substring(1, 1);
+                    label_六大限中氣.Text = 六大限藏干.Substring(1, 1);
                     if ("甲乙".IndexOf(label_六大限中氣.Text) > -1) label_六大限中氣.ForeColor = Color.Green;
                     else if ("丙丁".IndexOf(label_六大限中氣.Text) > -1) label_六大限中氣.ForeColor = Color.Red;
                     else if ("戊己".IndexOf(label_六大限中氣.Text) > -1) label_六大限中氣.ForeColor = Color.Sienna;
@@ -1684,9 +1684,9 @@ namespace privaza
                     else if ("壬癸".IndexOf(label_六大限中氣.Text) > -1) label_六大限中氣.ForeColor = Color.Blue;
                     label_六大限中氣神.Text = 用神(label_六大限中氣.Text).Substring(0, 1) + "\n" + 用神(label_六大限中氣.Text).Substring(1, 1);
                 }
-                if (六大限支.Length > 2)
+                if (六大限藏干.Length > 2)
                 {
-                    label_六大限餘氣.Text = 六大限支.Substring(2, 1);
+                    label_六大限餘氣.Text = 六大限藏干.Substring(2, 1);
                     if ("甲乙".IndexOf(label_六大限餘氣.Text) > -1) label_六大限餘氣.ForeColor = Color.Green;
                     else if ("丙丁".IndexOf(label_六大限餘氣.Text) > -1) label_六大限餘氣.ForeColor = Color.Red;
                     else if ("戊己".IndexOf(label_六大限餘氣.Text) > -1) label_六大限餘氣.ForeColor = Color.Sienna;
@@ -1694,16 +1694,16 @@ namespace privaza
                     else if ("壬癸".IndexOf(label_六大限餘氣.Text) > -1) label_六大限餘氣.ForeColor = Color.Blue;
                     label_六大限餘氣神.Text = 用神(label_六大限餘氣.Text).Substring(0, 1) + "\n" + 用神(label_六大限餘氣.Text).Substring(1, 1);
                 }
-                label_七大限主氣.Text = 七大限支.Substring(0, 1);
+                label_七大限主氣.Text = 七大限藏干.Substring(0, 1);
                 if ("甲乙".IndexOf(label_七大限主氣.Text) > -1) label_七大限主氣.ForeColor = Color.Green;
                 else if ("丙丁".IndexOf(label_七大限主氣.Text) > -1) label_七大限主氣.ForeColor = Color.Red;
                 else if ("戊己".IndexOf(label_七大限主氣.Text) > -1) label_七大限主氣.ForeColor = Color.Sienna;
                 else if ("庚辛".IndexOf(label_七大限主氣.Text) > -1) label_七大限主氣.ForeColor = Color.Gold;
                 else if ("壬癸".IndexOf(label_七大限主氣.Text) > -1) label_七大限主氣.ForeColor = Color.Blue;
                 label_七大限主氣神.Text = 用神(label_七大限主氣.Text).Substring(0, 1) + "\n" + 用神(label_七大限主氣.Text).Substring(1, 1);
-                if (七大限支.Length > 1)
+                if (七大限藏干.Length > 1)
                 {
-                    label_七大限中氣.Text = 七大限支.Substring(1, 1);
+                    label_七大限中氣.Text = 七大限藏干.Substring(1, 1);
                     if ("甲乙".IndexOf(label_七大限中氣.Text) > -1) label_七大限中氣.ForeColor = Color.Green;
                     else if ("丙丁".IndexOf(label_七大限中氣.Text) > -1) label_七大限中氣.ForeColor = Color.Red;
                     else if ("戊己".IndexOf(label_七大限中氣.Text) > -1) label_七大限中氣.ForeColor = Color.Sienna;
@@ -1711,9 +1711,9 @@ namespace privaza
                     else if ("壬癸".IndexOf(label_七大限中氣.Text) > -1) label_七大限中氣.ForeColor = Color.Blue;
                     label_七大限中氣神.Text = 用神(label_七大限中氣.Text).Substring(0, 1) + "\n" + 用神(label_七大限中氣.Text).Substring(1, 1);
                 }
-                if (七大限支.Length > 2)
+                if (七大限藏干.Length > 2)
                 {
-                    label_七大限餘氣.Text = 七大限支.Substring(2, 1);
+                    label_七大限餘氣.Text = 七大限藏干.Substring(2, 1);
                     if ("甲乙".IndexOf(label_七大限餘氣.Text) > -1) label_七大限餘氣.ForeColor = Color.Green;
                     else if ("丙丁".IndexOf(label_七大限餘氣.Text) > -1) label_七大限餘氣.ForeColor = Color.Red;
                     else if ("戊己".IndexOf(label_七大限餘氣.Text) > -1) label_七大限餘氣.ForeColor = Color.Sienna;
@@ -1721,16 +1721,16 @@ namespace privaza
                     else if ("壬癸".IndexOf(label_七大限餘氣.Text) > -1) label_七大限餘氣.ForeColor = Color.Blue;
                     label_七大限餘氣神.Text = 用神(label_七大限餘氣.Text).Substring(0, 1) + "\n" + 用神(label_七大限餘氣.Text).Substring(1, 1);
                 }
-                label_八大限主氣.Text = 八大限支.Substring(0, 1);
+                label_八大限主氣.Text = 八大限藏干.Substring(0, 1);
                 if ("甲乙".IndexOf(label_八大限主氣.Text) > -1) label_八大限主氣.ForeColor = Color.Green;
                 else if ("丙丁".IndexOf(label_八大限主氣.Text) > -1) label_八大限主氣.ForeColor = Color.Red;
                 else if ("戊己".IndexOf(label_八大限主氣.Text) > -1) label_八大限主氣.ForeColor = Color.Sienna;
                 else if ("庚辛".IndexOf(label_八大限主氣.Text) > -1) label_八大限主氣.ForeColor = Color.Gold;
                 else if ("壬癸".IndexOf(label_八大限主氣.Text) > -1) label_八大限主氣.ForeColor = Color.Blue;
                 label_八大限主氣神.Text = 用神(label_八大限主氣.Text).Substring(0, 1) + "\n" + 用神(label_八大限主氣.Text).Substring(1, 1);
-                if (八大限支.Length > 1)
+                if (八大限藏干.Length > 1)
                 {
-                    label_八大限中氣.Text = 八大限支.Substring(1, 1);
+                    label_八大限中氣.Text = 八大限藏干.Substring(1, 1);
                     if ("甲乙".IndexOf(label_八大限中氣.Text) > -1) label_八大限中氣.ForeColor = Color.Green;
                     else if ("丙丁".IndexOf(label_八大限中氣.Text) > -1) label_八大限中氣.ForeColor = Color.Red;
                     else if ("戊己".IndexOf(label_八大限中氣.Text) > -1) label_八大限中氣.ForeColor = Color.Sienna;
@@ -1738,9 +1738,9 @@ namespace privaza
                     else if ("壬癸".IndexOf(label_八大限中氣.Text) > -1) label_八大限中氣.ForeColor = Color.Blue;
                     label_八大限中氣神.Text = 用神(label_八大限中氣.Text).Substring(0, 1) + "\n" + 用神(label_八大限中氣.Text).Substring(1, 1);
                 }
-                if (八大限支.Length > 2)
+                if (八大限藏干.Length > 2)
                 {
-                    label_八大限餘氣.Text = 八大限支.Substring(2, 1);
+                    label_八大限餘氣.Text = 八大限藏干.Substring(2, 1);
                     if ("甲乙".IndexOf(label_八大限餘氣.Text) > -1) label_八大限餘氣.ForeColor = Color.Green;
                     else if ("丙丁".IndexOf(label_八大限餘氣.Text) > -1) label_八大限餘氣.ForeColor = Color.Red;
                     else if ("戊己".IndexOf(label_八大限餘氣.Text) > -1) label_八大限餘氣.ForeColor = Color.Sienna;
@@ -1808,19 +1808,19 @@ namespace privaza
                     else if (i == 80) lb流年[i].SetBounds(line20[19].Location.X, line4[3].Location.Y, Panel_流年.Width - line20[19].Location.X, Panel_流年.Height / 16);
                     Panel_流年.Controls.Add(lb流年[i]);
                 }
-                string 天干a = "甲乙丙丁戊己庚辛壬癸甲乙丙丁戊己庚辛壬癸甲乙丙丁戊己庚辛壬癸甲乙丙丁戊己庚辛壬癸甲乙丙丁戊己庚辛壬癸甲乙丙丁戊己庚辛壬癸甲乙丙丁戊己庚辛壬癸甲乙丙丁戊己庚辛壬癸甲乙丙丁戊己庚辛壬癸甲乙丙丁戊己庚辛壬癸甲乙丙丁戊己庚辛壬癸";
-                string 地支a = "子丑寅卯辰巳午未申酉戌亥子丑寅卯辰巳午未申酉戌亥子丑寅卯辰巳午未申酉戌亥子丑寅卯辰巳午未申酉戌亥子丑寅卯辰巳午未申酉戌亥子丑寅卯辰巳午未申酉戌亥子丑寅卯辰巳午未申酉戌亥子丑寅卯辰巳午未申酉戌亥子丑寅卯辰巳午未申酉戌亥";
+                string 流年天干 = "甲乙丙丁戊己庚辛壬癸甲乙丙丁戊己庚辛壬癸甲乙丙丁戊己庚辛壬癸甲乙丙丁戊己庚辛壬癸甲乙丙丁戊己庚辛壬癸甲乙丙丁戊己庚辛壬癸甲乙丙丁戊己庚辛壬癸甲乙丙丁戊己庚辛壬癸甲乙丙丁戊己庚辛壬癸甲乙丙丁戊己庚辛壬癸甲乙丙丁戊己庚辛壬癸";
+                string 流年地支 = "子丑寅卯辰巳午未申酉戌亥子丑寅卯辰巳午未申酉戌亥子丑寅卯辰巳午未申酉戌亥子丑寅卯辰巳午未申酉戌亥子丑寅卯辰巳午未申酉戌亥子丑寅卯辰巳午未申酉戌亥子丑寅卯辰巳午未申酉戌亥子丑寅卯辰巳午未申酉戌亥子丑寅卯辰巳午未申酉戌亥";
                 // The year grid treats the birth year as age 1. The age-n cell shows the year that
                 // is n - 1 steps after the birth year, so the slice starts at the year stem's
                 // first position + 大運年齡 - 1. For example, with year pillar 丙子 and 大運年齡 5, the stem
                 // starts at index 2 + 4 = 6 (庚) and the branch at index 0 + 4 = 4 (辰), so the
                 // first cell is 庚辰. The string must leave at least 80 characters after that start,
                 // otherwise the Substring calls in the grid loop throw.
-                天干a = 天干a.Substring(天干a.IndexOf(年干) + 大運年齡 - 1, 天干a.Length - 天干a.IndexOf(年干) - 大運年齡 + 1);
+                流年天干 = 流年天干.Substring(流年天干.IndexOf(年干) + 大運年齡 - 1, 流年天干.Length - 流年天干.IndexOf(年干) - 大運年齡 + 1);
                 // The branch string is sliced independently with the same offset. Stems repeat
                 // every 10 and branches every 12, and each advances one step per year, so cell i
                 // always pairs the stem and branch of the same year.
-                地支a = 地支a.Substring(地支a.IndexOf(年支) + 大運年齡 - 1, 地支a.Length - 地支a.IndexOf(年支) - 大運年齡 + 1);
+                流年地支 = 流年地支.Substring(流年地支.IndexOf(年支) + 大運年齡 - 1, 流年地支.Length - 流年地支.IndexOf(年支) - 大運年齡 + 1);
                 Label[] lb干 = new Label[81];
                 for (int i = 1; i <= 80; i++)
                 {
@@ -1828,7 +1828,7 @@ namespace privaza
                     lb干[i].AutoSize = false;
                     lb干[i].Font = new Font("微軟正黑體", 14);
                     lb干[i].TextAlign = ContentAlignment.MiddleCenter;
-                    lb干[i].Text = 天干a.Substring(i - 1, 1);
+                    lb干[i].Text = 流年天干.Substring(i - 1, 1);
                     if ("甲乙".IndexOf(lb干[i].Text) > -1) lb干[i].ForeColor = Color.Green;
                     else if ("丙丁".IndexOf(lb干[i].Text) > -1) lb干[i].ForeColor = Color.Red;
                     else if ("戊己".IndexOf(lb干[i].Text) > -1) lb干[i].ForeColor = Color.Sienna;
@@ -1847,7 +1847,7 @@ namespace privaza
                     lb支[i].AutoSize = false;
                     lb支[i].Font = new Font("微軟正黑體", 14);
                     lb支[i].TextAlign = ContentAlignment.MiddleCenter;
-                    lb支[i].Text = 地支a.Substring(i - 1, 1);
+                    lb支[i].Text = 流年地支.Substring(i - 1, 1);
                     // The branches in the year grid use the same colour mapping as the pillar
                     // branches.
                     if (lb支[i].Text == "子" | lb支[i].Text == "亥") lb支[i].ForeColor = Color.Blue;
@@ -1858,20 +1858,20 @@ namespace privaza
                     lb支[i].SetBounds(lb干[i].Location.X + lb干[i].Width, lb干[i].Location.Y, lb干[i].Width, lb干[i].Height);
                     Panel_流年.Controls.Add(lb支[i]);
                 }
-                Label[] lb六獸 = new Label[81];
+                Label[] lb用神 = new Label[81];
                 for (int i = 1; i <= 80; i++)
                 {
-                    lb六獸[i] = new Label();
-                    lb六獸[i].AutoSize = false;
-                    lb六獸[i].Font = new Font("微軟正黑體", 14);
-                    lb六獸[i].TextAlign = ContentAlignment.MiddleCenter;
-                    lb六獸[i].Text = 用神(lb干[i].Text);
-                    lb六獸[i].ForeColor = Color.Black;
+                    lb用神[i] = new Label();
+                    lb用神[i].AutoSize = false;
+                    lb用神[i].Font = new Font("微軟正黑體", 14);
+                    lb用神[i].TextAlign = ContentAlignment.MiddleCenter;
+                    lb用神[i].Text = 用神(lb干[i].Text);
+                    lb用神[i].ForeColor = Color.Black;
                     // This row is as wide as the whole cell and sits under the stem/branch row.
                     // Its text is 用神 of that year's stem, shown whole rather than split over two
                     // lines like the pillar labels.
-                    lb六獸[i].SetBounds(lb干[i].Location.X, lb干[i].Location.Y + lb干[i].Height, lb流年[i].Width, lb流年[i].Height);
-                    Panel_流年.Controls.Add(lb六獸[i]);
+                    lb用神[i].SetBounds(lb干[i].Location.X, lb干[i].Location.Y + lb干[i].Height, lb流年[i].Width, lb流年[i].Height);
+                    Panel_流年.Controls.Add(lb用神[i]);
                 }
                 // Every table in this method compares against Traditional characters, so
                 // conversion is applied only to finished display text, after all lookups are done.
