@@ -17,7 +17,7 @@ namespace privaza
             // The year is the first four characters of yyyyMMdd, used as text. It is tested against
             // dotted year lists, and each list sets how far into the month the solar term falls
             // that year.
-            string 出生年 = yyyyMMdd.ToString().Substring(0, 4);
+            string 出生年 = yyyyMMdd.Substring(0, 4);
             // day counts from the start of the current solar month. When the birth month is the
             // month the term falls in, day is Day minus an offset. Otherwise the birth is in the
             // next calendar month, and the offset is added to Day to carry on the count.
@@ -104,7 +104,7 @@ namespace privaza
                 // Selects February-length handling. The two-digit year being a multiple of 4 marks
                 // a leap year, and that stays right across 1924–2099 because 2000 is a leap year.
                 // The inner year lists repeat the 子 lists.
-                if ("00.04.08.12.16.20.24.28.32.36.40.44.48.52.56.60.64.68.72.76.80.84.88.92.96".IndexOf(yyyyMMdd.ToString().Substring(2, 2)) > -1)
+                if ("00.04.08.12.16.20.24.28.32.36.40.44.48.52.56.60.64.68.72.76.80.84.88.92.96".IndexOf(yyyyMMdd.Substring(2, 2)) > -1)
                 {
                     if ("2024.2028.2032.2036.2040.2044.2048.2052.2056.2057.2060.2061.2064.2065.2068.2069.2072.2073.2076.2077.2080.2081.2084.2085.2088.2089.2090.2092.2093.2094.2096.2097.2098".IndexOf(出生年) > -1)
                     {

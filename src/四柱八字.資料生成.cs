@@ -58,7 +58,6 @@ namespace privaza
             // directly as a time of day further down.
             if (TextBox姓名.Text.Trim() != "" & ComboBox時辰.SelectedIndex > -1)
             {
-                var 陽曆 = DateTimePicker1.Value.ToString();
                 string 陽曆年, 陽曆月, 陽曆日;
                 陽曆年 = DateTimePicker1.Value.Year.ToString();
                 陽曆月 = DateTimePicker1.Value.Month.ToString();
@@ -731,16 +730,10 @@ namespace privaza
                 else if (年干 == "丁" | 年干 == "壬") 命宮天干 = "壬癸甲乙丙丁戊己庚辛壬癸".Substring(命宮位, 1);
                 else if (年干 == "戊" | 年干 == "癸") 命宮天干 = "甲乙丙丁戊己庚辛壬癸甲乙".Substring(命宮位, 1);
                 Label_命宮.Text = "命宮：" + 命宮天干 + 命宮地支;
-                string 陽曆年1, 陽曆月1, 陽曆日1;
                 string 當令 = "";
-                陽曆年1 = DateTimePicker1.Value.Year.ToString();
-                if (DateTimePicker1.Value.Month < 10) 陽曆月1 = "0" + DateTimePicker1.Value.Month.ToString();
-                else 陽曆月1 = DateTimePicker1.Value.Month.ToString();
-                if (DateTimePicker1.Value.Day < 10) 陽曆日1 = "0" + DateTimePicker1.Value.Day.ToString();
-                else 陽曆日1 = DateTimePicker1.Value.Day.ToString();
                 // 當令節氣 receives the yyyyMMdd text and must return one stem character to match the
                 // chains below.
-                當令 = 當令節氣(陽曆年1 + 陽曆月1 + 陽曆日1);
+                當令 = 當令節氣(陽曆年 + 陽曆月 + 陽曆日);
                 // Ten-god role of the 當令 stem against the day stem. The same stem gives 比肩 and the
                 // other stem of the same element gives 劫財. The element the day stem produces gives
                 // 食神 (same polarity) or 傷官. The element it controls gives 偏財 or 正財. The element
@@ -1257,18 +1250,12 @@ namespace privaza
                 // Four-character key: the whole year pillar followed by the whole day pillar. Each
                 // entry is one such year-day pair.
                 if ("庚戌甲辰.辛亥乙巳.壬寅丙申.癸巳丁亥.甲戌庚辰.甲辰戊戌.乙亥辛巳.乙未己丑.丙寅壬申.丁巳癸亥".IndexOf(年干 + 年支 + 日干 + 日支) > -1) { label_特神煞.Text += "十惡大敗　\n"; }
-                string 陽曆年2, 陽曆月2, 陽曆日2;
                 int 起運日數 = 0;
-                陽曆年2 = DateTimePicker1.Value.Year.ToString();
-                if (DateTimePicker1.Value.Month < 10) 陽曆月2 = "0" + DateTimePicker1.Value.Month.ToString();
-                else 陽曆月2 = DateTimePicker1.Value.Month.ToString();
-                if (DateTimePicker1.Value.Day < 10) 陽曆日2 = "0" + DateTimePicker1.Value.Day.ToString();
-                else 陽曆日2 = DateTimePicker1.Value.Day.ToString();
                 // 起運年齡 receives the same yyyyMMdd integer used for the other date lookups.
-                起運日數 = 起運年齡(Convert.ToInt32(陽曆年2 + 陽曆月2 + 陽曆日2));
-                // Integer division already truncates, so this is floor(起運日數 / 3) + 1. For example,
+                起運日數 = 起運年齡(日期int);
+                // Integer division truncates, so this is floor(起運日數 / 3) + 1. For example,
                 // 14 gives 4 + 1 = 5, and 0..2 give 1.
-                大運年齡 = Convert.ToInt32(起運日數 / 3) + 1;
+                大運年齡 = 起運日數 / 3 + 1;
                 // With 大運年齡 = 5 the eight labels read "05 - 15", "16 - 25", …, "76 - 85". Only the
                 // first is zero-padded; later start ages are at least 大運年齡 + 11.
                 if (大運年齡 < 10)
