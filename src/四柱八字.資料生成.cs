@@ -114,12 +114,12 @@ namespace privaza
                 else 日期 += DateTimePicker1.Value.Day.ToString();
                 甲子年 = Tool.GetYearSix(Convert.ToInt32(日期));
                 甲子月 = Tool.GetMonthSix(Convert.ToInt32(日期));
-                甲子日 = Tool.GetDaySix(DateTimePicker1.Value, new System.DateTime(1923, 2, 20));
+                甲子日 = Tool.GetDaySix(DateTimePicker1.Value, new DateTime(1923, 2, 20));
                 // The hour pillar is built from a time whose hour is SelectedIndex * 2: index 0 is
                 // 00:00, index 1 is 02:00, and index 11 is 22:00. The hour combo box must
                 // therefore hold at most 12 items in that order. Index 12 would ask DateTime for
                 // hour 24, which throws ArgumentOutOfRangeException.
-                甲子時 = Tool.GetHoursSix(new System.DateTime(DateTimePicker1.Value.Year, DateTimePicker1.Value.Month, DateTimePicker1.Value.Day, ComboBox時辰.SelectedIndex * 2, 0, 0), new System.DateTime(1924, 2, 10, 0, 0, 0));
+                甲子時 = Tool.GetHoursSix(new DateTime(DateTimePicker1.Value.Year, DateTimePicker1.Value.Month, DateTimePicker1.Value.Day, ComboBox時辰.SelectedIndex * 2, 0, 0), new DateTime(1924, 2, 10, 0, 0, 0));
                 // Each pillar string from Tool must be at least two characters: stem first, branch
                 // second.
                 年干 = 甲子年.Substring(0, 1);
@@ -679,7 +679,7 @@ namespace privaza
                     if (Radio男.Checked) Label_順逆.Text = "順逆：陰男";
                     else Label_順逆.Text = "順逆：陰女";
                 }
-                if (privaza.Properties.Settings.Default.TWCN)
+                if (Properties.Settings.Default.TWCN)
                 {
                     var 生肖 = new string[] { "鼠", "牛", "虎", "兔", "龍", "蛇", "馬", "羊", "猴", "雞", "狗", "豬" };
                     // IndexOf returns -1 if the year branch is not one of the twelve, which would
@@ -1864,7 +1864,7 @@ namespace privaza
                 // conversion is applied only to finished display text, after all lookups are done.
                 // The label_主神, Label_干支, label_藏干, label_副神, label_十二運 and label_神煞 headings are
                 // converted here as well, because they are not rebuilt per chart.
-                if (!privaza.Properties.Settings.Default.TWCN)
+                if (!Properties.Settings.Default.TWCN)
                 {
                     Label_陽曆.Text = Tool.ToSimplified(Label_陽曆.Text);
                     Label_陰曆.Text = Tool.ToSimplified(Label_陰曆.Text);
@@ -1903,7 +1903,7 @@ namespace privaza
             {
                 // The reset at the top has already run when this message appears. The pillar,
                 // hidden-stem, luck-period and 神煞 labels and the year grid are already empty.
-                if (privaza.Properties.Settings.Default.TWCN) MessageBox.Show("資料填寫錯誤\r\n\r\n姓名或生辰未指定填寫");
+                if (Properties.Settings.Default.TWCN) MessageBox.Show("資料填寫錯誤\r\n\r\n姓名或生辰未指定填寫");
                 else MessageBox.Show("资料填写错误\r\n\r\n姓名或生辰未指定填写");
             }
         }
