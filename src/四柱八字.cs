@@ -11,6 +11,15 @@ namespace privaza
         private int day出生農曆日期Y;
         private int day出生農曆日期M;
         private int day出生農曆日期D;
+        private int day現今農曆日期Y;
+        private int day現今農曆日期M;
+        private int day現今農曆日期D;
+        private int day行運農曆日期Y;
+        private int day行運農曆日期M;
+        private int day行運農曆日期D;
+        private string day出生農曆日期;
+        private string day現今農曆日期;
+        private string day行運農曆日期;
         private string 甲子年;
         private string 甲子月;
         private string 甲子日;
