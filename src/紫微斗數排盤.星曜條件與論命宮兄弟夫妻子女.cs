@@ -1,6 +1,5 @@
 using System;
 using System.Drawing;
-using System.Management;
 using System.Windows.Forms;
 
 namespace privaza

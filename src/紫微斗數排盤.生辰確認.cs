@@ -1,10 +1,6 @@
 using System;
 using System.Drawing;
-using System.Drawing.Drawing2D;
-using System.Management;
 using System.Windows.Forms;
-using AxWMPLib;
-using WMPLib;
 
 namespace privaza
 {

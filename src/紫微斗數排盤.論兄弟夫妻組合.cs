@@ -1,7 +1,4 @@
-using System.Management;
 using System.Windows.Forms;
-using AxWMPLib;
-using WMPLib;
 
 namespace privaza
 {

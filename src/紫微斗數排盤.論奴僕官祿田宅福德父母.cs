@@ -1,8 +1,5 @@
 using System;
-using System.Collections;  // Hashtable is part of this.
 using System.Windows.Forms;
-using System.Net.Mail;
-using System.Data.SqlClient;
 namespace privaza
 {
     public partial class 紫微斗數排盤 : System.Windows.Forms.Form

@@ -1,7 +1,3 @@
-#pragma warning disable CS8625
-using AxWMPLib;
-using WMPLib;
-using System.Management;
 using System.Windows.Forms;
 namespace privaza
 {

@@ -1,6 +1,5 @@
 namespace privaza
 {
-    using System.Management;
     using System.Windows.Forms;
 
     public partial class 紫微斗數排盤 : Form
