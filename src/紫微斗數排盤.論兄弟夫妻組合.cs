@@ -294,10 +294,9 @@ namespace privaza
                 str = "［天馬］［女命］有幫夫運．丈夫也能助己．易嫁遠方夫" + '\n';
             if (A == 22 & 見(A, 15, 16, 0, 0))
                 str = "［天馬］［魁鉞］婚姻很美滿" + '\n';
-            // The A == 23 check that shares the next line is a separate statement. This if does
-            // not govern it.
             if (A == 22 & 見(A, 47, 0, 0, 0))
-                str = "［天馬］［解神］婚姻會生變" + '\n'; if (A == 23 & Radio男.Checked)
+                str = "［天馬］［解神］婚姻會生變" + '\n';
+            if (A == 23 & Radio男.Checked)
                 str = "［擎羊］［男］妻子很潑辣．不擅家務．缺乏女性溫柔" + '\n';
             if (A == 23 & Radio女.Checked)
                 str = "［擎羊］［女］丈夫很大方．做事不拘小節．性格暴躁無理．人際關係不好" + '\n';
@@ -325,10 +324,9 @@ namespace privaza
                 str = "［陀羅］［四馬］婚姻不和．夫妻之間有剋．易二婚．配偶個性霸道．自己婚前被感情纏住．婚後被絆住．離婚被拖住．自己感情上容易有多角戀情．糾纏不清" + '\n';
             if (A == 24 & C化忌 == C夫妻 | A == 24 & 見(A, 25, 26, 0, 0))
                 str = "［陀羅］［忌火鈴］婚姻生活孤寂" + '\n';
-            // The 火鈴 gender check that shares the next line is a separate statement. It is not
-            // nested under this if.
             if (A == 24 & 見(A, 27, 28, 0, 0) & 坐(A, 3, 6, 9, 12))
-                str = "［陀羅］［劫空］［四馬］剋多任配偶" + '\n'; if (A == 25 & Radio男.Checked | A == 26 & Radio男.Checked)
+                str = "［陀羅］［劫空］［四馬］剋多任配偶" + '\n';
+            if (A == 25 & Radio男.Checked | A == 26 & Radio男.Checked)
                 str = "［火鈴］［男命］妻子很潑辣．不擅家務．缺乏女性溫柔" + '\n';
             if (A == 25 & Radio女.Checked | A == 26 & Radio女.Checked)
                 str = "［火鈴］［女命］丈夫很大方．做事不拘小節．性格暴躁無理．人際關係不好" + '\n';
