@@ -8,12 +8,11 @@ namespace privaza
         /// </summary>
         public string 論官祿組合(int A)
         {
-            string str;
-            str = "";
+            string str = "";
             // Equality binds tighter than &, so this reads (A == 3) & 見(...). Only one of the two
             // main-star blocks can run, but the rules after it run for every A and can overwrite
             // its result.
-            if (A == (3) & 見(A, 12, 0, 0, 0))
+            if (A == 3 & 見(A, 12, 0, 0, 0))
             {
                 // Each matching line replaces str, so the last true test in this block decides the
                 // text. Moving a rule below a broader one is what gives it priority.
@@ -91,8 +90,7 @@ namespace privaza
         /// </summary>
         public string 論田宅組合(int A)
         {
-            string str;
-            str = "";
+            string str = "";
             // The 天同 rules apply only when none of the three listed stars is seen. If any is seen,
             // control falls through to the 天相 test and then to the shared rules.
             if (A == 6 & 不見(A, 8, 10, 12, 0))
@@ -163,8 +161,7 @@ namespace privaza
         /// </summary>
         public string 論福德組合(int A)
         {
-            string str;
-            str = "";
+            string str = "";
             if (A == 4 & 見(A, 10, 0, 0, 0))
             {
                 if (四化(A, 4)) str = "［太陽］［巨門］［陽忌］常因理想不能實現．而致困擾自卑\n";
@@ -225,8 +222,7 @@ namespace privaza
         /// </summary>
         public string 論父母組合(int A)
         {
-            string str;
-            str = "";
+            string str = "";
             if (A == 5 & 見(A, 9, 0, 0, 0))
             {
                 if (四化(A, 4)) str = "［武曲］［貪狼］［武忌］父母橫破失敗\n";
