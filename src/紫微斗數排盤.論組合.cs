@@ -635,10 +635,10 @@ namespace privaza
             {
                 if (煞(A))
                 {
-                    // Unlike every other rule, this one appends to this.WriteTxt and leaves str
+                    // Unlike every other rule, this one appends to WriteTxt and leaves str
                     // unchanged. Its text is not part of the returned value, and WriteTxt grows on
                     // every call where 煞(A) holds in this branch.
-                    this.WriteTxt = this.WriteTxt + "［廉貞］［煞］流年白虎踏廉貞之宮或沖廉貞．此年有官司或牢獄之災．麒麟可擋白虎之兇．流年白虎安法：子年申地．丑年酉地．寅年戌地．卯年亥地．辰年子地．巳年丑地．午年寅地．未年卯地．申年辰地．酉年巳地．戌年午地．亥年未地\n";
+                    WriteTxt += "［廉貞］［煞］流年白虎踏廉貞之宮或沖廉貞．此年有官司或牢獄之災．麒麟可擋白虎之兇．流年白虎安法：子年申地．丑年酉地．寅年戌地．卯年亥地．辰年子地．巳年丑地．午年寅地．未年卯地．申年辰地．酉年巳地．戌年午地．亥年未地\n";
                 }
                 if (見(A, 11, 0, 0, 0) && 見(A, 0x17, 0, 0, 0))
                 {
