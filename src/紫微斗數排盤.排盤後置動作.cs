@@ -748,8 +748,8 @@ namespace privaza
 				String[] 甲化權 ={"武曲","紫微","文昌","天機","右弼","天梁","天府","文曲","左輔","太陰"};
 				String[] 甲化忌 ={"太陽","太陰","廉貞","巨門","天機","文曲","天相","文昌","武曲","貪狼"};
 				// The year stem is read at a fixed distance from the end of LabelTitle3: 9
-				// characters back for the year, 6 for the month (line 734) and 3 for the day (line
-				// 762). This depends on the label's trailing layout never changing.
+				// characters back for the year, 6 for the month and 3 for the day (the two blocks
+				// below). This depends on the label's trailing layout never changing.
 				S年四化1 =甲化祿["甲乙丙丁戊己庚辛壬癸".IndexOf(LabelTitle3.Text.Substring(LabelTitle3.Text.Length-9,1))];
 				S年四化2 =甲化科["甲乙丙丁戊己庚辛壬癸".IndexOf(LabelTitle3.Text.Substring(LabelTitle3.Text.Length-9,1))];
 				S年四化3 =甲化權["甲乙丙丁戊己庚辛壬癸".IndexOf(LabelTitle3.Text.Substring(LabelTitle3.Text.Length-9,1))];

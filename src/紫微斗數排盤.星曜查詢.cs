@@ -1,9 +1,5 @@
 using System;
 using System.Drawing;
-using System.Drawing.Imaging;
-using System.Data.Odbc;
-using System.Data.Common;
-using System.Data.OleDb;
 using System.Windows.Forms;
 
 namespace privaza

@@ -1,10 +1,6 @@
 using System;
 using System.Drawing;
 using System.Windows.Forms;
-using System.Management;
-using Microsoft.Win32;
-using AxWMPLib;
-using WMPLib;
 
 namespace privaza
 {
@@ -653,8 +649,8 @@ namespace privaza
                 {
                     // The month's main house is counted from the house whose label contains 斗君宮桓,
                     // moved forward by the lunar month number minus one. For example, with 斗君宮桓 in
-                    // house 10 and month 5, the result is 10 + 5 - 1 = 14, which line 603 wraps to
-                    // 2.
+                    // house 10 and month 5, the result is 10 + 5 - 1 = 14, which the wrap below
+                    // turns into 2.
                     大限10宮X = day行運農曆日期M + icount - 1;
                     break;
                 }

@@ -1,7 +1,5 @@
-using AxWMPLib;
 using System;
 using System.Drawing;
-using System.Management;
 using System.Windows.Forms;
 
 namespace privaza

@@ -1,5 +1,3 @@
-using System.Windows.Forms;
-
 namespace privaza
 {
     public partial class 紫微斗數排盤
