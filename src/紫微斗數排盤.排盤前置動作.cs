@@ -150,10 +150,10 @@ namespace privaza
             }
 
 
-            // HH holds the next free Y position in each house. It starts at 40 so that stars go
+            // 宮內Y位置 holds the next free Y position in each house. It starts at 40 so that stars go
             // below the 40-pixel header row.
             for (var x = 1; x <= 12; x++)
-            { HH[x] = 40; }
+            { 宮內Y位置[x] = 40; }
 
             //大限/小限/納音/位置
             for (var x = 1; x <= 12; x++)
@@ -204,10 +204,10 @@ namespace privaza
                 Panel區域[x].Controls.Add(Label納音[x]);
             }
             
-            // StartName holds one star name per line, and its line order sets the star index.
+            // 星曜星名 holds one star name per line, and its line order sets the star index.
             // Indexes 1..14 are placed below in a fixed order (紫微, 天機, 太陽 ...), so the order of
             // the list must match.
-            var read星曜星名 = new StringReader(StartName);
+            var read星曜星名 = new StringReader(星曜星名);
             string strLine星曜星名;
             int i = 1;
             while ((strLine星曜星名 = read星曜星名.ReadLine()) != null)
@@ -551,11 +551,11 @@ namespace privaza
                 var array = new[] { "10", "7", "12", "5", "2", "3", "11", "8", "1", "6", "3", "4", "12", "9", "2", "7", "4", "5", "1", "10", "3", "8", "5", "6", "2", "11", "4", "9", "6", "7" };
                 Buttons星曜位置[1] = System.Convert.ToInt32(array[day出生農曆日期D - 1]);
             }
-            // Each star is stacked 30 pixels below the last item in its house, and HH then
+            // Each star is stacked 30 pixels below the last item in its house, and 宮內Y位置 then
             // advances so the next star in the same house goes underneath.
             Panel區域[Buttons星曜位置[1]].Controls.Add(Buttons星曜[1]);
-            Buttons星曜[1].SetBounds(0, HH[Buttons星曜位置[1]], Panel區域[Buttons星曜位置[1]].Width / 2, 30);
-            HH[Buttons星曜位置[1]] = (30 + HH[Buttons星曜位置[1]]);
+            Buttons星曜[1].SetBounds(0, 宮內Y位置[Buttons星曜位置[1]], Panel區域[Buttons星曜位置[1]].Width / 2, 30);
+            宮內Y位置[Buttons星曜位置[1]] = (30 + 宮內Y位置[Buttons星曜位置[1]]);
             // Red is used for the house numbers listed here, and black for the second list where
             // there is one. Any other position keeps the default SteelBlue.
             if (".2.3.4.6.8.9.12.".IndexOf("." + Buttons星曜位置[1] + ".") > -1)
@@ -570,8 +570,8 @@ namespace privaza
                 Buttons星曜位置[2] = System.Convert.ToInt32(array[Buttons星曜位置[1] - 1]);
             }
             Panel區域[Buttons星曜位置[2]].Controls.Add(Buttons星曜[2]);
-            Buttons星曜[2].SetBounds(0, HH[Buttons星曜位置[2]], Panel區域[Buttons星曜位置[2]].Width / 2, 30);
-            HH[Buttons星曜位置[2]] = (30 + HH[Buttons星曜位置[2]]);
+            Buttons星曜[2].SetBounds(0, 宮內Y位置[Buttons星曜位置[2]], Panel區域[Buttons星曜位置[2]].Width / 2, 30);
+            宮內Y位置[Buttons星曜位置[2]] = (30 + 宮內Y位置[Buttons星曜位置[2]]);
             if (".1.2.3.5.7.8.10.11.".IndexOf("." + Buttons星曜位置[2] + ".") > -1)
             {
                 Buttons星曜[2].ForeColor = Color.Red;
@@ -582,8 +582,8 @@ namespace privaza
                 Buttons星曜位置[3] = System.Convert.ToInt32(array[Buttons星曜位置[1] - 1]);
             }
             Panel區域[Buttons星曜位置[3]].Controls.Add(Buttons星曜[3]);
-            Buttons星曜[3].SetBounds(0, HH[Buttons星曜位置[3]], Panel區域[Buttons星曜位置[3]].Width / 2, 30);
-            HH[Buttons星曜位置[3]] = (30 + HH[Buttons星曜位置[3]]);
+            Buttons星曜[3].SetBounds(0, 宮內Y位置[Buttons星曜位置[3]], Panel區域[Buttons星曜位置[3]].Width / 2, 30);
+            宮內Y位置[Buttons星曜位置[3]] = (30 + 宮內Y位置[Buttons星曜位置[3]]);
             if (".1.4.5.7.10.11.".IndexOf("." + Buttons星曜位置[3] + ".") > -1)
             {
                 Buttons星曜[3].ForeColor = Color.Red;
@@ -598,8 +598,8 @@ namespace privaza
                 Buttons星曜位置[4] = System.Convert.ToInt32(array[Buttons星曜位置[1] - 1]);
             }
             Panel區域[Buttons星曜位置[4]].Controls.Add(Buttons星曜[4]);
-            Buttons星曜[4].SetBounds(0, HH[Buttons星曜位置[4]], Panel區域[Buttons星曜位置[4]].Width / 2, 30);
-            HH[Buttons星曜位置[4]] = (30 + HH[Buttons星曜位置[4]]);
+            Buttons星曜[4].SetBounds(0, 宮內Y位置[Buttons星曜位置[4]], Panel區域[Buttons星曜位置[4]].Width / 2, 30);
+            宮內Y位置[Buttons星曜位置[4]] = (30 + 宮內Y位置[Buttons星曜位置[4]]);
             if (".3.4.5.6.7.".IndexOf("." + Buttons星曜位置[4] + ".") > -1)
             {
                 Buttons星曜[4].ForeColor = Color.Red;
@@ -614,8 +614,8 @@ namespace privaza
                 Buttons星曜位置[5] = System.Convert.ToInt32(array[Buttons星曜位置[1] - 1]);
             }
             Panel區域[Buttons星曜位置[5]].Controls.Add(Buttons星曜[5]);
-            Buttons星曜[5].SetBounds(0, HH[Buttons星曜位置[5]], Panel區域[Buttons星曜位置[5]].Width / 2, 30);
-            HH[Buttons星曜位置[5]] = (30 + HH[Buttons星曜位置[5]]);
+            Buttons星曜[5].SetBounds(0, 宮內Y位置[Buttons星曜位置[5]], Panel區域[Buttons星曜位置[5]].Width / 2, 30);
+            宮內Y位置[Buttons星曜位置[5]] = (30 + 宮內Y位置[Buttons星曜位置[5]]);
             if (".1.2.7.8.11.".IndexOf("." + Buttons星曜位置[5] + ".") > -1)
             {
                 Buttons星曜[5].ForeColor = Color.Red;
@@ -626,8 +626,8 @@ namespace privaza
                 Buttons星曜位置[6] = System.Convert.ToInt32(array[Buttons星曜位置[1] - 1]);
             }
             Panel區域[Buttons星曜位置[6]].Controls.Add(Buttons星曜[6]);
-            Buttons星曜[6].SetBounds(0, HH[Buttons星曜位置[6]], Panel區域[Buttons星曜位置[6]].Width / 2, 30);
-            HH[Buttons星曜位置[6]] = (30 + HH[Buttons星曜位置[6]]);
+            Buttons星曜[6].SetBounds(0, 宮內Y位置[Buttons星曜位置[6]], Panel區域[Buttons星曜位置[6]].Width / 2, 30);
+            宮內Y位置[Buttons星曜位置[6]] = (30 + 宮內Y位置[Buttons星曜位置[6]]);
             if (".1.4.6.9.12.".IndexOf("." + Buttons星曜位置[6] + ".") > -1)
             {
                 Buttons星曜[6].ForeColor = Color.Red;
@@ -644,8 +644,8 @@ namespace privaza
                 Buttons星曜位置[7] = System.Convert.ToInt32(array[Buttons星曜位置[1] - 1]);
             }
             Panel區域[Buttons星曜位置[7]].Controls.Add(Buttons星曜[7]);
-            Buttons星曜[7].SetBounds(0, HH[Buttons星曜位置[7]], Panel區域[Buttons星曜位置[7]].Width / 2, 30);
-            HH[Buttons星曜位置[7]] = (30 + HH[Buttons星曜位置[7]]);
+            Buttons星曜[7].SetBounds(0, 宮內Y位置[Buttons星曜位置[7]], Panel區域[Buttons星曜位置[7]].Width / 2, 30);
+            宮內Y位置[Buttons星曜位置[7]] = (30 + 宮內Y位置[Buttons星曜位置[7]]);
             if (".2.3.5.8.9.11.".IndexOf("." + Buttons星曜位置[7] + ".") > -1)
             {
                 Buttons星曜[7].ForeColor = Color.Red;
@@ -660,8 +660,8 @@ namespace privaza
                 Buttons星曜位置[8] = System.Convert.ToInt32(array[Buttons星曜位置[1] - 1]);
             }
             Panel區域[Buttons星曜位置[8]].Controls.Add(Buttons星曜[8]);
-            Buttons星曜[8].SetBounds(0, HH[Buttons星曜位置[8]], Panel區域[Buttons星曜位置[8]].Width / 2, 30);
-            HH[Buttons星曜位置[8]] = (30 + HH[Buttons星曜位置[8]]);
+            Buttons星曜[8].SetBounds(0, 宮內Y位置[Buttons星曜位置[8]], Panel區域[Buttons星曜位置[8]].Width / 2, 30);
+            宮內Y位置[Buttons星曜位置[8]] = (30 + 宮內Y位置[Buttons星曜位置[8]]);
             if (".1.2.10.11.12.".IndexOf("." + Buttons星曜位置[8] + ".") > -1)
             {
                 Buttons星曜[8].ForeColor = Color.Red;
@@ -676,8 +676,8 @@ namespace privaza
                 Buttons星曜位置[9] = System.Convert.ToInt32(array[Buttons星曜位置[1] - 1]);
             }
             Panel區域[Buttons星曜位置[9]].Controls.Add(Buttons星曜[9]);
-            Buttons星曜[9].SetBounds(0, HH[Buttons星曜位置[9]], Panel區域[Buttons星曜位置[9]].Width / 2, 30);
-            HH[Buttons星曜位置[9]] = (30 + HH[Buttons星曜位置[9]]);
+            Buttons星曜[9].SetBounds(0, 宮內Y位置[Buttons星曜位置[9]], Panel區域[Buttons星曜位置[9]].Width / 2, 30);
+            宮內Y位置[Buttons星曜位置[9]] = (30 + 宮內Y位置[Buttons星曜位置[9]]);
             if (".1.5.7.8.11.".IndexOf("." + Buttons星曜位置[9] + ".") > -1)
             {
                 Buttons星曜[9].ForeColor = Color.Red;
@@ -692,8 +692,8 @@ namespace privaza
                 Buttons星曜位置[10] = System.Convert.ToInt32(array[Buttons星曜位置[1] - 1]);
             }
             Panel區域[Buttons星曜位置[10]].Controls.Add(Buttons星曜[10]);
-            Buttons星曜[10].SetBounds(0, HH[Buttons星曜位置[10]], Panel區域[Buttons星曜位置[10]].Width / 2, 30);
-            HH[Buttons星曜位置[10]] = (30 + HH[Buttons星曜位置[10]]);
+            Buttons星曜[10].SetBounds(0, 宮內Y位置[Buttons星曜位置[10]], Panel區域[Buttons星曜位置[10]].Width / 2, 30);
+            宮內Y位置[Buttons星曜位置[10]] = (30 + 宮內Y位置[Buttons星曜位置[10]]);
             if (".1.2.3.4.7.9.10.12.".IndexOf("." + Buttons星曜位置[10] + ".") > -1)
             {
                 Buttons星曜[10].ForeColor = Color.Red;
@@ -708,8 +708,8 @@ namespace privaza
                 Buttons星曜位置[11] = System.Convert.ToInt32(array[Buttons星曜位置[1] - 1]);
             }
             Panel區域[Buttons星曜位置[11]].Controls.Add(Buttons星曜[11]);
-            Buttons星曜[11].SetBounds(0, HH[Buttons星曜位置[11]], Panel區域[Buttons星曜位置[11]].Width / 2, 30);
-            HH[Buttons星曜位置[11]] = (30 + HH[Buttons星曜位置[11]]);
+            Buttons星曜[11].SetBounds(0, 宮內Y位置[Buttons星曜位置[11]], Panel區域[Buttons星曜位置[11]].Width / 2, 30);
+            宮內Y位置[Buttons星曜位置[11]] = (30 + 宮內Y位置[Buttons星曜位置[11]]);
             if (".2.6.8.12.".IndexOf("." + Buttons星曜位置[11] + ".") > -1)
             {
                 Buttons星曜[11].ForeColor = Color.Red;
@@ -724,8 +724,8 @@ namespace privaza
                 Buttons星曜位置[12] = System.Convert.ToInt32(array[Buttons星曜位置[1] - 1]);
             }
             Panel區域[Buttons星曜位置[12]].Controls.Add(Buttons星曜[12]);
-            Buttons星曜[12].SetBounds(0, HH[Buttons星曜位置[12]], Panel區域[Buttons星曜位置[12]].Width / 2, 30);
-            HH[Buttons星曜位置[12]] = (30 + HH[Buttons星曜位置[12]]);
+            Buttons星曜[12].SetBounds(0, 宮內Y位置[Buttons星曜位置[12]], Panel區域[Buttons星曜位置[12]].Width / 2, 30);
+            宮內Y位置[Buttons星曜位置[12]] = (30 + 宮內Y位置[Buttons星曜位置[12]]);
             if (".1.2.7.8.".IndexOf("." + Buttons星曜位置[12] + ".") > -1)
             {
                 Buttons星曜[12].ForeColor = Color.Red;
@@ -740,8 +740,8 @@ namespace privaza
                 Buttons星曜位置[13] = System.Convert.ToInt32(array[Buttons星曜位置[1] - 1]);
             }
             Panel區域[Buttons星曜位置[13]].Controls.Add(Buttons星曜[13]);
-            Buttons星曜[13].SetBounds(0, HH[Buttons星曜位置[13]], Panel區域[Buttons星曜位置[13]].Width / 2, 30);
-            HH[Buttons星曜位置[13]] = (30 + HH[Buttons星曜位置[13]]);
+            Buttons星曜[13].SetBounds(0, 宮內Y位置[Buttons星曜位置[13]], Panel區域[Buttons星曜位置[13]].Width / 2, 30);
+            宮內Y位置[Buttons星曜位置[13]] = (30 + 宮內Y位置[Buttons星曜位置[13]]);
             if (".1.3.7.9.".IndexOf("." + Buttons星曜位置[13] + ".") > -1)
             {
                 Buttons星曜[13].ForeColor = Color.Red;
@@ -756,8 +756,8 @@ namespace privaza
                 Buttons星曜位置[14] = System.Convert.ToInt32(array[Buttons星曜位置[1] - 1]);
             }
             Panel區域[Buttons星曜位置[14]].Controls.Add(Buttons星曜[14]);
-            Buttons星曜[14].SetBounds(0, HH[Buttons星曜位置[14]], Panel區域[Buttons星曜位置[14]].Width / 2, 30);
-            HH[Buttons星曜位置[14]] = (30 + HH[Buttons星曜位置[14]]);
+            Buttons星曜[14].SetBounds(0, 宮內Y位置[Buttons星曜位置[14]], Panel區域[Buttons星曜位置[14]].Width / 2, 30);
+            宮內Y位置[Buttons星曜位置[14]] = (30 + 宮內Y位置[Buttons星曜位置[14]]);
             if (".1.5.7.11.".IndexOf("." + Buttons星曜位置[14] + ".") > -1)
             {
                 Buttons星曜[14].ForeColor = Color.Red;

@@ -8,7 +8,7 @@ namespace privaza
 		/// <summary>
 		/// Runs after the main chart is drawn and places stars 15 to 86 and beyond into palaces 1
 		/// to 12. It relies on Buttons星曜位置[1..20] already holding palace numbers, on 天干, 地支, 甲子年
-		/// and the lunar month and day being set, and on HH holding the next free y offset in each
+		/// and the lunar month and day being set, and on 宮內Y位置 holding the next free y offset in each
 		/// palace.
 		/// </summary>
 		private void 排盤後置動作_Click(Object sender, EventArgs e){
@@ -21,37 +21,37 @@ namespace privaza
 			Buttons星曜位置[15] =Convert.ToInt32(New火星["甲乙丙丁戊己庚辛壬癸".IndexOf(天干)]);
 			Panel區域[Buttons星曜位置[15]].Controls.Add(Buttons星曜[15]);
 			// First column: the left half of the palace. Each star takes a 30-pixel row at the
-			// palace's current HH, and the next line moves HH down so the next star in the same
+			// palace's current 宮內Y位置, and the next line moves 宮內Y位置 down so the next star in the same
 			// palace stacks below it.
-			Buttons星曜[15].SetBounds(0,HH[Buttons星曜位置[15]],Panel區域[Buttons星曜位置[15]].Width/2,30);
-			HH[Buttons星曜位置[15]] +=30;
+			Buttons星曜[15].SetBounds(0,宮內Y位置[Buttons星曜位置[15]],Panel區域[Buttons星曜位置[15]].Width/2,30);
+			宮內Y位置[Buttons星曜位置[15]] +=30;
 
 			String[] New鈴星 ={"8","9","10","10","8","9","7","7","6","6"};
 			Buttons星曜位置[16] =Convert.ToInt32(New鈴星["甲乙丙丁戊己庚辛壬癸".IndexOf(天干)]);
 			Panel區域[Buttons星曜位置[16]].Controls.Add(Buttons星曜[16]);
-			Buttons星曜[16].SetBounds(0,HH[Buttons星曜位置[16]],Panel區域[Buttons星曜位置[16]].Width/2,30);
-			HH[Buttons星曜位置[16]] +=30;
+			Buttons星曜[16].SetBounds(0,宮內Y位置[Buttons星曜位置[16]],Panel區域[Buttons星曜位置[16]].Width/2,30);
+			宮內Y位置[Buttons星曜位置[16]] +=30;
 
 			String[] New地空 ={"5","6","7","8","9","10","11","12","1","2","3","4"};
 			// Indexed by lunar month minus one, so the month must be 1 to 12; month 1 reads the
 			// first entry.
 			Buttons星曜位置[17] =Convert.ToInt32(New地空[day出生農曆日期M-1]);
 			Panel區域[Buttons星曜位置[17]].Controls.Add(Buttons星曜[17]);
-			Buttons星曜[17].SetBounds(0,HH[Buttons星曜位置[17]],Panel區域[Buttons星曜位置[17]].Width/2,30);
-			HH[Buttons星曜位置[17]] +=30;
+			Buttons星曜[17].SetBounds(0,宮內Y位置[Buttons星曜位置[17]],Panel區域[Buttons星曜位置[17]].Width/2,30);
+			宮內Y位置[Buttons星曜位置[17]] +=30;
 
 			String[] New地劫 ={"11","10","9","8","7","6","5","4","3","2","1","12"};
 			Buttons星曜位置[18] =Convert.ToInt32(New地劫[day出生農曆日期M-1]);
 			Panel區域[Buttons星曜位置[18]].Controls.Add(Buttons星曜[18]);
-			Buttons星曜[18].SetBounds(0,HH[Buttons星曜位置[18]],Panel區域[Buttons星曜位置[18]].Width/2,30);
-			HH[Buttons星曜位置[18]] +=30;
+			Buttons星曜[18].SetBounds(0,宮內Y位置[Buttons星曜位置[18]],Panel區域[Buttons星曜位置[18]].Width/2,30);
+			宮內Y位置[Buttons星曜位置[18]] +=30;
 
 			//天魁,天鉞
 			String[] New天魁 ={"6","7","9","10","9","10","12","1","3","4"};
 			Buttons星曜位置[19] =Convert.ToInt32(New天魁["甲乙丙丁戊己庚辛壬癸".IndexOf(天干)]);
 			Panel區域[Buttons星曜位置[19]].Controls.Add(Buttons星曜[19]);
-			Buttons星曜[19].SetBounds(0,HH[Buttons星曜位置[19]],Panel區域[Buttons星曜位置[19]].Width/2,30);
-			HH[Buttons星曜位置[19]] +=30;
+			Buttons星曜[19].SetBounds(0,宮內Y位置[Buttons星曜位置[19]],Panel區域[Buttons星曜位置[19]].Width/2,30);
+			宮內Y位置[Buttons星曜位置[19]] +=30;
 			// Colour is chosen by a substring test of the palace number against a dot-joined list.
 			// A palace in neither list keeps its existing ForeColor.
 			if("1.2.5.6.9.10".IndexOf(Buttons星曜位置[19].ToString())>-1)
@@ -62,8 +62,8 @@ namespace privaza
 			String[] New天鉞 ={"10","9","7","6","7","6","4","3","1","12"};
 			Buttons星曜位置[20] =Convert.ToInt32(New天鉞["甲乙丙丁戊己庚辛壬癸".IndexOf(天干)]);
 			Panel區域[Buttons星曜位置[20]].Controls.Add(Buttons星曜[20]);
-			Buttons星曜[20].SetBounds(0,HH[Buttons星曜位置[20]],Panel區域[Buttons星曜位置[20]].Width/2,30);
-			HH[Buttons星曜位置[20]] +=30;
+			Buttons星曜[20].SetBounds(0,宮內Y位置[Buttons星曜位置[20]],Panel區域[Buttons星曜位置[20]].Width/2,30);
+			宮內Y位置[Buttons星曜位置[20]] +=30;
 			if("1.2.5.6.9.10".IndexOf(Buttons星曜位置[20].ToString())>-1)
 				Buttons星曜[20].ForeColor =Color.Red;	
 			else if("3.7.11".IndexOf(Buttons星曜位置[20].ToString())>-1)
@@ -73,8 +73,8 @@ namespace privaza
 			String[] New天馬 ={"3","4","6","7","6","7","9","10","12","1"};
 			Buttons星曜位置[21] =Convert.ToInt32(New天馬["甲乙丙丁戊己庚辛壬癸".IndexOf(天干)]);
 			Panel區域[Buttons星曜位置[21]].Controls.Add(Buttons星曜[21]);
-			Buttons星曜[21].SetBounds(0,HH[Buttons星曜位置[21]],Panel區域[Buttons星曜位置[21]].Width/2,30);
-			HH[Buttons星曜位置[21]] +=30;
+			Buttons星曜[21].SetBounds(0,宮內Y位置[Buttons星曜位置[21]],Panel區域[Buttons星曜位置[21]].Width/2,30);
+			宮內Y位置[Buttons星曜位置[21]] +=30;
 			Buttons星曜[21].ForeColor =Color.Red;
 
 			//太歲
@@ -83,8 +83,8 @@ namespace privaza
 			// and the access throws.
 			Buttons星曜位置[22] =Convert.ToInt32(New太歲["子丑寅卯辰巳午未申酉戌亥".IndexOf(地支)]);
 			Panel區域[Buttons星曜位置[22]].Controls.Add(Buttons星曜[22]);
-			Buttons星曜[22].SetBounds(0,HH[Buttons星曜位置[22]],Panel區域[Buttons星曜位置[22]].Width/2,30);
-			HH[Buttons星曜位置[22]] +=30;
+			Buttons星曜[22].SetBounds(0,宮內Y位置[Buttons星曜位置[22]],Panel區域[Buttons星曜位置[22]].Width/2,30);
+			宮內Y位置[Buttons星曜位置[22]] +=30;
 			if("3".IndexOf(Buttons星曜位置[22].ToString())>-1)
 				Buttons星曜[22].ForeColor =Color.Red;
 			else if("9".IndexOf(Buttons星曜位置[22].ToString())>-1)
@@ -94,8 +94,8 @@ namespace privaza
 			String[] New錄存 ={"4","5","7","8","7","8","10","11","1","2"};
 			Buttons星曜位置[23] =Convert.ToInt32(New錄存["甲乙丙丁戊己庚辛壬癸".IndexOf(天干)]);
 			Panel區域[Buttons星曜位置[23]].Controls.Add(Buttons星曜[23]);
-			Buttons星曜[23].SetBounds(0,HH[Buttons星曜位置[23]],Panel區域[Buttons星曜位置[23]].Width/2,30);
-			HH[Buttons星曜位置[23]] +=30;
+			Buttons星曜[23].SetBounds(0,宮內Y位置[Buttons星曜位置[23]],Panel區域[Buttons星曜位置[23]].Width/2,30);
+			宮內Y位置[Buttons星曜位置[23]] +=30;
 			if(".2.5.8.11.".IndexOf("."+Buttons星曜位置[23]+".")>-1)
 				Buttons星曜[23].ForeColor =Color.Red;
 			else if("1.4.7.10".IndexOf(Buttons星曜位置[23].ToString())>-1)
@@ -105,8 +105,8 @@ namespace privaza
 			String[] New博士 ={"2","3","5","6","5","6","8","9","11","12"};
 			Buttons星曜位置[24] =Convert.ToInt32(New博士["甲乙丙丁戊己庚辛壬癸".IndexOf(天干)]);
 			Panel區域[Buttons星曜位置[24]].Controls.Add(Buttons星曜[24]);
-			Buttons星曜[24].SetBounds(0,HH[Buttons星曜位置[24]],Panel區域[Buttons星曜位置[24]].Width/2,30);
-			HH[Buttons星曜位置[24]] +=30;
+			Buttons星曜[24].SetBounds(0,宮內Y位置[Buttons星曜位置[24]],Panel區域[Buttons星曜位置[24]].Width/2,30);
+			宮內Y位置[Buttons星曜位置[24]] +=30;
 			if("2.5.8.11".IndexOf(Buttons星曜位置[24].ToString())>-1)
 				Buttons星曜[24].ForeColor =Color.Red;
 			else if("3.6.9.12".IndexOf(Buttons星曜位置[24].ToString())>-1)
@@ -130,8 +130,8 @@ namespace privaza
 				Buttons星曜位置[25] =Convert.ToInt32(New天刑[ComboBox時辰.SelectedIndex]);
 			}
 			Panel區域[Buttons星曜位置[25]].Controls.Add(Buttons星曜[25]);
-			Buttons星曜[25].SetBounds(0,HH[Buttons星曜位置[25]],Panel區域[Buttons星曜位置[25]].Width/2,30);
-			HH[Buttons星曜位置[25]] +=30;
+			Buttons星曜[25].SetBounds(0,宮內Y位置[Buttons星曜位置[25]],Panel區域[Buttons星曜位置[25]].Width/2,30);
+			宮內Y位置[Buttons星曜位置[25]] +=30;
 			if(".3.4.7.8.11.12.".IndexOf("."+Buttons星曜位置[25]+".")>-1)
 				Buttons星曜[25].ForeColor =Color.Red;
 			else if("1.2.5.9.10".IndexOf(Buttons星曜位置[25].ToString())>-1)
@@ -147,8 +147,8 @@ namespace privaza
 				Buttons星曜位置[26] =Convert.ToInt32(New天姚[ComboBox時辰.SelectedIndex]);
 			}
 			Panel區域[Buttons星曜位置[26]].Controls.Add(Buttons星曜[26]);
-			Buttons星曜[26].SetBounds(0,HH[Buttons星曜位置[26]],Panel區域[Buttons星曜位置[26]].Width/2,30);
-			HH[Buttons星曜位置[26]] +=30;
+			Buttons星曜[26].SetBounds(0,宮內Y位置[Buttons星曜位置[26]],Panel區域[Buttons星曜位置[26]].Width/2,30);
+			宮內Y位置[Buttons星曜位置[26]] +=30;
 			if(".3.7.11.".IndexOf("."+Buttons星曜位置[26]+".")>-1)
 				Buttons星曜[26].ForeColor =Color.Red;
 			else if("1.2.5.9.10".IndexOf(Buttons星曜位置[26].ToString())>-1)
@@ -158,19 +158,19 @@ namespace privaza
 			String[] New天喜 ={"12","1","2","3","4","5","6","7","8","9","10","11"};
 			Buttons星曜位置[27] =Convert.ToInt32(New天喜[ComboBox時辰.SelectedIndex]);
 			Panel區域[Buttons星曜位置[27]].Controls.Add(Buttons星曜[27]);
-			Buttons星曜[27].SetBounds(0,HH[Buttons星曜位置[27]],Panel區域[Buttons星曜位置[27]].Width/2,30);
-			HH[Buttons星曜位置[27]] +=30;
+			Buttons星曜[27].SetBounds(0,宮內Y位置[Buttons星曜位置[27]],Panel區域[Buttons星曜位置[27]].Width/2,30);
+			宮內Y位置[Buttons星曜位置[27]] +=30;
 
 			//孤辰
 			String[] New孤辰 ={"12","11","10","9","8","7","6","5","4","3","2","1"};
 			Buttons星曜位置[28] =Convert.ToInt32(New孤辰[ComboBox時辰.SelectedIndex]);
 			Panel區域[Buttons星曜位置[28]].Controls.Add(Buttons星曜[28]);
-			Buttons星曜[28].SetBounds(0,HH[Buttons星曜位置[28]],Panel區域[Buttons星曜位置[28]].Width/2,30);
-			HH[Buttons星曜位置[28]] +=30;
+			Buttons星曜[28].SetBounds(0,宮內Y位置[Buttons星曜位置[28]],Panel區域[Buttons星曜位置[28]].Width/2,30);
+			宮內Y位置[Buttons星曜位置[28]] +=30;
 
 			//十二宮位置上移
 			for(Int32 I = 1;I <=12;I++){
-				HH[I] =40;
+				宮內Y位置[I] =40;
 			}
 
 			//右輔
@@ -179,8 +179,8 @@ namespace privaza
 			Panel區域[Buttons星曜位置[29]].Controls.Add(Buttons星曜[29]);
 			// Second column: it starts at half the palace width and is a quarter of the width
 			// wide.
-			Buttons星曜[29].SetBounds(Panel區域[Buttons星曜位置[29]].Width/2,HH[Buttons星曜位置[29]],Panel區域[Buttons星曜位置[29]].Width/4,30);
-			HH[Buttons星曜位置[29]] +=30;
+			Buttons星曜[29].SetBounds(Panel區域[Buttons星曜位置[29]].Width/2,宮內Y位置[Buttons星曜位置[29]],Panel區域[Buttons星曜位置[29]].Width/4,30);
+			宮內Y位置[Buttons星曜位置[29]] +=30;
 			if(".2.3.4.5.11.12.".IndexOf("."+Buttons星曜位置[29]+".")>-1)
 				Buttons星曜[29].ForeColor =Color.Red;
 			else if("1.6.7.8.9.10".IndexOf(Buttons星曜位置[29].ToString())>-1)
@@ -190,22 +190,22 @@ namespace privaza
 			String[] New左輔 ={"10","9","8","7","6","5","4","3","2","1","12","11"};
 			Buttons星曜位置[30] =Convert.ToInt32(New左輔["子丑寅卯辰巳午未申酉戌亥".IndexOf(地支)]);
 			Panel區域[Buttons星曜位置[30]].Controls.Add(Buttons星曜[30]);
-			Buttons星曜[30].SetBounds(Panel區域[Buttons星曜位置[30]].Width/2,HH[Buttons星曜位置[30]],Panel區域[Buttons星曜位置[30]].Width/4,30);
-			HH[Buttons星曜位置[30]] +=30;
+			Buttons星曜[30].SetBounds(Panel區域[Buttons星曜位置[30]].Width/2,宮內Y位置[Buttons星曜位置[30]],Panel區域[Buttons星曜位置[30]].Width/4,30);
+			宮內Y位置[Buttons星曜位置[30]] +=30;
 
 			//華蓋
 			String[] New華蓋 ={"7","8","9","10","11","12","1","2","3","4","5","6"};
 			Buttons星曜位置[31] =Convert.ToInt32(New華蓋[ComboBox時辰.SelectedIndex]);
 			Panel區域[Buttons星曜位置[31]].Controls.Add(Buttons星曜[31]);
-			Buttons星曜[31].SetBounds(Panel區域[Buttons星曜位置[31]].Width/2,HH[Buttons星曜位置[31]],Panel區域[Buttons星曜位置[31]].Width/4,30);
-			HH[Buttons星曜位置[31]] +=30;
+			Buttons星曜[31].SetBounds(Panel區域[Buttons星曜位置[31]].Width/2,宮內Y位置[Buttons星曜位置[31]],Panel區域[Buttons星曜位置[31]].Width/4,30);
+			宮內Y位置[Buttons星曜位置[31]] +=30;
 
 			//咸池
 			String[] New咸池 ={"3","4","5","6","7","8","9","10","11","12","1","2"};
 			Buttons星曜位置[32] =Convert.ToInt32(New咸池[ComboBox時辰.SelectedIndex]);
 			Panel區域[Buttons星曜位置[32]].Controls.Add(Buttons星曜[32]);
-			Buttons星曜[32].SetBounds(Panel區域[Buttons星曜位置[32]].Width/2,HH[Buttons星曜位置[32]],Panel區域[Buttons星曜位置[32]].Width/4,30);
-			HH[Buttons星曜位置[32]] +=30;
+			Buttons星曜[32].SetBounds(Panel區域[Buttons星曜位置[32]].Width/2,宮內Y位置[Buttons星曜位置[32]],Panel區域[Buttons星曜位置[32]].Width/4,30);
+			宮內Y位置[Buttons星曜位置[32]] +=30;
 
 			//天哭
 			Buttons星曜位置[33] =Buttons星曜位置[17] +day出生農曆日期D-1;
@@ -216,8 +216,8 @@ namespace privaza
 			if(Buttons星曜位置[33] >12)
 				Buttons星曜位置[33] -=12;
 			Panel區域[Buttons星曜位置[33]].Controls.Add(Buttons星曜[33]);
-			Buttons星曜[33].SetBounds(Panel區域[Buttons星曜位置[33]].Width/2,HH[Buttons星曜位置[33]],Panel區域[Buttons星曜位置[33]].Width/4,30);
-			HH[Buttons星曜位置[33]] +=30;
+			Buttons星曜[33].SetBounds(Panel區域[Buttons星曜位置[33]].Width/2,宮內Y位置[Buttons星曜位置[33]],Panel區域[Buttons星曜位置[33]].Width/4,30);
+			宮內Y位置[Buttons星曜位置[33]] +=30;
 
 			//天虛
 			Buttons星曜位置[34] =Buttons星曜位置[18] -day出生農曆日期D+1;
@@ -228,8 +228,8 @@ namespace privaza
 			if(!(Buttons星曜位置[34] >0))
 				Buttons星曜位置[34] +=12;
 			Panel區域[Buttons星曜位置[34]].Controls.Add(Buttons星曜[34]);
-			Buttons星曜[34].SetBounds(Panel區域[Buttons星曜位置[34]].Width/2,HH[Buttons星曜位置[34]],Panel區域[Buttons星曜位置[34]].Width/4,30);
-			HH[Buttons星曜位置[34]] +=30;
+			Buttons星曜[34].SetBounds(Panel區域[Buttons星曜位置[34]].Width/2,宮內Y位置[Buttons星曜位置[34]],Panel區域[Buttons星曜位置[34]].Width/4,30);
+			宮內Y位置[Buttons星曜位置[34]] +=30;
 
 			//龍池
 			Buttons星曜位置[35] =Buttons星曜位置[19] +day出生農曆日期D-2;
@@ -242,8 +242,8 @@ namespace privaza
 			if(Buttons星曜位置[35] >12)
 				Buttons星曜位置[35] -=12;
 			Panel區域[Buttons星曜位置[35]].Controls.Add(Buttons星曜[35]);
-			Buttons星曜[35].SetBounds(Panel區域[Buttons星曜位置[35]].Width/2,HH[Buttons星曜位置[35]],Panel區域[Buttons星曜位置[35]].Width/4,30);
-			HH[Buttons星曜位置[35]] +=30;
+			Buttons星曜[35].SetBounds(Panel區域[Buttons星曜位置[35]].Width/2,宮內Y位置[Buttons星曜位置[35]],Panel區域[Buttons星曜位置[35]].Width/4,30);
+			宮內Y位置[Buttons星曜位置[35]] +=30;
 
 			//鳳閣
 			Buttons星曜位置[36] =Buttons星曜位置[20] +day出生農曆日期D-2;
@@ -256,57 +256,57 @@ namespace privaza
 			if(Buttons星曜位置[36] >12)
 				Buttons星曜位置[36] -=12;
 			Panel區域[Buttons星曜位置[36]].Controls.Add(Buttons星曜[36]);
-			Buttons星曜[36].SetBounds(Panel區域[Buttons星曜位置[36]].Width/2,HH[Buttons星曜位置[36]],Panel區域[Buttons星曜位置[36]].Width/4,30);
-			HH[Buttons星曜位置[36]] +=30;
+			Buttons星曜[36].SetBounds(Panel區域[Buttons星曜位置[36]].Width/2,宮內Y位置[Buttons星曜位置[36]],Panel區域[Buttons星曜位置[36]].Width/4,30);
+			宮內Y位置[Buttons星曜位置[36]] +=30;
 
 			//天官
 			String[] New天官 ={"5","6","7","8","9","10","11","12","1","2","3","4"};
 			Buttons星曜位置[37] =Convert.ToInt32(New天官["子丑寅卯辰巳午未申酉戌亥".IndexOf(地支)]);
 			Panel區域[Buttons星曜位置[37]].Controls.Add(Buttons星曜[37]);
-			Buttons星曜[37].SetBounds(Panel區域[Buttons星曜位置[37]].Width/2,HH[Buttons星曜位置[37]],Panel區域[Buttons星曜位置[37]].Width/4,30);
-			HH[Buttons星曜位置[37]] +=30;
+			Buttons星曜[37].SetBounds(Panel區域[Buttons星曜位置[37]].Width/2,宮內Y位置[Buttons星曜位置[37]],Panel區域[Buttons星曜位置[37]].Width/4,30);
+			宮內Y位置[Buttons星曜位置[37]] +=30;
 
 			//天福
 			String[] New天福 ={"11","10","9","8","7","6","5","4","3","2","1","12"};
 			Buttons星曜位置[38] =Convert.ToInt32(New天福["子丑寅卯辰巳午未申酉戌亥".IndexOf(地支)]);
 			Panel區域[Buttons星曜位置[38]].Controls.Add(Buttons星曜[38]);
-			Buttons星曜[38].SetBounds(Panel區域[Buttons星曜位置[38]].Width/2,HH[Buttons星曜位置[38]],Panel區域[Buttons星曜位置[38]].Width/4,30);
-			HH[Buttons星曜位置[38]] +=30;
+			Buttons星曜[38].SetBounds(Panel區域[Buttons星曜位置[38]].Width/2,宮內Y位置[Buttons星曜位置[38]],Panel區域[Buttons星曜位置[38]].Width/4,30);
+			宮內Y位置[Buttons星曜位置[38]] +=30;
 
 			//解神
 			String[] New解神 ={"7","6","5","4","3","2","1","12","11","10","9","8"};
 			Buttons星曜位置[39] =Convert.ToInt32(New解神["子丑寅卯辰巳午未申酉戌亥".IndexOf(地支)]);
 			Panel區域[Buttons星曜位置[39]].Controls.Add(Buttons星曜[39]);
-			Buttons星曜[39].SetBounds(Panel區域[Buttons星曜位置[39]].Width/2,HH[Buttons星曜位置[39]],Panel區域[Buttons星曜位置[39]].Width/4,30);
-			HH[Buttons星曜位置[39]] +=30;
+			Buttons星曜[39].SetBounds(Panel區域[Buttons星曜位置[39]].Width/2,宮內Y位置[Buttons星曜位置[39]],Panel區域[Buttons星曜位置[39]].Width/4,30);
+			宮內Y位置[Buttons星曜位置[39]] +=30;
 
 			//天巫
 			String[] New天巫 ={"7","8","9","10","11","12","1","2","3","4","5","6"};
 			Buttons星曜位置[40] =Convert.ToInt32(New天巫["子丑寅卯辰巳午未申酉戌亥".IndexOf(地支)]);
 			Panel區域[Buttons星曜位置[40]].Controls.Add(Buttons星曜[40]);
-			Buttons星曜[40].SetBounds(Panel區域[Buttons星曜位置[40]].Width/2,HH[Buttons星曜位置[40]],Panel區域[Buttons星曜位置[40]].Width/4,30);
-			HH[Buttons星曜位置[40]] +=30;
+			Buttons星曜[40].SetBounds(Panel區域[Buttons星曜位置[40]].Width/2,宮內Y位置[Buttons星曜位置[40]],Panel區域[Buttons星曜位置[40]].Width/4,30);
+			宮內Y位置[Buttons星曜位置[40]] +=30;
 
 			//年解
 			String[] New年解 ={"3","3","6","6","6","9","9","9","12","12","12","3"};
 			Buttons星曜位置[41] =Convert.ToInt32(New年解["子丑寅卯辰巳午未申酉戌亥".IndexOf(地支)]);
 			Panel區域[Buttons星曜位置[41]].Controls.Add(Buttons星曜[41]);
-			Buttons星曜[41].SetBounds(Panel區域[Buttons星曜位置[41]].Width/2,HH[Buttons星曜位置[41]],Panel區域[Buttons星曜位置[41]].Width/4,30);
-			HH[Buttons星曜位置[41]] +=30;
+			Buttons星曜[41].SetBounds(Panel區域[Buttons星曜位置[41]].Width/2,宮內Y位置[Buttons星曜位置[41]],Panel區域[Buttons星曜位置[41]].Width/4,30);
+			宮內Y位置[Buttons星曜位置[41]] +=30;
 
 			//天月
 			String[] New天月 ={"11","11","2","2","2","5","5","5","8","8","8","11"};
 			Buttons星曜位置[42] =Convert.ToInt32(New天月["子丑寅卯辰巳午未申酉戌亥".IndexOf(地支)]);
 			Panel區域[Buttons星曜位置[42]].Controls.Add(Buttons星曜[42]);
-			Buttons星曜[42].SetBounds(Panel區域[Buttons星曜位置[42]].Width/2,HH[Buttons星曜位置[42]],Panel區域[Buttons星曜位置[42]].Width/4,30);
-			HH[Buttons星曜位置[42]] +=30;
+			Buttons星曜[42].SetBounds(Panel區域[Buttons星曜位置[42]].Width/2,宮內Y位置[Buttons星曜位置[42]],Panel區域[Buttons星曜位置[42]].Width/4,30);
+			宮內Y位置[Buttons星曜位置[42]] +=30;
 
 			//陰煞
 			String[] New陰煞 ={"10","11","12","1","2","3","4","5","6","7","8","9"};
 			Buttons星曜位置[43] =Convert.ToInt32(New陰煞[day出生農曆日期M-1]);
 			Panel區域[Buttons星曜位置[43]].Controls.Add(Buttons星曜[43]);
-			Buttons星曜[43].SetBounds(Panel區域[Buttons星曜位置[43]].Width/2,HH[Buttons星曜位置[43]],Panel區域[Buttons星曜位置[43]].Width/4,30);
-			HH[Buttons星曜位置[43]] +=30;
+			Buttons星曜[43].SetBounds(Panel區域[Buttons星曜位置[43]].Width/2,宮內Y位置[Buttons星曜位置[43]],Panel區域[Buttons星曜位置[43]].Width/4,30);
+			宮內Y位置[Buttons星曜位置[43]] +=30;
 			if(".3.4.10.11.".IndexOf("."+Buttons星曜位置[43]+".")>-1	)
 				Buttons星曜[43].ForeColor =Color.Red;
 			else if("2.8".IndexOf(Buttons星曜位置[43].ToString())>-1)
@@ -316,8 +316,8 @@ namespace privaza
 			String[] New天空 ={"2","3","4","5","6","7","8","9","10","11","12","1"};
 			Buttons星曜位置[44] =Convert.ToInt32(New天空[day出生農曆日期M-1]);
 			Panel區域[Buttons星曜位置[44]].Controls.Add(Buttons星曜[44]);
-			Buttons星曜[44].SetBounds(Panel區域[Buttons星曜位置[44]].Width/2,HH[Buttons星曜位置[44]],Panel區域[Buttons星曜位置[44]].Width/4,30);
-			HH[Buttons星曜位置[44]] +=30;
+			Buttons星曜[44].SetBounds(Panel區域[Buttons星曜位置[44]].Width/2,宮內Y位置[Buttons星曜位置[44]],Panel區域[Buttons星曜位置[44]].Width/4,30);
+			宮內Y位置[Buttons星曜位置[44]] +=30;
 			if(".4.10.11.12.".IndexOf("."+Buttons星曜位置[44]+".")>-1)
 				Buttons星曜[44].ForeColor =Color.Red;
 			else if("2.8".IndexOf(Buttons星曜位置[44].ToString())>-1)
@@ -326,43 +326,43 @@ namespace privaza
 			//天貴 = 奴僕
 			Buttons星曜位置[45] =C奴僕;
 			Panel區域[Buttons星曜位置[45]].Controls.Add(Buttons星曜[45]);
-			Buttons星曜[45].SetBounds(Panel區域[Buttons星曜位置[45]].Width/2,HH[Buttons星曜位置[45]],Panel區域[Buttons星曜位置[45]].Width/4,30);
-			HH[Buttons星曜位置[45]] +=30;
+			Buttons星曜[45].SetBounds(Panel區域[Buttons星曜位置[45]].Width/2,宮內Y位置[Buttons星曜位置[45]],Panel區域[Buttons星曜位置[45]].Width/4,30);
+			宮內Y位置[Buttons星曜位置[45]] +=30;
 
 			//天厄 = 疾厄
 			Buttons星曜位置[46] =C疾厄;
 			Panel區域[Buttons星曜位置[46]].Controls.Add(Buttons星曜[46]);
-			Buttons星曜[46].SetBounds(Panel區域[Buttons星曜位置[46]].Width/2,HH[Buttons星曜位置[46]],Panel區域[Buttons星曜位置[46]].Width/4,30);
-			HH[Buttons星曜位置[46]] +=30;
+			Buttons星曜[46].SetBounds(Panel區域[Buttons星曜位置[46]].Width/2,宮內Y位置[Buttons星曜位置[46]],Panel區域[Buttons星曜位置[46]].Width/4,30);
+			宮內Y位置[Buttons星曜位置[46]] +=30;
 
 			//八座
 			String[] New八座 ={"9","9","11","11","1","1","3","3","5","5","7","7"};
 			Buttons星曜位置[47] =Convert.ToInt32(New八座[day出生農曆日期M-1]);
 			Panel區域[Buttons星曜位置[47]].Controls.Add(Buttons星曜[47]);
-			Buttons星曜[47].SetBounds(Panel區域[Buttons星曜位置[47]].Width/2,HH[Buttons星曜位置[47]],Panel區域[Buttons星曜位置[47]].Width/4,30);
-			HH[Buttons星曜位置[47]] +=30;
+			Buttons星曜[47].SetBounds(Panel區域[Buttons星曜位置[47]].Width/2,宮內Y位置[Buttons星曜位置[47]],Panel區域[Buttons星曜位置[47]].Width/4,30);
+			宮內Y位置[Buttons星曜位置[47]] +=30;
 
 			//台輔
 			String[] New台輔 ={"3","1","11","9","7","5","3","1","11","9","7","5"};
 			Buttons星曜位置[48] =Convert.ToInt32(New台輔[day出生農曆日期M-1]);
 			Panel區域[Buttons星曜位置[48]].Controls.Add(Buttons星曜[48]);
-			Buttons星曜[48].SetBounds(Panel區域[Buttons星曜位置[48]].Width/2,HH[Buttons星曜位置[48]],Panel區域[Buttons星曜位置[48]].Width/4,30);
-			HH[Buttons星曜位置[48]] +=30;
+			Buttons星曜[48].SetBounds(Panel區域[Buttons星曜位置[48]].Width/2,宮內Y位置[Buttons星曜位置[48]],Panel區域[Buttons星曜位置[48]].Width/4,30);
+			宮內Y位置[Buttons星曜位置[48]] +=30;
 
 			//天壽
 			String[] New天壽 ={"8","5","6","3","4","10","12","10","11","7"};
 			// Uses the year stem, the first character of 甲子年, rather than 天干.
 			Buttons星曜位置[49] =Convert.ToInt32(New天壽["甲乙丙丁戊己庚辛壬癸".IndexOf(甲子年.Substring(0,1))]);
 			Panel區域[Buttons星曜位置[49]].Controls.Add(Buttons星曜[49]);
-			Buttons星曜[49].SetBounds(Panel區域[Buttons星曜位置[49]].Width/2,HH[Buttons星曜位置[49]],Panel區域[Buttons星曜位置[49]].Width/4,30);
-			HH[Buttons星曜位置[49]] +=30;
+			Buttons星曜[49].SetBounds(Panel區域[Buttons星曜位置[49]].Width/2,宮內Y位置[Buttons星曜位置[49]],Panel區域[Buttons星曜位置[49]].Width/4,30);
+			宮內Y位置[Buttons星曜位置[49]] +=30;
 
 			//截空
 			String[] New截空 ={"10","9","1","12","4","3","7","6","7","6"};
 			Buttons星曜位置[50] =Convert.ToInt32(New截空["甲乙丙丁戊己庚辛壬癸".IndexOf(甲子年.Substring(0,1))]);
 			Panel區域[Buttons星曜位置[50]].Controls.Add(Buttons星曜[50]);
-			Buttons星曜[50].SetBounds(Panel區域[Buttons星曜位置[50]].Width/2,HH[Buttons星曜位置[50]],Panel區域[Buttons星曜位置[50]].Width/4,30);
-			HH[Buttons星曜位置[50]] +=30;
+			Buttons星曜[50].SetBounds(Panel區域[Buttons星曜位置[50]].Width/2,宮內Y位置[Buttons星曜位置[50]],Panel區域[Buttons星曜位置[50]].Width/4,30);
+			宮內Y位置[Buttons星曜位置[50]] +=30;
 
 			//天德
 			Int32 I天德 ="子丑寅卯辰巳午未申酉戌亥".IndexOf(甲子年.Substring(1,1));
@@ -371,8 +371,8 @@ namespace privaza
 			else
 				Buttons星曜位置[51] =C命宮+I天德-12;
 			Panel區域[Buttons星曜位置[51]].Controls.Add(Buttons星曜[51]);
-			Buttons星曜[51].SetBounds(Panel區域[Buttons星曜位置[51]].Width/2,HH[Buttons星曜位置[51]],Panel區域[Buttons星曜位置[51]].Width/4,30);
-			HH[Buttons星曜位置[51]] +=30;
+			Buttons星曜[51].SetBounds(Panel區域[Buttons星曜位置[51]].Width/2,宮內Y位置[Buttons星曜位置[51]],Panel區域[Buttons星曜位置[51]].Width/4,30);
+			宮內Y位置[Buttons星曜位置[51]] +=30;
 
 			//月德
 			Int32 I月德 ="子丑寅卯辰巳午未申酉戌亥".IndexOf(甲子年.Substring(1,1));
@@ -388,66 +388,66 @@ namespace privaza
 				Buttons星曜位置[52] -=12;
 			
 			Panel區域[Buttons星曜位置[52]].Controls.Add(Buttons星曜[52]);
-			Buttons星曜[52].SetBounds(Panel區域[Buttons星曜位置[52]].Width/2,HH[Buttons星曜位置[52]],Panel區域[Buttons星曜位置[52]].Width/4,30);
-			HH[Buttons星曜位置[52]] +=30;
+			Buttons星曜[52].SetBounds(Panel區域[Buttons星曜位置[52]].Width/2,宮內Y位置[Buttons星曜位置[52]],Panel區域[Buttons星曜位置[52]].Width/4,30);
+			宮內Y位置[Buttons星曜位置[52]] +=30;
 
 			//天廚
 			String[] New天廚 ={"6","2","10","6","2","10","6","2","10","6","2","10"};
 			Buttons星曜位置[53] =Convert.ToInt32(New天廚["子丑寅卯辰巳午未申酉戌亥".IndexOf(地支)]);
 			Panel區域[Buttons星曜位置[53]].Controls.Add(Buttons星曜[53]);
-			Buttons星曜[53].SetBounds(Panel區域[Buttons星曜位置[53]].Width/2,HH[Buttons星曜位置[53]],Panel區域[Buttons星曜位置[53]].Width/4,30);
-			HH[Buttons星曜位置[53]] +=30;
+			Buttons星曜[53].SetBounds(Panel區域[Buttons星曜位置[53]].Width/2,宮內Y位置[Buttons星曜位置[53]],Panel區域[Buttons星曜位置[53]].Width/4,30);
+			宮內Y位置[Buttons星曜位置[53]] +=30;
 
 			//旬空
 			String[] New天空旬 ={"9","10","11","6","7","8","3","4","5","12","1","2"};
 			Buttons星曜位置[54] =Convert.ToInt32(New天空旬["子丑寅卯辰巳午未申酉戌亥".IndexOf(地支)]);
 			Panel區域[Buttons星曜位置[54]].Controls.Add(Buttons星曜[54]);
-			Buttons星曜[54].SetBounds(Panel區域[Buttons星曜位置[54]].Width/2,HH[Buttons星曜位置[54]],Panel區域[Buttons星曜位置[54]].Width/4,30);
-			HH[Buttons星曜位置[54]] +=30;
+			Buttons星曜[54].SetBounds(Panel區域[Buttons星曜位置[54]].Width/2,宮內Y位置[Buttons星曜位置[54]],Panel區域[Buttons星曜位置[54]].Width/4,30);
+			宮內Y位置[Buttons星曜位置[54]] +=30;
 
 			//封誥&截路
 			String[] New截路 ={"11","6","5","3","8","4","12","8","3","7","11","3"};
 			Buttons星曜位置[55] =Convert.ToInt32(New截路[day出生農曆日期M-1]);
 			Panel區域[Buttons星曜位置[55]].Controls.Add(Buttons星曜[55]);
-			Buttons星曜[55].SetBounds(Panel區域[Buttons星曜位置[55]].Width/2,HH[Buttons星曜位置[55]],Panel區域[Buttons星曜位置[55]].Width/4,30);
-			HH[Buttons星曜位置[55]] +=30;
+			Buttons星曜[55].SetBounds(Panel區域[Buttons星曜位置[55]].Width/2,宮內Y位置[Buttons星曜位置[55]],Panel區域[Buttons星曜位置[55]].Width/4,30);
+			宮內Y位置[Buttons星曜位置[55]] +=30;
 
 			//空亡
 			String[] New空亡 ={"6","9","3","12","6","9","3","12","6","9","3","12"};
 			Buttons星曜位置[56] =Convert.ToInt32(New空亡[day出生農曆日期M-1]);
 			Panel區域[Buttons星曜位置[56]].Controls.Add(Buttons星曜[56]);
-			Buttons星曜[56].SetBounds(Panel區域[Buttons星曜位置[56]].Width/2,HH[Buttons星曜位置[56]],Panel區域[Buttons星曜位置[56]].Width/4,30);
-			HH[Buttons星曜位置[56]] +=30;
+			Buttons星曜[56].SetBounds(Panel區域[Buttons星曜位置[56]].Width/2,宮內Y位置[Buttons星曜位置[56]],Panel區域[Buttons星曜位置[56]].Width/4,30);
+			宮內Y位置[Buttons星曜位置[56]] +=30;
 
 			//流年天馬
 			String[] New流年天馬 ={"6","7","8","9","10","11","12","1","2","3","4","5"};
 			Buttons星曜位置[57] =Convert.ToInt32(New流年天馬["子丑寅卯辰巳午未申酉戌亥".IndexOf(甲子年.Substring(1,1))]);
 			Panel區域[Buttons星曜位置[57]].Controls.Add(Buttons星曜[57]);
-			Buttons星曜[57].SetBounds(Panel區域[Buttons星曜位置[57]].Width/2,HH[Buttons星曜位置[57]],Panel區域[Buttons星曜位置[57]].Width/4,30);
-			HH[Buttons星曜位置[57]] +=30;
+			Buttons星曜[57].SetBounds(Panel區域[Buttons星曜位置[57]].Width/2,宮內Y位置[Buttons星曜位置[57]],Panel區域[Buttons星曜位置[57]].Width/4,30);
+			宮內Y位置[Buttons星曜位置[57]] +=30;
 			
 
 			//劫煞
 			String[] New劫煞 ={"6","7","1","6","7","9","3","7","10","12"};
 			Buttons星曜位置[58] =Convert.ToInt32(New劫煞["甲乙丙丁戊己庚辛壬癸".IndexOf(甲子年.Substring(0,1))]);
 			Panel區域[Buttons星曜位置[58]].Controls.Add(Buttons星曜[58]);
-			Buttons星曜[58].SetBounds(Panel區域[Buttons星曜位置[58]].Width/2,HH[Buttons星曜位置[58]],Panel區域[Buttons星曜位置[58]].Width/4,30);
-			HH[Buttons星曜位置[58]] +=30;
+			Buttons星曜[58].SetBounds(Panel區域[Buttons星曜位置[58]].Width/2,宮內Y位置[Buttons星曜位置[58]],Panel區域[Buttons星曜位置[58]].Width/4,30);
+			宮內Y位置[Buttons星曜位置[58]] +=30;
 			
 
 			//天喜
 			String[] New天喜1 ={"2","3","4","5","6","7","8","9","10","11","12","1"};
 			Buttons星曜位置[59] =Convert.ToInt32(New天喜1["子丑寅卯辰巳午未申酉戌亥".IndexOf(甲子年.Substring(1,1))]);
 			Panel區域[Buttons星曜位置[59]].Controls.Add(Buttons星曜[59]);
-			Buttons星曜[59].SetBounds(Panel區域[Buttons星曜位置[59]].Width/2,HH[Buttons星曜位置[59]],Panel區域[Buttons星曜位置[59]].Width/4,30);
-			HH[Buttons星曜位置[59]] +=30;
+			Buttons星曜[59].SetBounds(Panel區域[Buttons星曜位置[59]].Width/2,宮內Y位置[Buttons星曜位置[59]],Panel區域[Buttons星曜位置[59]].Width/4,30);
+			宮內Y位置[Buttons星曜位置[59]] +=30;
 
 			//太歲進神
 			String[] New太歲進神 ={"9","7","5","3","1","10","8","6","4","2"};
 			Buttons星曜位置[60] =Convert.ToInt32(New太歲進神["甲乙丙丁戊己庚辛壬癸".IndexOf(甲子年.Substring(0,1))]);
 			Panel區域[Buttons星曜位置[60]].Controls.Add(Buttons星曜[60]);
-			Buttons星曜[60].SetBounds(Panel區域[Buttons星曜位置[60]].Width/2,HH[Buttons星曜位置[60]],Panel區域[Buttons星曜位置[60]].Width/4,30);
-			HH[Buttons星曜位置[60]] +=30;
+			Buttons星曜[60].SetBounds(Panel區域[Buttons星曜位置[60]].Width/2,宮內Y位置[Buttons星曜位置[60]],Panel區域[Buttons星曜位置[60]].Width/4,30);
+			宮內Y位置[Buttons星曜位置[60]] +=30;
 			
 			//流年祿勳
 			if(".甲寅.乙卯.丙辰.丁巳.戊午.己未.庚申.辛酉.壬戌.癸亥.".IndexOf("."+甲子年+".")>-1){ 
@@ -472,14 +472,14 @@ namespace privaza
 			// Both stars of the pair are always placed in adjacent palaces (1/2, 3/4 … 11/12).
 			Panel區域[Buttons星曜位置[61]].Controls.Add(Buttons星曜[61]);
 			Panel區域[Buttons星曜位置[62]].Controls.Add(Buttons星曜[62]);
-			Buttons星曜[61].SetBounds(Panel區域[Buttons星曜位置[61]].Width/2,HH[Buttons星曜位置[61]],Panel區域[Buttons星曜位置[61]].Width/4,30);
-			Buttons星曜[62].SetBounds(Panel區域[Buttons星曜位置[62]].Width/2,HH[Buttons星曜位置[62]],Panel區域[Buttons星曜位置[62]].Width/4,30);
-			HH[Buttons星曜位置[61]] +=30;
-			HH[Buttons星曜位置[62]] +=30;
+			Buttons星曜[61].SetBounds(Panel區域[Buttons星曜位置[61]].Width/2,宮內Y位置[Buttons星曜位置[61]],Panel區域[Buttons星曜位置[61]].Width/4,30);
+			Buttons星曜[62].SetBounds(Panel區域[Buttons星曜位置[62]].Width/2,宮內Y位置[Buttons星曜位置[62]],Panel區域[Buttons星曜位置[62]].Width/4,30);
+			宮內Y位置[Buttons星曜位置[61]] +=30;
+			宮內Y位置[Buttons星曜位置[62]] +=30;
 
 			//十二宮位置上移
 			for(Int32 I = 1;I <=12;I++){
-				HH[I] =40;
+				宮內Y位置[I] =40;
 			}
 			
 			//大限順逆生十二長生
@@ -491,8 +491,8 @@ namespace privaza
 					if(Buttons星曜位置[63+N]>12)
 						Buttons星曜位置[63+N]-=12;
 					Panel區域[Buttons星曜位置[63+N]].Controls.Add(Buttons星曜[63+N]);
-					Buttons星曜[63+N].SetBounds(Panel區域[Buttons星曜位置[63+N]].Width*3/4,HH[Buttons星曜位置[63+N]],Panel區域[Buttons星曜位置[63+N]].Width/4,30);
-					HH[Buttons星曜位置[63+N]] +=30;
+					Buttons星曜[63+N].SetBounds(Panel區域[Buttons星曜位置[63+N]].Width*3/4,宮內Y位置[Buttons星曜位置[63+N]],Panel區域[Buttons星曜位置[63+N]].Width/4,30);
+					宮內Y位置[Buttons星曜位置[63+N]] +=30;
 					Buttons星曜[63+N].ForeColor =Color.CadetBlue;
 				}
 				
@@ -504,8 +504,8 @@ namespace privaza
 					if(!(Buttons星曜位置[63+M]>0))
 						Buttons星曜位置[63+M]+=12;
 					Panel區域[Buttons星曜位置[63+M]].Controls.Add(Buttons星曜[63+M]);
-					Buttons星曜[63+M].SetBounds(Panel區域[Buttons星曜位置[63+M]].Width*3/4,HH[Buttons星曜位置[63+M]],Panel區域[Buttons星曜位置[63+M]].Width/4,30);
-					HH[Buttons星曜位置[63+M]] +=30;
+					Buttons星曜[63+M].SetBounds(Panel區域[Buttons星曜位置[63+M]].Width*3/4,宮內Y位置[Buttons星曜位置[63+M]],Panel區域[Buttons星曜位置[63+M]].Width/4,30);
+					宮內Y位置[Buttons星曜位置[63+M]] +=30;
 					Buttons星曜[63+M].ForeColor =Color.CadetBlue;
 				}
 			}
@@ -527,8 +527,8 @@ namespace privaza
 				if(Buttons星曜位置[75+I]>12)
 					Buttons星曜位置[75+I]-=12;
 				Panel區域[Buttons星曜位置[75+I]].Controls.Add(Buttons星曜[75+I]);
-				Buttons星曜[75+I].SetBounds(Panel區域[Buttons星曜位置[75+I]].Width*3/4,HH[Buttons星曜位置[75+I]],Panel區域[Buttons星曜位置[75+I]].Width/4,30);
-				HH[Buttons星曜位置[75+I]] +=30;
+				Buttons星曜[75+I].SetBounds(Panel區域[Buttons星曜位置[75+I]].Width*3/4,宮內Y位置[Buttons星曜位置[75+I]],Panel區域[Buttons星曜位置[75+I]].Width/4,30);
+				宮內Y位置[Buttons星曜位置[75+I]] +=30;
 				Buttons星曜[75+I].ForeColor =Color.CadetBlue;
 			}
 			
@@ -542,8 +542,8 @@ namespace privaza
 				if(Buttons星曜位置[87+I]>12)
 					Buttons星曜位置[87+I]-=12;
 				Panel區域[Buttons星曜位置[87+I]].Controls.Add(Buttons星曜[87+I]);
-				Buttons星曜[87+I].SetBounds(Panel區域[Buttons星曜位置[87+I]].Width*3/4,HH[Buttons星曜位置[87+I]],Panel區域[Buttons星曜位置[87+I]].Width/4,30);
-				HH[Buttons星曜位置[87+I]] +=30;
+				Buttons星曜[87+I].SetBounds(Panel區域[Buttons星曜位置[87+I]].Width*3/4,宮內Y位置[Buttons星曜位置[87+I]],Panel區域[Buttons星曜位置[87+I]].Width/4,30);
+				宮內Y位置[Buttons星曜位置[87+I]] +=30;
 				Buttons星曜[87+I].ForeColor =Color.CadetBlue;
 			}
 			
@@ -569,8 +569,8 @@ namespace privaza
 					if(Buttons星曜位置[99+I]>12)
 						Buttons星曜位置[99+I]-=12;
 					Panel區域[Buttons星曜位置[99+I]].Controls.Add(Buttons星曜[99+I]);
-					Buttons星曜[99+I].SetBounds(Panel區域[Buttons星曜位置[99+I]].Width*3/4,HH[Buttons星曜位置[99+I]],Panel區域[Buttons星曜位置[99+I]].Width/4,30);
-					HH[Buttons星曜位置[99+I]] +=30;
+					Buttons星曜[99+I].SetBounds(Panel區域[Buttons星曜位置[99+I]].Width*3/4,宮內Y位置[Buttons星曜位置[99+I]],Panel區域[Buttons星曜位置[99+I]].Width/4,30);
+					宮內Y位置[Buttons星曜位置[99+I]] +=30;
 					Buttons星曜[99+I].ForeColor =Color.CadetBlue;
 				}
 			}else{
@@ -579,8 +579,8 @@ namespace privaza
 					if(!(Buttons星曜位置[99+I]>0))
 						Buttons星曜位置[99+I]+=12;
 					Panel區域[Buttons星曜位置[99+I]].Controls.Add(Buttons星曜[99+I]);
-					Buttons星曜[99+I].SetBounds(Panel區域[Buttons星曜位置[99+I]].Width*3/4,HH[Buttons星曜位置[99+I]],Panel區域[Buttons星曜位置[99+I]].Width/4,30);
-					HH[Buttons星曜位置[99+I]] +=30;
+					Buttons星曜[99+I].SetBounds(Panel區域[Buttons星曜位置[99+I]].Width*3/4,宮內Y位置[Buttons星曜位置[99+I]],Panel區域[Buttons星曜位置[99+I]].Width/4,30);
+					宮內Y位置[Buttons星曜位置[99+I]] +=30;
 					Buttons星曜[99+I].ForeColor =Color.CadetBlue;
 				}
 			}
