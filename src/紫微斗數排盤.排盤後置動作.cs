@@ -587,38 +587,38 @@ namespace privaza
 			
 			//本命四化
 			if(Count批命類型 ==1){
-				//流年四化星
-				String S流年四化1 ="";
-				String S流年四化2 ="";
-				String S流年四化3 ="";
-				String S流年四化4 ="";
+				//本命四化星
+				String S本命四化1 ="";
+				String S本命四化2 ="";
+				String S本命四化3 ="";
+				String S本命四化4 ="";
 				// The four tables are indexed by stem order. Entry i is the star transformed for
 				// stem i.
 				String[] 甲化祿 ={"廉貞","天機","天同","太陰","貪狼","武曲","太陽","巨門","天梁","破軍"};
-				String[] 甲化科 ={"破軍","天梁","天機","天同","太陰","貪狼","武曲","太陽","紫微","巨門"};
-				String[] 甲化權 ={"武曲","紫微","文昌","天機","右弼","天梁","天府","文曲","左輔","太陰"};
+				String[] 甲化權 ={"破軍","天梁","天機","天同","太陰","貪狼","武曲","太陽","紫微","巨門"};
+				String[] 甲化科 ={"武曲","紫微","文昌","天機","右弼","天梁","天府","文曲","左輔","太陰"};
 				String[] 甲化忌 ={"太陽","太陰","廉貞","巨門","天機","文曲","天相","文昌","武曲","貪狼"};
 				// For the natal reading, the year stem is the first character of 甲子年.
-				S流年四化1 =甲化祿["甲乙丙丁戊己庚辛壬癸".IndexOf(甲子年.Substring(0,1))];
-				S流年四化2 =甲化科["甲乙丙丁戊己庚辛壬癸".IndexOf(甲子年.Substring(0,1))];
-				S流年四化3 =甲化權["甲乙丙丁戊己庚辛壬癸".IndexOf(甲子年.Substring(0,1))];
-				S流年四化4 =甲化忌["甲乙丙丁戊己庚辛壬癸".IndexOf(甲子年.Substring(0,1))];
+				S本命四化1 =甲化祿["甲乙丙丁戊己庚辛壬癸".IndexOf(甲子年.Substring(0,1))];
+				S本命四化2 =甲化權["甲乙丙丁戊己庚辛壬癸".IndexOf(甲子年.Substring(0,1))];
+				S本命四化3 =甲化科["甲乙丙丁戊己庚辛壬癸".IndexOf(甲子年.Substring(0,1))];
+				S本命四化4 =甲化忌["甲乙丙丁戊己庚辛壬癸".IndexOf(甲子年.Substring(0,1))];
 				// Stars are matched by their Name, and only among buttons 1 to 20. One star can
 				// collect several tags, and the last match sets each C化 position.
 				for(Int32 I = 1;I<=20;I++){
-					if(Buttons星曜[I].Name ==S流年四化1){
+					if(Buttons星曜[I].Name ==S本命四化1){
 						Buttons星曜[I].Text +="[化祿]";
 						C化祿 =Buttons星曜位置[I];
 					}
-					if(Buttons星曜[I].Name ==S流年四化2){
+					if(Buttons星曜[I].Name ==S本命四化2){
 						Buttons星曜[I].Text +="[化權]";
 						C化權 =Buttons星曜位置[I];
 					}
-					if(Buttons星曜[I].Name ==S流年四化3){
+					if(Buttons星曜[I].Name ==S本命四化3){
 						Buttons星曜[I].Text +="[化科]";
 						C化科 =Buttons星曜位置[I];
 					}
-					if(Buttons星曜[I].Name ==S流年四化4){
+					if(Buttons星曜[I].Name ==S本命四化4){
 						Buttons星曜[I].Text +="[化忌]";
 						C化忌 =Buttons星曜位置[I];
 					}
@@ -685,13 +685,13 @@ namespace privaza
 				String S大限四化3 ="";
 				String S大限四化4 ="";
 				String[] 甲化祿 ={"廉貞","天機","天同","太陰","貪狼","武曲","太陽","巨門","天梁","破軍"};
-				String[] 甲化科 ={"破軍","天梁","天機","天同","太陰","貪狼","武曲","太陽","紫微","巨門"};
-				String[] 甲化權 ={"武曲","紫微","文昌","天機","右弼","天梁","天府","文曲","左輔","太陰"};
+				String[] 甲化權 ={"破軍","天梁","天機","天同","太陰","貪狼","武曲","太陽","紫微","巨門"};
+				String[] 甲化科 ={"武曲","紫微","文昌","天機","右弼","天梁","天府","文曲","左輔","太陰"};
 				String[] 甲化忌 ={"太陽","太陰","廉貞","巨門","天機","文曲","天相","文昌","武曲","貪狼"};
 				// 大命天干 must be one single stem character, or the lookup index is -1.
 				S大限四化1 =甲化祿["甲乙丙丁戊己庚辛壬癸".IndexOf(大命天干)];
-				S大限四化2 =甲化科["甲乙丙丁戊己庚辛壬癸".IndexOf(大命天干)];
-				S大限四化3 =甲化權["甲乙丙丁戊己庚辛壬癸".IndexOf(大命天干)];
+				S大限四化2 =甲化權["甲乙丙丁戊己庚辛壬癸".IndexOf(大命天干)];
+				S大限四化3 =甲化科["甲乙丙丁戊己庚辛壬癸".IndexOf(大命天干)];
 				S大限四化4 =甲化忌["甲乙丙丁戊己庚辛壬癸".IndexOf(大命天干)];
 				for(Int32 I = 1;I<=20;I++){
 					if(Buttons星曜[I].Name ==S大限四化1)
@@ -714,13 +714,13 @@ namespace privaza
 				String S小限四化3 ="";
 				String S小限四化4 ="";
 				String[] 甲化祿 ={"廉貞","天機","天同","太陰","貪狼","武曲","太陽","巨門","天梁","破軍"};
-				String[] 甲化科 ={"破軍","天梁","天機","天同","太陰","貪狼","武曲","太陽","紫微","巨門"};
-				String[] 甲化權 ={"武曲","紫微","文昌","天機","右弼","天梁","天府","文曲","左輔","太陰"};
+				String[] 甲化權 ={"破軍","天梁","天機","天同","太陰","貪狼","武曲","太陽","紫微","巨門"};
+				String[] 甲化科 ={"武曲","紫微","文昌","天機","右弼","天梁","天府","文曲","左輔","太陰"};
 				String[] 甲化忌 ={"太陽","太陰","廉貞","巨門","天機","文曲","天相","文昌","武曲","貪狼"};
 				// Same lookup as the decade reading, but keyed by 小命天干.
 				S小限四化1 =甲化祿["甲乙丙丁戊己庚辛壬癸".IndexOf(小命天干)];
-				S小限四化2 =甲化科["甲乙丙丁戊己庚辛壬癸".IndexOf(小命天干)];
-				S小限四化3 =甲化權["甲乙丙丁戊己庚辛壬癸".IndexOf(小命天干)];
+				S小限四化2 =甲化權["甲乙丙丁戊己庚辛壬癸".IndexOf(小命天干)];
+				S小限四化3 =甲化科["甲乙丙丁戊己庚辛壬癸".IndexOf(小命天干)];
 				S小限四化4 =甲化忌["甲乙丙丁戊己庚辛壬癸".IndexOf(小命天干)];
 				for(Int32 I = 1;I<=20;I++){
 					if(Buttons星曜[I].Name ==S小限四化1)
@@ -744,15 +744,15 @@ namespace privaza
 				String S年四化3 ="";
 				String S年四化4 ="";
 				String[] 甲化祿 ={"廉貞","天機","天同","太陰","貪狼","武曲","太陽","巨門","天梁","破軍"};
-				String[] 甲化科 ={"破軍","天梁","天機","天同","太陰","貪狼","武曲","太陽","紫微","巨門"};
-				String[] 甲化權 ={"武曲","紫微","文昌","天機","右弼","天梁","天府","文曲","左輔","太陰"};
+				String[] 甲化權 ={"破軍","天梁","天機","天同","太陰","貪狼","武曲","太陽","紫微","巨門"};
+				String[] 甲化科 ={"武曲","紫微","文昌","天機","右弼","天梁","天府","文曲","左輔","太陰"};
 				String[] 甲化忌 ={"太陽","太陰","廉貞","巨門","天機","文曲","天相","文昌","武曲","貪狼"};
 				// The year stem is read at a fixed distance from the end of LabelTitle3: 9
 				// characters back for the year, 6 for the month and 3 for the day (the two blocks
 				// below). This depends on the label's trailing layout never changing.
 				S年四化1 =甲化祿["甲乙丙丁戊己庚辛壬癸".IndexOf(LabelTitle3.Text.Substring(LabelTitle3.Text.Length-9,1))];
-				S年四化2 =甲化科["甲乙丙丁戊己庚辛壬癸".IndexOf(LabelTitle3.Text.Substring(LabelTitle3.Text.Length-9,1))];
-				S年四化3 =甲化權["甲乙丙丁戊己庚辛壬癸".IndexOf(LabelTitle3.Text.Substring(LabelTitle3.Text.Length-9,1))];
+				S年四化2 =甲化權["甲乙丙丁戊己庚辛壬癸".IndexOf(LabelTitle3.Text.Substring(LabelTitle3.Text.Length-9,1))];
+				S年四化3 =甲化科["甲乙丙丁戊己庚辛壬癸".IndexOf(LabelTitle3.Text.Substring(LabelTitle3.Text.Length-9,1))];
 				S年四化4 =甲化忌["甲乙丙丁戊己庚辛壬癸".IndexOf(LabelTitle3.Text.Substring(LabelTitle3.Text.Length-9,1))];
 				for(Int32 I = 1;I<=20;I++){
 					if(Buttons星曜[I].Name ==S年四化1)
@@ -775,12 +775,12 @@ namespace privaza
 				String S月四化3 ="";
 				String S月四化4 ="";
 				String[] 甲化祿 ={"廉貞","天機","天同","太陰","貪狼","武曲","太陽","巨門","天梁","破軍"};
-				String[] 甲化科 ={"破軍","天梁","天機","天同","太陰","貪狼","武曲","太陽","紫微","巨門"};
-				String[] 甲化權 ={"武曲","紫微","文昌","天機","右弼","天梁","天府","文曲","左輔","太陰"};
+				String[] 甲化權 ={"破軍","天梁","天機","天同","太陰","貪狼","武曲","太陽","紫微","巨門"};
+				String[] 甲化科 ={"武曲","紫微","文昌","天機","右弼","天梁","天府","文曲","左輔","太陰"};
 				String[] 甲化忌 ={"太陽","太陰","廉貞","巨門","天機","文曲","天相","文昌","武曲","貪狼"};
 				S月四化1 =甲化祿["甲乙丙丁戊己庚辛壬癸".IndexOf(LabelTitle3.Text.Substring(LabelTitle3.Text.Length-6,1))];
-				S月四化2 =甲化科["甲乙丙丁戊己庚辛壬癸".IndexOf(LabelTitle3.Text.Substring(LabelTitle3.Text.Length-6,1))];
-				S月四化3 =甲化權["甲乙丙丁戊己庚辛壬癸".IndexOf(LabelTitle3.Text.Substring(LabelTitle3.Text.Length-6,1))];
+				S月四化2 =甲化權["甲乙丙丁戊己庚辛壬癸".IndexOf(LabelTitle3.Text.Substring(LabelTitle3.Text.Length-6,1))];
+				S月四化3 =甲化科["甲乙丙丁戊己庚辛壬癸".IndexOf(LabelTitle3.Text.Substring(LabelTitle3.Text.Length-6,1))];
 				S月四化4 =甲化忌["甲乙丙丁戊己庚辛壬癸".IndexOf(LabelTitle3.Text.Substring(LabelTitle3.Text.Length-6,1))];
 				for(Int32 I = 1;I<=20;I++){
 					if(Buttons星曜[I].Name ==S月四化1)
@@ -803,12 +803,12 @@ namespace privaza
 				String S日四化3 ="";
 				String S日四化4 ="";
 				String[] 甲化祿 ={"廉貞","天機","天同","太陰","貪狼","武曲","太陽","巨門","天梁","破軍"};
-				String[] 甲化科 ={"破軍","天梁","天機","天同","太陰","貪狼","武曲","太陽","紫微","巨門"};
-				String[] 甲化權 ={"武曲","紫微","文昌","天機","右弼","天梁","天府","文曲","左輔","太陰"};
+				String[] 甲化權 ={"破軍","天梁","天機","天同","太陰","貪狼","武曲","太陽","紫微","巨門"};
+				String[] 甲化科 ={"武曲","紫微","文昌","天機","右弼","天梁","天府","文曲","左輔","太陰"};
 				String[] 甲化忌 ={"太陽","太陰","廉貞","巨門","天機","文曲","天相","文昌","武曲","貪狼"};
 				S日四化1 =甲化祿["甲乙丙丁戊己庚辛壬癸".IndexOf(LabelTitle3.Text.Substring(LabelTitle3.Text.Length-3,1))];
-				S日四化2 =甲化科["甲乙丙丁戊己庚辛壬癸".IndexOf(LabelTitle3.Text.Substring(LabelTitle3.Text.Length-3,1))];
-				S日四化3 =甲化權["甲乙丙丁戊己庚辛壬癸".IndexOf(LabelTitle3.Text.Substring(LabelTitle3.Text.Length-3,1))];
+				S日四化2 =甲化權["甲乙丙丁戊己庚辛壬癸".IndexOf(LabelTitle3.Text.Substring(LabelTitle3.Text.Length-3,1))];
+				S日四化3 =甲化科["甲乙丙丁戊己庚辛壬癸".IndexOf(LabelTitle3.Text.Substring(LabelTitle3.Text.Length-3,1))];
 				S日四化4 =甲化忌["甲乙丙丁戊己庚辛壬癸".IndexOf(LabelTitle3.Text.Substring(LabelTitle3.Text.Length-3,1))];
 				for(Int32 I = 1;I<=20;I++){
 					if(Buttons星曜[I].Name ==S日四化1)
