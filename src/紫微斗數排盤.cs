@@ -117,45 +117,45 @@ namespace privaza
                 this.流月盤.Enabled = true;
                 this.流日盤.Enabled = true;
 
-                string Tk, Tj, Tf;
-                Tk = Tool.GetLeapDate(DateTimePicker1.Value, true, true);
-                Tj = Tk.Substring(0, 4);
+                string Temp農曆日期, Temp農曆年, Temp農曆月;
+                Temp農曆日期 = Tool.GetLeapDate(DateTimePicker1.Value, true, true);
+                Temp農曆年 = Temp農曆日期.Substring(0, 4);
                 // The string from Tool.GetLeapDate is parsed as "yyyy/M/D": a four-digit year at
                 // 0..3, the month between index 5 and the last slash, and the day after it.
-                Tf = Tk.Substring(5, Tk.LastIndexOf("/") - 5);
-                string Teng = Tk.Substring(Tk.LastIndexOf("/") + 1, Tk.Length - Tk.LastIndexOf("/") - 1);
-                day出生農曆日期Y = Convert.ToInt32(Tj);
-                day出生農曆日期M = Convert.ToInt32(Tf);
-                day出生農曆日期D = Convert.ToInt32(Teng);
-                this.LabelTitle2.Text = "中曆：" + Tj + "年\u3000" + Tf + "月\u3000" + Teng + "日";
+                Temp農曆月 = Temp農曆日期.Substring(5, Temp農曆日期.LastIndexOf("/") - 5);
+                string Temp農曆日 = Temp農曆日期.Substring(Temp農曆日期.LastIndexOf("/") + 1, Temp農曆日期.Length - Temp農曆日期.LastIndexOf("/") - 1);
+                day出生農曆日期Y = Convert.ToInt32(Temp農曆年);
+                day出生農曆日期M = Convert.ToInt32(Temp農曆月);
+                day出生農曆日期D = Convert.ToInt32(Temp農曆日);
+                this.LabelTitle2.Text = "中曆：" + Temp農曆年 + "年\u3000" + Temp農曆月 + "月\u3000" + Temp農曆日 + "日";
                 // Zero-padding makes day出生農曆日期 an eight-character yyyyMMdd string, so Substring(6,
                 // 2) later always yields the day. For example, 1990/5/7 becomes "19900507".
-                if(Tf.Length == 1) Tf = "0" + Tf;
-                if(Teng.Length == 1) Teng = "0" + Teng;
-                this.day出生農曆日期 = Tj + Tf + Teng;
+                if(Temp農曆月.Length == 1) Temp農曆月 = "0" + Temp農曆月;
+                if(Temp農曆日.Length == 1) Temp農曆日 = "0" + Temp農曆日;
+                this.day出生農曆日期 = Temp農曆年 + Temp農曆月 + Temp農曆日;
 
-                Tk = Tool.GetLeapDate(DateTimePicker2.Value, true, true);
-                Tj = Tk.Substring(0, 4);
-                Tf = Tk.Substring(5, Tk.LastIndexOf("/") - 5);
-                Teng = Tk.Substring(Tk.LastIndexOf("/") + 1, Tk.Length - Tk.LastIndexOf("/") - 1);
-                day行運農曆日期Y = Convert.ToInt32(Tj);
-                day行運農曆日期M = Convert.ToInt32(Tf);
-                day行運農曆日期D = Convert.ToInt32(Teng);
-                this.LabelTitle3.Text = "行運\u3000\u3000\u3000\u3000\u3000\u3000\u3000\u3000\u3000\u3000\u3000\u3000\u3000中曆：" + Tj + "年\u3000" + Tf + "月\u3000" + Teng + "日";
-                if(Tf.Length == 1) Tf = "0" + Tf;
-                if(Teng.Length == 1) Teng = "0" + Teng;
-                this.day行運農曆日期 = Tj + Tf + Teng;
+                Temp農曆日期 = Tool.GetLeapDate(DateTimePicker2.Value, true, true);
+                Temp農曆年 = Temp農曆日期.Substring(0, 4);
+                Temp農曆月 = Temp農曆日期.Substring(5, Temp農曆日期.LastIndexOf("/") - 5);
+                Temp農曆日 = Temp農曆日期.Substring(Temp農曆日期.LastIndexOf("/") + 1, Temp農曆日期.Length - Temp農曆日期.LastIndexOf("/") - 1);
+                day行運農曆日期Y = Convert.ToInt32(Temp農曆年);
+                day行運農曆日期M = Convert.ToInt32(Temp農曆月);
+                day行運農曆日期D = Convert.ToInt32(Temp農曆日);
+                this.LabelTitle3.Text = "行運\u3000\u3000\u3000\u3000\u3000\u3000\u3000\u3000\u3000\u3000\u3000\u3000\u3000中曆：" + Temp農曆年 + "年\u3000" + Temp農曆月 + "月\u3000" + Temp農曆日 + "日";
+                if(Temp農曆月.Length == 1) Temp農曆月 = "0" + Temp農曆月;
+                if(Temp農曆日.Length == 1) Temp農曆日 = "0" + Temp農曆日;
+                this.day行運農曆日期 = Temp農曆年 + Temp農曆月 + Temp農曆日;
 
-                Tk = Tool.GetLeapDate(DateTime.Now, true, true);
-                Tj = Tk.Substring(0, 4);
-                Tf = Tk.Substring(5, Tk.LastIndexOf("/") - 5);
-                Teng = Tk.Substring(Tk.LastIndexOf("/") + 1, Tk.Length - Tk.LastIndexOf("/") - 1);
-                day現今農曆日期Y = Convert.ToInt32(Tj);
-                day現今農曆日期M = Convert.ToInt32(Tf);
-                day現今農曆日期D = Convert.ToInt32(Teng);
-                if(Tf.Length == 1) Tf = "0" + Tf;
-                if(Teng.Length == 1) Teng = "0" + Teng;
-                this.day現今農曆日期 = Tj + Tf + Teng;
+                Temp農曆日期 = Tool.GetLeapDate(DateTime.Now, true, true);
+                Temp農曆年 = Temp農曆日期.Substring(0, 4);
+                Temp農曆月 = Temp農曆日期.Substring(5, Temp農曆日期.LastIndexOf("/") - 5);
+                Temp農曆日 = Temp農曆日期.Substring(Temp農曆日期.LastIndexOf("/") + 1, Temp農曆日期.Length - Temp農曆日期.LastIndexOf("/") - 1);
+                day現今農曆日期Y = Convert.ToInt32(Temp農曆年);
+                day現今農曆日期M = Convert.ToInt32(Temp農曆月);
+                day現今農曆日期D = Convert.ToInt32(Temp農曆日);
+                if(Temp農曆月.Length == 1) Temp農曆月 = "0" + Temp農曆月;
+                if(Temp農曆日.Length == 1) Temp農曆日 = "0" + Temp農曆日;
+                this.day現今農曆日期 = Temp農曆年 + Temp農曆月 + Temp農曆日;
 
                 string Temp日1, Temp日2, Temp日3;
                 // The birth day drops its leading zero while the other two days keep it.
@@ -180,89 +180,89 @@ namespace privaza
                 else Temp年 = 0;
                 Temp年 = Temp年 + Convert.ToInt32(day行運農曆日期.Substring(0, 4)) - Convert.ToInt32(day出生農曆日期.Substring(0, 4));
                 this.LabelTitle3.Text = this.LabelTitle3.Text + "\u3000\u3000\u3000虛歲：" + Temp年.ToString() + "歲";
-                string TDateTimePicker1 = DateTimePicker1.Value.Year.ToString();
+                string Temp西曆日期 = DateTimePicker1.Value.Year.ToString();
                 // Builds a yyyyMMdd integer for the Gregorian date, e.g. 2024-03-05 becomes
                 // 20240305, which is the form GetYearSix and GetMonthSix take.
-                if(!(DateTimePicker1.Value.Month > 9)) TDateTimePicker1 = TDateTimePicker1 + "0" + DateTimePicker1.Value.Month.ToString();
-                else TDateTimePicker1 = TDateTimePicker1 + DateTimePicker1.Value.Month.ToString();
-                if(!(DateTimePicker1.Value.Day > 9)) TDateTimePicker1 = TDateTimePicker1 + "0" + DateTimePicker1.Value.Day.ToString();
-                else TDateTimePicker1 = TDateTimePicker1 + DateTimePicker1.Value.Day.ToString();
-                this.甲子年 = Tool.GetYearSix(Convert.ToInt32(TDateTimePicker1));
-                this.甲子月 = Tool.GetMonthSix(Convert.ToInt32(TDateTimePicker1));
+                if(!(DateTimePicker1.Value.Month > 9)) Temp西曆日期 = Temp西曆日期 + "0" + DateTimePicker1.Value.Month.ToString();
+                else Temp西曆日期 = Temp西曆日期 + DateTimePicker1.Value.Month.ToString();
+                if(!(DateTimePicker1.Value.Day > 9)) Temp西曆日期 = Temp西曆日期 + "0" + DateTimePicker1.Value.Day.ToString();
+                else Temp西曆日期 = Temp西曆日期 + DateTimePicker1.Value.Day.ToString();
+                this.甲子年 = Tool.GetYearSix(Convert.ToInt32(Temp西曆日期));
+                this.甲子月 = Tool.GetMonthSix(Convert.ToInt32(Temp西曆日期));
                 this.甲子日 = Tool.GetDaySix(DateTimePicker1.Value, new DateTime(1923, 2, 20));
                 // The hour item maps to a clock hour of SelectedIndex * 2, so item 0 is 00:00 and
                 // item 11 is 22:00.
                 this.甲子時 = Tool.GetHoursSix(new DateTime(DateTimePicker1.Value.Year, DateTimePicker1.Value.Month, DateTimePicker1.Value.Day, this.ComboBox時辰.SelectedIndex * 2, 0, 0), new DateTime(1924, 2, 10, 0, 0, 0));
-                TDateTimePicker1 = DateTimePicker2.Value.Year.ToString();
-                if(!(DateTimePicker2.Value.Month > 9)) TDateTimePicker1 = TDateTimePicker1 + "0" + DateTimePicker2.Value.Month.ToString();
-                else TDateTimePicker1 = TDateTimePicker1 + DateTimePicker2.Value.Month.ToString();
-                if(!(DateTimePicker2.Value.Day > 9)) TDateTimePicker1 = TDateTimePicker1 + "0" + DateTimePicker2.Value.Day.ToString();
-                else TDateTimePicker1 = TDateTimePicker1 + DateTimePicker2.Value.Day.ToString();
-                this.行運年 = Tool.GetYearSix(Convert.ToInt32(TDateTimePicker1));
-                this.行運月 = Tool.GetMonthSix(Convert.ToInt32(TDateTimePicker1));
+                Temp西曆日期 = DateTimePicker2.Value.Year.ToString();
+                if(!(DateTimePicker2.Value.Month > 9)) Temp西曆日期 = Temp西曆日期 + "0" + DateTimePicker2.Value.Month.ToString();
+                else Temp西曆日期 = Temp西曆日期 + DateTimePicker2.Value.Month.ToString();
+                if(!(DateTimePicker2.Value.Day > 9)) Temp西曆日期 = Temp西曆日期 + "0" + DateTimePicker2.Value.Day.ToString();
+                else Temp西曆日期 = Temp西曆日期 + DateTimePicker2.Value.Day.ToString();
+                this.行運年 = Tool.GetYearSix(Convert.ToInt32(Temp西曆日期));
+                this.行運月 = Tool.GetMonthSix(Convert.ToInt32(Temp西曆日期));
                 this.行運日 = Tool.GetDaySix(DateTimePicker2.Value, new DateTime(1923, 2, 20));
                 this.LabelTitle2.Text = this.LabelTitle2.Text + "\u3000\u3000\u3000八字：" + 甲子年 + "．" + 甲子月 + "．" + 甲子日 + "．" + 甲子時;
                 this.LabelTitle3.Text = this.LabelTitle3.Text + "\u3000\u3000\u3000甲子：" + 行運年 + "年" + 行運月 + "月" + 行運日 + "日";
                 if(privaza.Properties.Settings.Default.TWCN) {
-                    string[] Tf1 = new string[] { "鼠", "牛", "虎", "兔", "龍", "蛇", "馬", "羊", "猴", "雞", "狗", "豬" };
+                    string[] Temp生肖 = new string[] { "鼠", "牛", "虎", "兔", "龍", "蛇", "馬", "羊", "猴", "雞", "狗", "豬" };
                     // The zodiac animal is indexed by the birth-year branch. Both animal arrays
                     // keep the 子..亥 order.
-                    int Tf2 = "子丑寅卯辰巳午未申酉戌亥".IndexOf(this.甲子年.Substring(1, 1));
-                    this.LabelTitle2.Text = this.LabelTitle2.Text + "\u3000\u3000\u3000生肖：" + Tf1[Tf2] + "年生";
+                    int Temp年支位置 = "子丑寅卯辰巳午未申酉戌亥".IndexOf(this.甲子年.Substring(1, 1));
+                    this.LabelTitle2.Text = this.LabelTitle2.Text + "\u3000\u3000\u3000生肖：" + Temp生肖[Temp年支位置] + "年生";
                 } else {
-                    string[] Tf1 = new string[] { "鼠", "牛", "虎", "兔", "龙", "蛇", "马", "羊", "猴", "鸡", "狗", "猪" };
-                    int Tf2 = "子丑寅卯辰巳午未申酉戌亥".IndexOf(this.甲子年.Substring(1, 1));
-                    this.LabelTitle2.Text = this.LabelTitle2.Text + "\u3000\u3000\u3000生肖：" + Tf1[Tf2] + "年生";
+                    string[] Temp生肖 = new string[] { "鼠", "牛", "虎", "兔", "龙", "蛇", "马", "羊", "猴", "鸡", "狗", "猪" };
+                    int Temp年支位置 = "子丑寅卯辰巳午未申酉戌亥".IndexOf(this.甲子年.Substring(1, 1));
+                    this.LabelTitle2.Text = this.LabelTitle2.Text + "\u3000\u3000\u3000生肖：" + Temp生肖[Temp年支位置] + "年生";
                 }
 
-                string[] Teng1 = new string[] { "子", "丑", "寅", "卯", "辰", "巳", "午", "未", "申", "酉", "戌", "亥" };
-                // The life-palace branch is Teng1[(month + 13 - hourIndex) % 12]. Hour item 0 uses
+                string[] Temp地支 = new string[] { "子", "丑", "寅", "卯", "辰", "巳", "午", "未", "申", "酉", "戌", "亥" };
+                // The life-palace branch is Temp地支[(month + 13 - hourIndex) % 12]. Hour item 0 uses
                 // +1 and item 1 uses +12, which wraps back to the month itself. For example, lunar
                 // month 3 with hour item 2 gives (3 + 11) % 12 = 2, which is 寅. Any other index
                 // leaves 命宮干支 unchanged.
-                if(ComboBox時辰.SelectedIndex == 0) 命宮干支 = Teng1[(day出生農曆日期M + 1) % 12];
-                else if(ComboBox時辰.SelectedIndex == 1) 命宮干支 = Teng1[(day出生農曆日期M + 12) % 12];
-                else if(ComboBox時辰.SelectedIndex == 2) 命宮干支 = Teng1[(day出生農曆日期M + 11) % 12];
-                else if(ComboBox時辰.SelectedIndex == 3) 命宮干支 = Teng1[(day出生農曆日期M + 10) % 12];
-                else if(ComboBox時辰.SelectedIndex == 4) 命宮干支 = Teng1[(day出生農曆日期M + 9) % 12];
-                else if(ComboBox時辰.SelectedIndex == 5) 命宮干支 = Teng1[(day出生農曆日期M + 8) % 12];
-                else if(ComboBox時辰.SelectedIndex == 6) 命宮干支 = Teng1[(day出生農曆日期M + 7) % 12];
-                else if(ComboBox時辰.SelectedIndex == 7) 命宮干支 = Teng1[(day出生農曆日期M + 6) % 12];
-                else if(ComboBox時辰.SelectedIndex == 8) 命宮干支 = Teng1[(day出生農曆日期M + 5) % 12];
-                else if(ComboBox時辰.SelectedIndex == 9) 命宮干支 = Teng1[(day出生農曆日期M + 4) % 12];
-                else if(ComboBox時辰.SelectedIndex == 10) 命宮干支 = Teng1[(day出生農曆日期M + 3) % 12];
-                else if(ComboBox時辰.SelectedIndex == 11) 命宮干支 = Teng1[(day出生農曆日期M + 2) % 12];
+                if(ComboBox時辰.SelectedIndex == 0) 命宮干支 = Temp地支[(day出生農曆日期M + 1) % 12];
+                else if(ComboBox時辰.SelectedIndex == 1) 命宮干支 = Temp地支[(day出生農曆日期M + 12) % 12];
+                else if(ComboBox時辰.SelectedIndex == 2) 命宮干支 = Temp地支[(day出生農曆日期M + 11) % 12];
+                else if(ComboBox時辰.SelectedIndex == 3) 命宮干支 = Temp地支[(day出生農曆日期M + 10) % 12];
+                else if(ComboBox時辰.SelectedIndex == 4) 命宮干支 = Temp地支[(day出生農曆日期M + 9) % 12];
+                else if(ComboBox時辰.SelectedIndex == 5) 命宮干支 = Temp地支[(day出生農曆日期M + 8) % 12];
+                else if(ComboBox時辰.SelectedIndex == 6) 命宮干支 = Temp地支[(day出生農曆日期M + 7) % 12];
+                else if(ComboBox時辰.SelectedIndex == 7) 命宮干支 = Temp地支[(day出生農曆日期M + 6) % 12];
+                else if(ComboBox時辰.SelectedIndex == 8) 命宮干支 = Temp地支[(day出生農曆日期M + 5) % 12];
+                else if(ComboBox時辰.SelectedIndex == 9) 命宮干支 = Temp地支[(day出生農曆日期M + 4) % 12];
+                else if(ComboBox時辰.SelectedIndex == 10) 命宮干支 = Temp地支[(day出生農曆日期M + 3) % 12];
+                else if(ComboBox時辰.SelectedIndex == 11) 命宮干支 = Temp地支[(day出生農曆日期M + 2) % 12];
 
                 // This is the branch position 0..11 of the life palace, used to index the stem
                 // table chosen below.
-                int Tk1 = Convert.ToInt32("子丑寅卯辰巳午未申酉戌亥".IndexOf(命宮干支));
+                int Temp命宮位置 = "子丑寅卯辰巳午未申酉戌亥".IndexOf(命宮干支);
                 // Year stems pair up (甲/己, 乙/庚, 丙/辛, 丁/壬, 戊/癸). Each pair shares one 12-entry stem
                 // table, ordered by branch from 子, and the chosen stem is prefixed to the branch.
                 if(this.甲子年.Substring(0, 1) == "甲" | this.甲子年.Substring(0, 1) == "己") {
-                    string[] Tj1 = new string[] { "丙", "丁", "丙", "丁", "戊", "己", "庚", "辛", "壬", "癸", "甲", "乙" };
-                    命宮干支 = Tj1[Tk1] + 命宮干支;
+                    string[] Temp天干 = new string[] { "丙", "丁", "丙", "丁", "戊", "己", "庚", "辛", "壬", "癸", "甲", "乙" };
+                    命宮干支 = Temp天干[Temp命宮位置] + 命宮干支;
                 } else if(this.甲子年.Substring(0, 1) == "乙" | this.甲子年.Substring(0, 1) == "庚") {
-                    string[] Tj1 = new string[] { "戊", "己", "戊", "己", "庚", "辛", "壬", "癸", "甲", "乙", "丙", "丁" };
-                    命宮干支 = Tj1[Tk1] + 命宮干支;
+                    string[] Temp天干 = new string[] { "戊", "己", "戊", "己", "庚", "辛", "壬", "癸", "甲", "乙", "丙", "丁" };
+                    命宮干支 = Temp天干[Temp命宮位置] + 命宮干支;
                 } else if(this.甲子年.Substring(0, 1) == "丙" | this.甲子年.Substring(0, 1) == "辛") {
-                    string[] Tj1 = new string[] { "庚", "辛", "庚", "辛", "壬", "癸", "甲", "乙", "丙", "丁", "戊", "己" };
-                    命宮干支 = Tj1[Tk1] + 命宮干支;
+                    string[] Temp天干 = new string[] { "庚", "辛", "庚", "辛", "壬", "癸", "甲", "乙", "丙", "丁", "戊", "己" };
+                    命宮干支 = Temp天干[Temp命宮位置] + 命宮干支;
                 } else if(this.甲子年.Substring(0, 1) == "丁" | this.甲子年.Substring(0, 1) == "壬") {
-                    string[] Tj1 = new string[] { "壬", "癸", "壬", "癸", "甲", "乙", "丙", "丁", "戊", "己", "庚", "辛" };
-                    命宮干支 = Tj1[Tk1] + 命宮干支;
+                    string[] Temp天干 = new string[] { "壬", "癸", "壬", "癸", "甲", "乙", "丙", "丁", "戊", "己", "庚", "辛" };
+                    命宮干支 = Temp天干[Temp命宮位置] + 命宮干支;
                 } else if(this.甲子年.Substring(0, 1) == "戊" | this.甲子年.Substring(0, 1) == "癸") {
-                    string[] Tj1 = new string[] { "甲", "乙", "甲", "乙", "丙", "丁", "戊", "己", "庚", "辛", "壬", "癸" };
-                    命宮干支 = Tj1[Tk1] + 命宮干支;
+                    string[] Temp天干 = new string[] { "甲", "乙", "甲", "乙", "丙", "丁", "戊", "己", "庚", "辛", "壬", "癸" };
+                    命宮干支 = Temp天干[Temp命宮位置] + 命宮干支;
                 }
 
                 string Temp納音 = "甲子乙丑丙寅丁卯戊辰己巳庚午辛未壬申癸酉甲戌乙亥丙子丁丑戊寅己卯庚辰辛巳壬午癸未甲申乙酉丙戌丁亥戊子己丑庚寅辛卯壬辰癸巳甲午乙未丙申丁酉戊戌己亥庚子辛丑壬寅癸卯甲辰乙巳丙午丁未戊申己酉庚戌辛亥壬子癸丑甲寅乙卯丙辰丁巳戊午己未庚申辛酉壬戌癸亥";
                 // Every stem-branch pair is two characters long, so the character offset divided
-                // by 2 is the position in the sixty-pair cycle. Teng3 lists each name twice,
+                // by 2 is the position in the sixty-pair cycle. Temp納音五行 lists each name twice,
                 // giving one entry per position. For example, 丙寅 at offset 4 gives position 2,
                 // which is 爐中火.
-                int Thm = Temp納音.IndexOf(命宮干支) / 2;
-                string[] Teng3 = new string[] { "海中金", "海中金", "爐中火", "爐中火", "大林木", "大林木", "路傍土", "路傍土", "劍鋒金", "劍鋒金", "山頭火", "山頭火", "澗下水", "澗下水", "城頭土", "城頭土", "白蠟金", "白蠟金", "楊柳木", "楊柳木", "井泉水", "井泉水", "屋上土", "屋上土", "霹靂火", "霹靂火", "松柏木", "松柏木", "長流水", "長流水", "沙中金", "沙中金", "山下火", "山下火", "平地木", "平地木", "壁上土", "壁上土", "金箔金", "金箔金", "覆燈火", "覆燈火", "天河水", "天河水", "大驛土", "大驛土", "釵釧金", "釵釧金", "桑拓木", "桑拓木", "大溪水", "大溪水", "沙中土", "沙中土", "天上火", "天上火", "石榴木", "石榴木", "大海水", "大海水" };
-                this.LabelTitle4.Text = "五行：" + 命宮干支 + Teng3[Thm];
+                int Temp納音位置 = Temp納音.IndexOf(命宮干支) / 2;
+                string[] Temp納音五行 = new string[] { "海中金", "海中金", "爐中火", "爐中火", "大林木", "大林木", "路傍土", "路傍土", "劍鋒金", "劍鋒金", "山頭火", "山頭火", "澗下水", "澗下水", "城頭土", "城頭土", "白蠟金", "白蠟金", "楊柳木", "楊柳木", "井泉水", "井泉水", "屋上土", "屋上土", "霹靂火", "霹靂火", "松柏木", "松柏木", "長流水", "長流水", "沙中金", "沙中金", "山下火", "山下火", "平地木", "平地木", "壁上土", "壁上土", "金箔金", "金箔金", "覆燈火", "覆燈火", "天河水", "天河水", "大驛土", "大驛土", "釵釧金", "釵釧金", "桑拓木", "桑拓木", "大溪水", "大溪水", "沙中土", "沙中土", "天上火", "天上火", "石榴木", "石榴木", "大海水", "大海水" };
+                this.LabelTitle4.Text = "五行：" + 命宮干支 + Temp納音五行[Temp納音位置];
                 // The yang stems are 甲丙戊庚壬. The label is then combined with the sex from the radio
                 // buttons.
                 if("甲丙戊庚壬".IndexOf(this.甲子年.Substring(0, 1)) > -1) {
@@ -273,25 +273,25 @@ namespace privaza
                     else this.LabelTitle4.Text = this.LabelTitle4.Text + "\u3000\u3000\u3000陰陽：陰女";
                 }
 
-                string[] Thu = new string[] { "貪狼", "巨門", "祿存", "文曲", "廉貞", "武曲", "破軍", "武曲", "廉貞", "文曲", "祿存", "巨門" };
-                string[] Tdm = new string[] { "火星", "天相", "天梁", "天同", "文昌", "天機", "火星", "天相", "天梁", "天同", "文昌", "天機" };
+                string[] Temp命主表 = new string[] { "貪狼", "巨門", "祿存", "文曲", "廉貞", "武曲", "破軍", "武曲", "廉貞", "文曲", "祿存", "巨門" };
+                string[] Temp身主表 = new string[] { "火星", "天相", "天梁", "天同", "文昌", "天機", "火星", "天相", "天梁", "天同", "文昌", "天機" };
                 // 命主 is looked up by the life-palace branch and 身主 by the birth-year branch. Both
                 // tables are ordered from 子.
-                string Temp命主 = Thu[("子丑寅卯辰巳午未申酉戌亥".IndexOf(命宮干支.Substring(1, 1)))];
-                string Temp身主 = Tdm[("子丑寅卯辰巳午未申酉戌亥".IndexOf(甲子年.Substring(1, 1)))];
+                string Temp命主 = Temp命主表[("子丑寅卯辰巳午未申酉戌亥".IndexOf(命宮干支.Substring(1, 1)))];
+                string Temp身主 = Temp身主表[("子丑寅卯辰巳午未申酉戌亥".IndexOf(甲子年.Substring(1, 1)))];
                 this.LabelTitle4.Text = this.LabelTitle4.Text + "\u3000\u3000\u3000命主：" + Temp命主 + "\u3000\u3000\u3000身主：" + Temp身主;
         
-                string Tlk1 = "命父福田官奴遷疾財子夫兄";
+                string Temp宮名 = "命父福田官奴遷疾財子夫兄";
                 string[] Temp臨宮 = new string[13];
-                // Temp臨宮 is 1-based: slot 1 is 子 and slot 12 is 亥. Izm starts at the life palace's
+                // Temp臨宮 is 1-based: slot 1 is 子 and slot 12 is 亥. Temp臨宮位置 starts at the life palace's
                 // slot, and the twelve palace initials are placed in order from there, wrapping
                 // past 12 back to 1.
-                int Izm = ("子丑寅卯辰巳午未申酉戌亥".IndexOf(命宮干支.Substring(1, 1))) + 1;
-                while(Tlk1 != "") {
-                    if(Izm <= 12) Temp臨宮[Izm] = Tlk1.Substring(0, 1);
-                    else Temp臨宮[Izm - 12] = Tlk1.Substring(0, 1);
-                    Izm++;
-                    Tlk1 = Tlk1.Substring(1, Tlk1.Length - 1);
+                int Temp臨宮位置 = ("子丑寅卯辰巳午未申酉戌亥".IndexOf(命宮干支.Substring(1, 1))) + 1;
+                while(Temp宮名 != "") {
+                    if(Temp臨宮位置 <= 12) Temp臨宮[Temp臨宮位置] = Temp宮名.Substring(0, 1);
+                    else Temp臨宮[Temp臨宮位置 - 12] = Temp宮名.Substring(0, 1);
+                    Temp臨宮位置++;
+                    Temp宮名 = Temp宮名.Substring(1, Temp宮名.Length - 1);
                 }
                 // Slot 3 is 寅. 斗君宮桓 takes the palace initial that landed there.
                 斗君宮桓 = Temp臨宮[3];
@@ -343,10 +343,10 @@ namespace privaza
                     PanelShow.Controls[0].Dispose();
                 }
                 string S1, S2 = "", S3;
-                int IicA = 1, IicB = 10, IicC = 10;
+                int Button序號 = 1, ButtonX = 10, ButtonY = 10;
                 // Buttons are stored from index 1, so the array has one slot more than the roster
                 // has lines.
-                Button[] Buttonsks = new Button[File.ReadAllLines("生辰名冊.txt", Encoding.Unicode).Length + 1];
+                Button[] Buttons姓名 = new Button[File.ReadAllLines("生辰名冊.txt", Encoding.Unicode).Length + 1];
                 using(StreamReader SR = new StreamReader ("生辰名冊.txt", Encoding.Unicode)) {
                     while((S1 = SR.ReadLine()) != null) {
                         if(S1 != "") {
@@ -357,33 +357,33 @@ namespace privaza
                     }
                     SR.Close ();
                 }
-                StringReader key = new StringReader (S2);
+                StringReader Read姓名 = new StringReader (S2);
 
                 while(true) {
-                    S3 = key.ReadLine();
+                    S3 = Read姓名.ReadLine();
                     S1 = S3;
                     // Listing stops at the end of the names, or at the first empty or "．" line.
                     if((S3 != null & S1 != "" & S1 != "．")) {
-                        Buttonsks[IicA] = new Button();
-                        Buttonsks[IicA].Name = S1;
-                        Buttonsks[IicA].Text = S1;
-                        Buttonsks[IicA].FlatStyle = FlatStyle.Flat;
-                        Buttonsks[IicA].Font = new Font ("微軟正黑體", 12f);
-                        Buttonsks[IicA].ForeColor = Color.SteelBlue;
-                        Buttonsks[IicA].SetBounds (IicB, IicC, 150, 40);
+                        Buttons姓名[Button序號] = new Button();
+                        Buttons姓名[Button序號].Name = S1;
+                        Buttons姓名[Button序號].Text = S1;
+                        Buttons姓名[Button序號].FlatStyle = FlatStyle.Flat;
+                        Buttons姓名[Button序號].Font = new Font ("微軟正黑體", 12f);
+                        Buttons姓名[Button序號].ForeColor = Color.SteelBlue;
+                        Buttons姓名[Button序號].SetBounds (ButtonX, ButtonY, 150, 40);
                         // Detaching before attaching keeps exactly one Buttons_Click handler on
                         // each button.
-                        Buttonsks[IicA].Click -= new EventHandler (Buttons_Click);
-                        Buttonsks[IicA].Click += new EventHandler (Buttons_Click);
-                        this.PanelShow.Controls.Add (Buttonsks[IicA]);
-                        IicA++;
+                        Buttons姓名[Button序號].Click -= new EventHandler (Buttons_Click);
+                        Buttons姓名[Button序號].Click += new EventHandler (Buttons_Click);
+                        this.PanelShow.Controls.Add (Buttons姓名[Button序號]);
+                        Button序號++;
                         // Buttons are laid out 160 px apart (150 wide plus a 10 px gap). The row
                         // wraps when the next button would pass PanelShow's right edge, and each
                         // new row is 50 px lower.
-                        IicB = IicB + 160;
-                        if(IicB > PanelShow.Width - 150) {
-                            IicB = 10;
-                            IicC = IicC + 50;
+                        ButtonX = ButtonX + 160;
+                        if(ButtonX > PanelShow.Width - 150) {
+                            ButtonX = 10;
+                            ButtonY = ButtonY + 50;
                         }
                     } else {
                         break;
