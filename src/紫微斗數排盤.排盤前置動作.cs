@@ -17,7 +17,7 @@ namespace privaza
         /// </summary>
         protected void Buttons_Click(object sender, EventArgs e)
         {
-            Button buttonDD = (Button)sender;
+            Button Button姓名 = (Button)sender;
 
             // Clears the display panel before any record is loaded, so old content is gone even
             // when no line matches; the old buttons and their fonts are released.
@@ -26,14 +26,14 @@ namespace privaza
                 PanelShow.Controls[0].Font.Dispose();
                 PanelShow.Controls[0].Dispose();
             }
-            using (var aa = new StreamReader("生辰名冊.txt", Encoding.Unicode))
+            using (var SR = new StreamReader("生辰名冊.txt", Encoding.Unicode))
             {
                 string sLine;
-                while ((sLine = aa.ReadLine()) != null)
+                while ((sLine = SR.ReadLine()) != null)
                 {
                     // The non-short-circuit & evaluates both sides, which is harmless here because
                     // IndexOf on an empty line simply returns -1.
-                    if (("" != sLine) & (0 == sLine.IndexOf(buttonDD.Name + "/")))
+                    if (("" != sLine) & (0 == sLine.IndexOf(Button姓名.Name + "/")))
                     {
                         TextBox姓名.Text = sLine.Substring(0, sLine.IndexOf("/"));
                         // Drops everything up to and including the first "/". The same step
@@ -85,7 +85,7 @@ namespace privaza
                         Button_資料生成.PerformClick();
                     }
                 }
-                aa.Close();
+                SR.Close();
             }
         }
 
@@ -231,50 +231,50 @@ namespace privaza
                 i++;
             }
             //大限
-            var arrayA = new[] { "子", "丑", "寅", "卯", "辰", "巳", "午", "未", "申", "酉", "戌", "亥" };
+            var 地支表 = new[] { "子", "丑", "寅", "卯", "辰", "巳", "午", "未", "申", "酉", "戌", "亥" };
 
             //納音
             if ((甲子年.Substring(0, 1) == "甲") | (甲子年.Substring(0, 1) == "己"))
             {
-                // Stems for the twelve houses, indexed in step with arrayA. Entry x belongs to
+                // Stems for the twelve houses, indexed in step with 地支表. Entry x belongs to
                 // branch x, starting at 子. Each year-stem pair (甲己, 乙庚, 丙辛, 丁壬, 戊癸) has its own
                 // sequence. A year stem outside these five leaves the labels empty.
-                var arrayB = new[] { "丙", "丁", "丙", "丁", "戊", "己", "庚", "辛", "壬", "癸", "甲", "乙" };
+                var 天干表 = new[] { "丙", "丁", "丙", "丁", "戊", "己", "庚", "辛", "壬", "癸", "甲", "乙" };
                 for (var x = 0; x <= 11; x++)
                 {
-                    Label納音[x + 1].Text = arrayB[x] + arrayA[x];
+                    Label納音[x + 1].Text = 天干表[x] + 地支表[x];
                 }
             }
             else if ((甲子年.Substring(0, 1) == "乙") | (甲子年.Substring(0, 1) == "庚"))
             {
-                var arrayB = new[] { "戊", "己", "戊", "己", "庚", "辛", "壬", "癸", "甲", "乙", "丙", "丁" };
+                var 天干表 = new[] { "戊", "己", "戊", "己", "庚", "辛", "壬", "癸", "甲", "乙", "丙", "丁" };
                 for (var x = 0; x <= 11; x++)
                 {
-                    Label納音[x + 1].Text = arrayB[x] + arrayA[x];
+                    Label納音[x + 1].Text = 天干表[x] + 地支表[x];
                 }
             }
             else if ((甲子年.Substring(0, 1) == "丙") | (甲子年.Substring(0, 1) == "辛"))
             {
-                var arrayB = new[] { "庚", "辛", "庚", "辛", "壬", "癸", "甲", "乙", "丙", "丁", "戊", "己" };
+                var 天干表 = new[] { "庚", "辛", "庚", "辛", "壬", "癸", "甲", "乙", "丙", "丁", "戊", "己" };
                 for (var x = 0; x <= 11; x++)
                 {
-                    Label納音[x + 1].Text = arrayB[x] + arrayA[x];
+                    Label納音[x + 1].Text = 天干表[x] + 地支表[x];
                 }
             }
             else if ((甲子年.Substring(0, 1) == "丁") | (甲子年.Substring(0, 1) == "壬"))
             {
-                var arrayB = new[] { "壬", "癸", "壬", "癸", "甲", "乙", "丙", "丁", "戊", "己", "庚", "辛" };
+                var 天干表 = new[] { "壬", "癸", "壬", "癸", "甲", "乙", "丙", "丁", "戊", "己", "庚", "辛" };
                 for (var x = 0; x <= 11; x++)
                 {
-                    Label納音[x + 1].Text = arrayB[x] + arrayA[x];
+                    Label納音[x + 1].Text = 天干表[x] + 地支表[x];
                 }
             }
             else if ((甲子年.Substring(0, 1) == "戊") | (甲子年.Substring(0, 1) == "癸"))
             {
-                var arrayB = new[] { "甲", "乙", "甲", "乙", "丙", "丁", "戊", "己", "庚", "辛", "壬", "癸" };
+                var 天干表 = new[] { "甲", "乙", "甲", "乙", "丙", "丁", "戊", "己", "庚", "辛", "壬", "癸" };
                 for (var x = 0; x <= 11; x++)
                 {
-                    Label納音[x + 1].Text = arrayB[x] + arrayA[x];
+                    Label納音[x + 1].Text = 天干表[x] + 地支表[x];
                 }
             }
 
@@ -307,78 +307,78 @@ namespace privaza
 
 
             //大限計算
-            var n部 = "子丑寅卯辰巳午未申酉戌亥".IndexOf(命宮干支.Substring(1, 1)) + 1;
-            // nn is the starting age of the first ten-year period, taken from the element: 水 2, 木
+            var 命宮位置 = "子丑寅卯辰巳午未申酉戌亥".IndexOf(命宮干支.Substring(1, 1)) + 1;
+            // 大限歲數 is the starting age of the first ten-year period, taken from the element: 水 2, 木
             // 3, 金 4, 土 5, 火 6. It stays 0 if the character matches none of these.
-            var nn = 0;
+            var 大限歲數 = 0;
             // This depends on LabelTitle4 keeping the element at character 7 and the yin/yang plus
             // sex at characters 14–15. Any change to that title's layout breaks this step.
             if (LabelTitle4.Text.Substring(7, 1) == "水")
-                nn = 2;
+                大限歲數 = 2;
             else if (LabelTitle4.Text.Substring(7, 1) == "木")
-                nn = 3;
+                大限歲數 = 3;
             else if (LabelTitle4.Text.Substring(7, 1) == "金")
-                nn = 4;
+                大限歲數 = 4;
             else if (LabelTitle4.Text.Substring(7, 1) == "土")
-                nn = 5;
+                大限歲數 = 5;
             else if (LabelTitle4.Text.Substring(7, 1) == "火")
-                nn = 6;
+                大限歲數 = 6;
             // Both traditional and simplified spellings are accepted, because the title text may
             // have been converted.
             if ((LabelTitle4.Text.Substring(14, 2) == "陽男") | (LabelTitle4.Text.Substring(14, 2) == "陰女") | (LabelTitle4.Text.Substring(14, 2) == "阳男") | (LabelTitle4.Text.Substring(14, 2) == "阴女"))
             {
-                // Forward order wraps past house 12 back to 1. For example, with n部 = 11 and nn =
+                // Forward order wraps past house 12 back to 1. For example, with 命宮位置 = 11 and 大限歲數 =
                 // 2, house 11 gets 2~11, house 12 gets 12~21, and house 1 gets 22~31.
-                for (var x = n部; x <= (n部 + 11); x++)
+                for (var x = 命宮位置; x <= (命宮位置 + 11); x++)
                 {
                     if (x <= 12)
-                        Label大限[x].Text = nn + "~" + (nn + 9);
+                        Label大限[x].Text = 大限歲數 + "~" + (大限歲數 + 9);
                     else
-                        Label大限[x - 12].Text = nn + "~" + (nn + 9);
-                    nn = (10 + nn);
+                        Label大限[x - 12].Text = 大限歲數 + "~" + (大限歲數 + 9);
+                    大限歲數 = (10 + 大限歲數);
                 }
             }
             else
             {
                 // Backward order wraps below house 1 to house 12, with each step adding 10 years
                 // as in the forward case.
-                for (var x = n部; x >= (n部 - 11); x--)
+                for (var x = 命宮位置; x >= (命宮位置 - 11); x--)
                 {
                     if (x >= 1)
-                        Label大限[x].Text = nn + "~" + (nn + 9);
+                        Label大限[x].Text = 大限歲數 + "~" + (大限歲數 + 9);
                     else
-                        Label大限[x + 12].Text = nn + "~" + (nn + 9);
-                    nn = (10 + nn);
+                        Label大限[x + 12].Text = 大限歲數 + "~" + (大限歲數 + 9);
+                    大限歲數 = (10 + 大限歲數);
                 }
             }
 
             //小限三合四正
-            var no = 0;
-            var k = 1;
+            var 小限起宮 = 0;
+            var 小限歲數 = 1;
             // The starting house for the yearly periods comes from the year branch's three-branch
             // group: 寅午戌 5, 子辰申 11, 丑巳酉 8, 卯未亥 2.
             if ("寅午戌".IndexOf(甲子年.Substring(1, 1)) > -1)
-                no = 5;
+                小限起宮 = 5;
             else if ("子辰申".IndexOf(甲子年.Substring(1, 1)) > -1)
-                no = 11;
+                小限起宮 = 11;
             else if ("丑巳酉".IndexOf(甲子年.Substring(1, 1)) > -1)
-                no = 8;
+                小限起宮 = 8;
             else if ("卯未亥".IndexOf(甲子年.Substring(1, 1)) > -1)
-                no = 2;
+                小限起宮 = 2;
             if (Radio男.Checked)
             {
                 // Nine rounds of twelve houses give ages 1..108. Each label collects its ages as
-                // "k." text: forward for 男, backward otherwise, wrapping as with the ten-year
+                // "小限歲數." text: forward for 男, backward otherwise, wrapping as with the ten-year
                 // periods.
                 for (var x = 1; x <= 9; x++)
                 {
-                    for (var y = no; y <= (no + 11); y++)
+                    for (var y = 小限起宮; y <= (小限起宮 + 11); y++)
                     {
                         if (y <= 12)
-                            Label小限[y].Text = Label小限[y].Text + k + ".";
+                            Label小限[y].Text = Label小限[y].Text + 小限歲數 + ".";
                         else
-                            Label小限[y - 12].Text = Label小限[y - 12].Text + k + ".";
-                        k = (1 + k);
+                            Label小限[y - 12].Text = Label小限[y - 12].Text + 小限歲數 + ".";
+                        小限歲數 = (1 + 小限歲數);
                     }
                 }
             }
@@ -386,13 +386,13 @@ namespace privaza
             {
                 for (var x = 1; x <= 9; x++)
                 {
-                    for (var y = no; y >= (no - 11); y--)
+                    for (var y = 小限起宮; y >= (小限起宮 - 11); y--)
                     {
                         if (y >= 1)
-                            Label小限[y].Text = Label小限[y].Text + k + ".";
+                            Label小限[y].Text = Label小限[y].Text + 小限歲數 + ".";
                         else
-                            Label小限[y + 12].Text = Label小限[y + 12].Text + k + ".";
-                        k = (1 + k);
+                            Label小限[y + 12].Text = Label小限[y + 12].Text + 小限歲數 + ".";
+                        小限歲數 = (1 + 小限歲數);
                     }
                 }
             }
@@ -403,91 +403,91 @@ namespace privaza
                 Label小限[x].Text = "." + Label小限[x].Text;
             }
             //下列是不能改順序的!!
-            var nM = "本命宮父母宮福德宮田宅宮官祿宮奴僕宮遷移宮疾厄宮財帛宮子女宮夫妻宮兄弟宮";
+            var 宮名 = "本命宮父母宮福德宮田宅宮官祿宮奴僕宮遷移宮疾厄宮財帛宮子女宮夫妻宮兄弟宮";
             // Each house name is three characters long. They are laid out forward from the life
             // palace, wrapping past 12, until the string is used up, which takes 12 steps.
-            int nu = "子丑寅卯辰巳午未申酉戌亥".IndexOf(命宮干支.Substring(1, 1)) + 1;
-            while (nM != "")
+            int 宮位 = "子丑寅卯辰巳午未申酉戌亥".IndexOf(命宮干支.Substring(1, 1)) + 1;
+            while (宮名 != "")
             {
-                if (nu <= 12)
-                    Label宮桓[nu].Text = nM.Substring(0, 3);
+                if (宮位 <= 12)
+                    Label宮桓[宮位].Text = 宮名.Substring(0, 3);
                 else
-                    Label宮桓[nu - 12].Text = nM.Substring(0, 3);
-                nu = (1 + nu);
-                nM = nM.Substring(3, nM.Length - 3);
+                    Label宮桓[宮位 - 12].Text = 宮名.Substring(0, 3);
+                宮位 = (1 + 宮位);
+                宮名 = 宮名.Substring(3, 宮名.Length - 3);
             }
-            nu = "子丑寅卯辰巳午未申酉戌亥".IndexOf(命宮干支.Substring(1, 1)) + 1;
+            宮位 = "子丑寅卯辰巳午未申酉戌亥".IndexOf(命宮干支.Substring(1, 1)) + 1;
             // The body palace is the life palace moved forward by an amount set by the hour: 子午 0,
-            // 丑未 2, 寅申 4, 卯酉 6, 辰戌 8, 巳亥 10, wrapping past 12. For example, nu = 11 with 卯 gives
+            // 丑未 2, 寅申 4, 卯酉 6, 辰戌 8, 巳亥 10, wrapping past 12. For example, 宮位 = 11 with 卯 gives
             // 11 − 6 = 5.
             if ("子午".IndexOf(ComboBox時辰.Text.Substring(0, 1)) > -1)
             {
-                C身宮 = nu;
-                Label宮桓[nu].Text = Label宮桓[nu].Text + "[身]";
+                C身宮 = 宮位;
+                Label宮桓[宮位].Text = Label宮桓[宮位].Text + "[身]";
             }
             else if ("丑未".IndexOf(ComboBox時辰.Text.Substring(0, 1)) > -1)
             {
-                if ((nu + 2) <= 12)
+                if ((宮位 + 2) <= 12)
                 {
-                    C身宮 = nu + 2;
-                    Label宮桓[nu + 2].Text = Label宮桓[nu + 2].Text + "[身]";
+                    C身宮 = 宮位 + 2;
+                    Label宮桓[宮位 + 2].Text = Label宮桓[宮位 + 2].Text + "[身]";
                 }
                 else
                 {
-                    C身宮 = nu - 10;
-                    Label宮桓[nu - 10].Text = Label宮桓[nu - 10].Text + "[身]";
+                    C身宮 = 宮位 - 10;
+                    Label宮桓[宮位 - 10].Text = Label宮桓[宮位 - 10].Text + "[身]";
                 }
             }
             else if ("寅申".IndexOf(ComboBox時辰.Text.Substring(0, 1)) > -1)
             {
-                if ((nu + 4) <= 12)
+                if ((宮位 + 4) <= 12)
                 {
-                    C身宮 = nu + 4;
-                    Label宮桓[nu + 4].Text = Label宮桓[nu + 4].Text + "[身]";
+                    C身宮 = 宮位 + 4;
+                    Label宮桓[宮位 + 4].Text = Label宮桓[宮位 + 4].Text + "[身]";
                 }
                 else
                 {
-                    C身宮 = nu - 8;
-                    Label宮桓[nu - 8].Text = Label宮桓[nu - 8].Text + "[身]";
+                    C身宮 = 宮位 - 8;
+                    Label宮桓[宮位 - 8].Text = Label宮桓[宮位 - 8].Text + "[身]";
                 }
             }
             else if ("卯酉".IndexOf(ComboBox時辰.Text.Substring(0, 1)) > -1)
             {
-                if ((nu + 6) <= 12)
+                if ((宮位 + 6) <= 12)
                 {
-                    C身宮 = nu + 6;
-                    Label宮桓[nu + 6].Text = Label宮桓[nu + 6].Text + "[身]";
+                    C身宮 = 宮位 + 6;
+                    Label宮桓[宮位 + 6].Text = Label宮桓[宮位 + 6].Text + "[身]";
                 }
                 else
                 {
-                    C身宮 = nu - 6;
-                    Label宮桓[(nu - 6)].Text = Label宮桓[nu - 6].Text + "[身]";
+                    C身宮 = 宮位 - 6;
+                    Label宮桓[(宮位 - 6)].Text = Label宮桓[宮位 - 6].Text + "[身]";
                 }
             }
             else if ("辰戌".IndexOf(ComboBox時辰.Text.Substring(0, 1)) > -1)
             {
-                if ((nu + 8) <= 12)
+                if ((宮位 + 8) <= 12)
                 {
-                    C身宮 = nu + 8;
-                    Label宮桓[nu + 8].Text = Label宮桓[nu + 8].Text + "[身]";
+                    C身宮 = 宮位 + 8;
+                    Label宮桓[宮位 + 8].Text = Label宮桓[宮位 + 8].Text + "[身]";
                 }
                 else
                 {
-                    C身宮 = nu - 4;
-                    Label宮桓[nu - 4].Text = Label宮桓[nu - 4].Text + "[身]";
+                    C身宮 = 宮位 - 4;
+                    Label宮桓[宮位 - 4].Text = Label宮桓[宮位 - 4].Text + "[身]";
                 }
             }
             else if ("巳亥".IndexOf(ComboBox時辰.Text.Substring(0, 1)) > -1)
             {
-                if ((nu + 10) <= 12)
+                if ((宮位 + 10) <= 12)
                 {
-                    C身宮 = nu + 10;
-                    Label宮桓[nu + 10].Text = Label宮桓[nu + 10].Text + "[身]";
+                    C身宮 = 宮位 + 10;
+                    Label宮桓[宮位 + 10].Text = Label宮桓[宮位 + 10].Text + "[身]";
                 }
                 else
                 {
-                    C身宮 = nu - 2;
-                    Label宮桓[nu - 2].Text = Label宮桓[nu - 2].Text + "[身]";
+                    C身宮 = 宮位 - 2;
+                    Label宮桓[宮位 - 2].Text = Label宮桓[宮位 - 2].Text + "[身]";
                 }
             }
             // Records each house's position by searching the label text, so this must run after
