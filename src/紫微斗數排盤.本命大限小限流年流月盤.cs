@@ -50,23 +50,23 @@ namespace privaza
             排盤前置動作_Click(sender, e);
             string 大限盤10宮字義 = "大限命大限父大限福大限田大限官大限奴大限遷大限疾大限財大限子大限夫大限兄";
             int 大限10宮X = 0;
-            int 大限起始年齁;
-            int 大限結束年齁;
-            int i;
-            i = 0;
+            int 大限起始年齡;
+            int 大限結束年齡;
+            int 行運虛歲;
+            行運虛歲 = 0;
             if (privaza.Properties.Settings.Default.TWCN)//true轉換繁體
-                i = Convert.ToInt32(LabelTitle3.Text.Substring(LabelTitle3.Text.IndexOf("虛歲：") + 3, LabelTitle3.Text.LastIndexOf("歲　　") - LabelTitle3.Text.IndexOf("虛歲：") - 3));
+                行運虛歲 = Convert.ToInt32(LabelTitle3.Text.Substring(LabelTitle3.Text.IndexOf("虛歲：") + 3, LabelTitle3.Text.LastIndexOf("歲　　") - LabelTitle3.Text.IndexOf("虛歲：") - 3));
             else
-                i = Convert.ToInt32(LabelTitle3.Text.Substring(LabelTitle3.Text.IndexOf("虚岁：") + 3, LabelTitle3.Text.LastIndexOf("岁　　") - LabelTitle3.Text.IndexOf("虚岁：") - 3));
+                行運虛歲 = Convert.ToInt32(LabelTitle3.Text.Substring(LabelTitle3.Text.IndexOf("虚岁：") + 3, LabelTitle3.Text.LastIndexOf("岁　　") - LabelTitle3.Text.IndexOf("虚岁：") - 3));
 
             for (int icount = 1; icount <= 12; icount++)
             {
                 // Each period label has the form "start~end", for example "23~32", and both ends
                 // count as inside the period. The first match wins, so overlapping ranges resolve
                 // to the lower house.
-                大限起始年齁 = Convert.ToInt32(Label大限[icount].Text.Substring(0, Label大限[icount].Text.IndexOf("~")));
-                大限結束年齁 = Convert.ToInt32(Label大限[icount].Text.Substring(Label大限[icount].Text.LastIndexOf("~") + 1, Label大限[icount].Text.Length - Label大限[icount].Text.LastIndexOf("~") - 1));
-                if (i >= 大限起始年齁 & i <= 大限結束年齁)
+                大限起始年齡 = Convert.ToInt32(Label大限[icount].Text.Substring(0, Label大限[icount].Text.IndexOf("~")));
+                大限結束年齡 = Convert.ToInt32(Label大限[icount].Text.Substring(Label大限[icount].Text.LastIndexOf("~") + 1, Label大限[icount].Text.Length - Label大限[icount].Text.LastIndexOf("~") - 1));
+                if (行運虛歲 >= 大限起始年齡 & 行運虛歲 <= 大限結束年齡)
                 {
                     is歲數符合大限 = true;
                     大限10宮X = icount;
@@ -223,20 +223,20 @@ namespace privaza
             排盤前置動作_Click(sender, e);
             string 大限盤10宮字義 = "大限命大限父大限福大限田大限官大限奴大限遷大限疾大限財大限子大限夫大限兄";
             int 大限10宮X = 0;
-            int 大限起始年齁;
-            int 大限結束年齁;
-            int i;
-            i = 0;
+            int 大限起始年齡;
+            int 大限結束年齡;
+            int 行運虛歲;
+            行運虛歲 = 0;
             if (privaza.Properties.Settings.Default.TWCN)//true轉換繁體
-                i = Convert.ToInt32(LabelTitle3.Text.Substring(LabelTitle3.Text.IndexOf("虛歲：") + 3, LabelTitle3.Text.LastIndexOf("歲　　") - LabelTitle3.Text.IndexOf("虛歲：") - 3));
+                行運虛歲 = Convert.ToInt32(LabelTitle3.Text.Substring(LabelTitle3.Text.IndexOf("虛歲：") + 3, LabelTitle3.Text.LastIndexOf("歲　　") - LabelTitle3.Text.IndexOf("虛歲：") - 3));
             else
-                i = Convert.ToInt32(LabelTitle3.Text.Substring(LabelTitle3.Text.IndexOf("虚岁：") + 3, LabelTitle3.Text.LastIndexOf("岁　　") - LabelTitle3.Text.IndexOf("虚岁：") - 3));
+                行運虛歲 = Convert.ToInt32(LabelTitle3.Text.Substring(LabelTitle3.Text.IndexOf("虚岁：") + 3, LabelTitle3.Text.LastIndexOf("岁　　") - LabelTitle3.Text.IndexOf("虚岁：") - 3));
 
             for (int icount = 1; icount <= 12; icount++)
             {
-                大限起始年齁 = Convert.ToInt32(Label大限[icount].Text.Substring(0, Label大限[icount].Text.IndexOf("~")));
-                大限結束年齁 = Convert.ToInt32(Label大限[icount].Text.Substring(Label大限[icount].Text.LastIndexOf("~") + 1, Label大限[icount].Text.Length - Label大限[icount].Text.LastIndexOf("~") - 1));
-                if (i >= 大限起始年齁 & i <= 大限結束年齁)
+                大限起始年齡 = Convert.ToInt32(Label大限[icount].Text.Substring(0, Label大限[icount].Text.IndexOf("~")));
+                大限結束年齡 = Convert.ToInt32(Label大限[icount].Text.Substring(Label大限[icount].Text.LastIndexOf("~") + 1, Label大限[icount].Text.Length - Label大限[icount].Text.LastIndexOf("~") - 1));
+                if (行運虛歲 >= 大限起始年齡 & 行運虛歲 <= 大限結束年齡)
                 {
                     is歲數符合大限 = true;
                     大限10宮X = icount;
@@ -280,18 +280,18 @@ namespace privaza
                 // Only the house positions from the period layout are kept. The label text is
                 // replaced by the 小限 names below.
                 大限盤10宮字義 = "小限命小限父小限福小限田小限官小限奴小限遷小限疾小限財小限子小限夫小限兄";
-                i = 0;
+                行運虛歲 = 0;
                 大限10宮X = 0;
                 if (privaza.Properties.Settings.Default.TWCN)//true轉換繁體
-                    i = Convert.ToInt32(LabelTitle3.Text.Substring(LabelTitle3.Text.IndexOf("虛歲：") + 3, LabelTitle3.Text.LastIndexOf("歲　　") - LabelTitle3.Text.IndexOf("虛歲：") - 3));
+                    行運虛歲 = Convert.ToInt32(LabelTitle3.Text.Substring(LabelTitle3.Text.IndexOf("虛歲：") + 3, LabelTitle3.Text.LastIndexOf("歲　　") - LabelTitle3.Text.IndexOf("虛歲：") - 3));
                 else
-                    i = Convert.ToInt32(LabelTitle3.Text.Substring(LabelTitle3.Text.IndexOf("虚岁：") + 3, LabelTitle3.Text.LastIndexOf("岁　　") - LabelTitle3.Text.IndexOf("虚岁：") - 3));
+                    行運虛歲 = Convert.ToInt32(LabelTitle3.Text.Substring(LabelTitle3.Text.IndexOf("虚岁：") + 3, LabelTitle3.Text.LastIndexOf("岁　　") - LabelTitle3.Text.IndexOf("虚岁：") - 3));
                 for (int icount = 1; icount <= 12; icount++)
                 {
                     // A minor-period label lists its ages as ".n." tokens, so the age is matched
                     // with dots on both sides, which keeps 3 from matching 13. If no house lists
                     // the age, the start stays 0.
-                    if (Label小限[icount].Text.IndexOf("." + i.ToString() + ".") > -1)
+                    if (Label小限[icount].Text.IndexOf("." + 行運虛歲.ToString() + ".") > -1)
                     {
                         大限10宮X = icount;
                         break;
@@ -443,21 +443,21 @@ namespace privaza
             排盤前置動作_Click(sender, e);
             string 大限盤10宮字義 = "大限命大限父大限福大限田大限官大限奴大限遷大限疾大限財大限子大限夫大限兄";
             int 大限10宮X = 0;
-            int 大限起始年齁;
-            int 大限結束年齁;
-            int i;
-            i = 0;
+            int 大限起始年齡;
+            int 大限結束年齡;
+            int 行運虛歲;
+            行運虛歲 = 0;
             if (privaza.Properties.Settings.Default.TWCN)//true轉換繁體
-                i = Convert.ToInt32(LabelTitle3.Text.Substring(LabelTitle3.Text.IndexOf("虛歲：") + 3, LabelTitle3.Text.LastIndexOf("歲　　") - LabelTitle3.Text.IndexOf("虛歲：") - 3));
+                行運虛歲 = Convert.ToInt32(LabelTitle3.Text.Substring(LabelTitle3.Text.IndexOf("虛歲：") + 3, LabelTitle3.Text.LastIndexOf("歲　　") - LabelTitle3.Text.IndexOf("虛歲：") - 3));
             else
-                i = Convert.ToInt32(LabelTitle3.Text.Substring(LabelTitle3.Text.IndexOf("虚岁：") + 3, LabelTitle3.Text.LastIndexOf("岁　　") - LabelTitle3.Text.IndexOf("虚岁：") - 3));
+                行運虛歲 = Convert.ToInt32(LabelTitle3.Text.Substring(LabelTitle3.Text.IndexOf("虚岁：") + 3, LabelTitle3.Text.LastIndexOf("岁　　") - LabelTitle3.Text.IndexOf("虚岁：") - 3));
             // Unlike the ten-year and minor-period charts, there is no warning if no period
             // contains the age. The start stays 0, and no ten-year names are written.
             for (int icount = 1; icount <= 12; icount++)
             {
-                大限起始年齁 = Convert.ToInt32(Label大限[icount].Text.Substring(0, Label大限[icount].Text.IndexOf("~")));
-                大限結束年齁 = Convert.ToInt32(Label大限[icount].Text.Substring(Label大限[icount].Text.LastIndexOf("~") + 1, Label大限[icount].Text.Length - Label大限[icount].Text.LastIndexOf("~") - 1));
-                if (i >= 大限起始年齁 & i <= 大限結束年齁)
+                大限起始年齡 = Convert.ToInt32(Label大限[icount].Text.Substring(0, Label大限[icount].Text.IndexOf("~")));
+                大限結束年齡 = Convert.ToInt32(Label大限[icount].Text.Substring(Label大限[icount].Text.LastIndexOf("~") + 1, Label大限[icount].Text.Length - Label大限[icount].Text.LastIndexOf("~") - 1));
+                if (行運虛歲 >= 大限起始年齡 & 行運虛歲 <= 大限結束年齡)
                 {
                     大限10宮X = icount;
                     break;

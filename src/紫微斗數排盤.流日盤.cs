@@ -10,24 +10,24 @@ namespace privaza
 		{
 			Count批命類型 = 6;
 			排盤前置動作_Click(sender, e);
-			string text = "流年命流年父流年福流年田流年官流年奴流年遷流年疾流年財流年子流年夫流年兄";
+			string 宮名字義 = "流年命流年父流年福流年田流年官流年奴流年遷流年疾流年財流年子流年夫流年兄";
 			// The branch is the character just before the last "年" in the title; 子 gives position
 			// 1 and 亥 gives 12.
-			int num = "子丑寅卯辰巳午未申酉戌亥".IndexOf(LabelTitle3.Text.Substring(LabelTitle3.Text.LastIndexOf("年") - 1, 1)) + 1;
+			int 流年宮位 = "子丑寅卯辰巳午未申酉戌亥".IndexOf(LabelTitle3.Text.Substring(LabelTitle3.Text.LastIndexOf("年") - 1, 1)) + 1;
 			// Each pass writes one three-character name and moves to the next position. A start of
-			// 12 reaches 23, so the num - 12 branch wraps it back into 1 to 12.
-			while (text != "")
+			// 12 reaches 23, so the 流年宮位 - 12 branch wraps it back into 1 to 12.
+			while (宮名字義 != "")
 			{
-				if (num <= 12)
+				if (流年宮位 <= 12)
 				{
-					Label宮桓[num].Text = text.Substring(0, 3);
+					Label宮桓[流年宮位].Text = 宮名字義.Substring(0, 3);
 				}
 				else
 				{
-					Label宮桓[num - 12].Text = text.Substring(0, 3);
+					Label宮桓[流年宮位 - 12].Text = 宮名字義.Substring(0, 3);
 				}
-				num++;
-				text = text.Substring(3, text.Length - 3);
+				流年宮位++;
+				宮名字義 = 宮名字義.Substring(3, 宮名字義.Length - 3);
 			}
 			// These scans must run before the monthly and daily names are written. Each later
 			// stage overwrites the same label texts, so these positions could not be found
@@ -83,43 +83,43 @@ namespace privaza
 					C流年兄弟 = i;
 				}
 			}
-			int num2 = 0;
+			int 流月流日宮位 = 0;
 			for (int j = 1; j <= 12; j++)
 			{
 				if (Label宮桓[j].Text.IndexOf(斗君宮桓) > -1)
 				{
 					// The monthly life palace starts at the position holding 斗君宮桓, moved forward
 					// by the month minus 1.
-					num2 = day行運農曆日期M + j - 1;
+					流月流日宮位 = day行運農曆日期M + j - 1;
 					break;
 				}
 			}
-			if (num2 > 12)
+			if (流月流日宮位 > 12)
 			{
-				num2 -= 12;
+				流月流日宮位 -= 12;
 			}
-			text = "流月命流月父流月福流月田流月官流月奴流月遷流月疾流月財流月子流月夫流月兄";
-			while (text != "")
+			宮名字義 = "流月命流月父流月福流月田流月官流月奴流月遷流月疾流月財流月子流月夫流月兄";
+			while (宮名字義 != "")
 			{
 				// Positions above 12 fall out of range on the array and are caught. Each catch
 				// then retries 12 and 24 lower.
 				try
 				{
-					Label宮桓[num2].Text = text.Substring(0, 3);
+					Label宮桓[流月流日宮位].Text = 宮名字義.Substring(0, 3);
 				}
 				catch
 				{
 					try
 					{
-						Label宮桓[num2 - 12].Text = text.Substring(0, 3);
+						Label宮桓[流月流日宮位 - 12].Text = 宮名字義.Substring(0, 3);
 					}
 					catch
 					{
-						Label宮桓[num2 - 24].Text = text.Substring(0, 3);
+						Label宮桓[流月流日宮位 - 24].Text = 宮名字義.Substring(0, 3);
 					}
 				}
-				num2++;
-				text = text.Substring(3, text.Length - 3);
+				流月流日宮位++;
+				宮名字義 = 宮名字義.Substring(3, 宮名字義.Length - 3);
 			}
 			for (int k = 1; k <= 12; k++)
 			{
@@ -172,38 +172,38 @@ namespace privaza
 					C流月兄弟 = k;
 				}
 			}
-			// After the monthly loop, num2 is already 12 past its start. For example, start 5
+			// After the monthly loop, 流月流日宮位 is already 12 past its start. For example, start 5
 			// becomes 17 after the loop, and day 20 makes it 36. The subtractions bring that
 			// to 12, and a late start with a late day (12 + 12 + 29 = 53) to 5.
-			num2 += day行運農曆日期D - 1;
-			if (num2 > 12)
+			流月流日宮位 += day行運農曆日期D - 1;
+			if (流月流日宮位 > 12)
 			{
-				num2 -= 12;
+				流月流日宮位 -= 12;
 			}
-			while (num2 > 12)
+			while (流月流日宮位 > 12)
 			{
-				num2 -= 12;
+				流月流日宮位 -= 12;
 			}
-			text = "流日命流日父流日福流日田流日官流日奴流日遷流日疾流日財流日子流日夫流日兄";
-			while (text != "")
+			宮名字義 = "流日命流日父流日福流日田流日官流日奴流日遷流日疾流日財流日子流日夫流日兄";
+			while (宮名字義 != "")
 			{
 				try
 				{
-					Label宮桓[num2].Text = text.Substring(0, 3);
+					Label宮桓[流月流日宮位].Text = 宮名字義.Substring(0, 3);
 				}
 				catch
 				{
 					try
 					{
-						Label宮桓[num2 - 12].Text = text.Substring(0, 3);
+						Label宮桓[流月流日宮位 - 12].Text = 宮名字義.Substring(0, 3);
 					}
 					catch
 					{
-						Label宮桓[num2 - 24].Text = text.Substring(0, 3);
+						Label宮桓[流月流日宮位 - 24].Text = 宮名字義.Substring(0, 3);
 					}
 				}
-				num2++;
-				text = text.Substring(3, text.Length - 3);
+				流月流日宮位++;
+				宮名字義 = 宮名字義.Substring(3, 宮名字義.Length - 3);
 			}
 			for (int l = 1; l <= 12; l++)
 			{
