@@ -48,8 +48,8 @@ namespace privaza
             bool is歲數符合大限 = false;
             Count批命類型 = 2;
             排盤前置動作_Click(sender, e);
-            string 大限盤10宮字義 = "大限命大限父大限福大限田大限官大限奴大限遷大限疾大限財大限子大限夫大限兄";
-            int 大限10宮X = 0;
+            string 宮名字義 = "大限命大限父大限福大限田大限官大限奴大限遷大限疾大限財大限子大限夫大限兄";
+            int 宮位 = 0;
             int 大限起始年齡;
             int 大限結束年齡;
             int 行運虛歲;
@@ -69,7 +69,7 @@ namespace privaza
                 if (行運虛歲 >= 大限起始年齡 & 行運虛歲 <= 大限結束年齡)
                 {
                     is歲數符合大限 = true;
-                    大限10宮X = icount;
+                    宮位 = icount;
                     break;
                 }
             }
@@ -79,14 +79,14 @@ namespace privaza
                 // starting from the matched house. Indices above 12 wrap by subtracting 12, so a
                 // start of 11 fills 11, 12, 1, …, 10. The start is at most 12, which keeps every
                 // index within 24.
-                while (大限盤10宮字義 != "")
+                while (宮名字義 != "")
                 {
-                    if (大限10宮X <= 12)
-                        Label宮桓[大限10宮X].Text = 大限盤10宮字義.Substring(0, 3);
+                    if (宮位 <= 12)
+                        Label宮桓[宮位].Text = 宮名字義.Substring(0, 3);
                     else
-                        Label宮桓[大限10宮X - 12].Text = 大限盤10宮字義.Substring(0, 3);
-                    大限10宮X = 大限10宮X + 1;
-                    大限盤10宮字義 = 大限盤10宮字義.Substring(3, 大限盤10宮字義.Length - 3);
+                        Label宮桓[宮位 - 12].Text = 宮名字義.Substring(0, 3);
+                    宮位 = 宮位 + 1;
+                    宮名字義 = 宮名字義.Substring(3, 宮名字義.Length - 3);
                 }
                 for (int icount = 1; icount <= 12; icount++)
                 {
@@ -221,8 +221,8 @@ namespace privaza
             bool is歲數符合大限 = false;
             Count批命類型 = 3;
             排盤前置動作_Click(sender, e);
-            string 大限盤10宮字義 = "大限命大限父大限福大限田大限官大限奴大限遷大限疾大限財大限子大限夫大限兄";
-            int 大限10宮X = 0;
+            string 宮名字義 = "大限命大限父大限福大限田大限官大限奴大限遷大限疾大限財大限子大限夫大限兄";
+            int 宮位 = 0;
             int 大限起始年齡;
             int 大限結束年齡;
             int 行運虛歲;
@@ -239,21 +239,21 @@ namespace privaza
                 if (行運虛歲 >= 大限起始年齡 & 行運虛歲 <= 大限結束年齡)
                 {
                     is歲數符合大限 = true;
-                    大限10宮X = icount;
+                    宮位 = icount;
                     break;
                 }
             }
             if (is歲數符合大限 == true)
             {
                 //先做出大限盤
-                while (大限盤10宮字義 != "")
+                while (宮名字義 != "")
                 {
-                    if (大限10宮X <= 12)
-                        Label宮桓[大限10宮X].Text = 大限盤10宮字義.Substring(0, 3);
+                    if (宮位 <= 12)
+                        Label宮桓[宮位].Text = 宮名字義.Substring(0, 3);
                     else
-                        Label宮桓[大限10宮X - 12].Text = 大限盤10宮字義.Substring(0, 3);
-                    大限10宮X = 大限10宮X + 1;
-                    大限盤10宮字義 = 大限盤10宮字義.Substring(3, 大限盤10宮字義.Length - 3);
+                        Label宮桓[宮位 - 12].Text = 宮名字義.Substring(0, 3);
+                    宮位 = 宮位 + 1;
+                    宮名字義 = 宮名字義.Substring(3, 宮名字義.Length - 3);
                 }
                 //要先把大限資料排出來後，再來排小限
                 本命天干 = 命宮干支.Substring(0, 1);
@@ -279,9 +279,9 @@ namespace privaza
 
                 // Only the house positions from the period layout are kept. The label text is
                 // replaced by the 小限 names below.
-                大限盤10宮字義 = "小限命小限父小限福小限田小限官小限奴小限遷小限疾小限財小限子小限夫小限兄";
+                宮名字義 = "小限命小限父小限福小限田小限官小限奴小限遷小限疾小限財小限子小限夫小限兄";
                 行運虛歲 = 0;
-                大限10宮X = 0;
+                宮位 = 0;
                 if (privaza.Properties.Settings.Default.TWCN)//true轉換繁體
                     行運虛歲 = Convert.ToInt32(LabelTitle3.Text.Substring(LabelTitle3.Text.IndexOf("虛歲：") + 3, LabelTitle3.Text.LastIndexOf("歲　　") - LabelTitle3.Text.IndexOf("虛歲：") - 3));
                 else
@@ -293,18 +293,18 @@ namespace privaza
                     // the age, the start stays 0.
                     if (Label小限[icount].Text.IndexOf("." + 行運虛歲.ToString() + ".") > -1)
                     {
-                        大限10宮X = icount;
+                        宮位 = icount;
                         break;
                     }
                 }
-                while (大限盤10宮字義 != "")
+                while (宮名字義 != "")
                 {
-                    if (大限10宮X <= 12)
-                        Label宮桓[大限10宮X].Text = 大限盤10宮字義.Substring(0, 3);
+                    if (宮位 <= 12)
+                        Label宮桓[宮位].Text = 宮名字義.Substring(0, 3);
                     else
-                        Label宮桓[大限10宮X - 12].Text = 大限盤10宮字義.Substring(0, 3);
-                    大限10宮X = 大限10宮X + 1;
-                    大限盤10宮字義 = 大限盤10宮字義.Substring(3, 大限盤10宮字義.Length - 3);
+                        Label宮桓[宮位 - 12].Text = 宮名字義.Substring(0, 3);
+                    宮位 = 宮位 + 1;
+                    宮名字義 = 宮名字義.Substring(3, 宮名字義.Length - 3);
                 }
                 for (int icount = 1; icount <= 12; icount++)
                 {
@@ -441,8 +441,8 @@ namespace privaza
         {
             Count批命類型 = 4;
             排盤前置動作_Click(sender, e);
-            string 大限盤10宮字義 = "大限命大限父大限福大限田大限官大限奴大限遷大限疾大限財大限子大限夫大限兄";
-            int 大限10宮X = 0;
+            string 宮名字義 = "大限命大限父大限福大限田大限官大限奴大限遷大限疾大限財大限子大限夫大限兄";
+            int 宮位 = 0;
             int 大限起始年齡;
             int 大限結束年齡;
             int 行運虛歲;
@@ -459,18 +459,18 @@ namespace privaza
                 大限結束年齡 = Convert.ToInt32(Label大限[icount].Text.Substring(Label大限[icount].Text.LastIndexOf("~") + 1, Label大限[icount].Text.Length - Label大限[icount].Text.LastIndexOf("~") - 1));
                 if (行運虛歲 >= 大限起始年齡 & 行運虛歲 <= 大限結束年齡)
                 {
-                    大限10宮X = icount;
+                    宮位 = icount;
                     break;
                 }
             }
-            while (大限盤10宮字義 != "" & 大限10宮X > 0)
+            while (宮名字義 != "" & 宮位 > 0)
             {
-                if (大限10宮X <= 12)
-                    Label宮桓[大限10宮X].Text = 大限盤10宮字義.Substring(0, 3);
+                if (宮位 <= 12)
+                    Label宮桓[宮位].Text = 宮名字義.Substring(0, 3);
                 else
-                    Label宮桓[大限10宮X - 12].Text = 大限盤10宮字義.Substring(0, 3);
-                大限10宮X = 大限10宮X + 1;
-                大限盤10宮字義 = 大限盤10宮字義.Substring(3, 大限盤10宮字義.Length - 3);
+                    Label宮桓[宮位 - 12].Text = 宮名字義.Substring(0, 3);
+                宮位 = 宮位 + 1;
+                宮名字義 = 宮名字義.Substring(3, 宮名字義.Length - 3);
             }
             // Ten-year period positions and 大命天干 are recorded before the year layout overwrites
             // the labels. 排盤後置動作_Click can then still use them.
@@ -494,19 +494,19 @@ namespace privaza
                 if (Label宮桓[icount].Text.IndexOf("大限夫") > -1) { C大限夫妻 = icount; }
                 if (Label宮桓[icount].Text.IndexOf("大限兄") > -1) { C大限兄弟 = icount; }
             }
-            大限盤10宮字義 = "流年命流年父流年福流年田流年官流年奴流年遷流年疾流年財流年子流年夫流年兄";
-            大限10宮X = 0;
+            宮名字義 = "流年命流年父流年福流年田流年官流年奴流年遷流年疾流年財流年子流年夫流年兄";
+            宮位 = 0;
             // The current year's branch (the character before the last "年") sets where 流年命 lands.
             // For example, a 寅 year puts 流年命 in house 3, 流年父 in 4, and so on, wrapping past 12.
-            大限10宮X = "子丑寅卯辰巳午未申酉戌亥".IndexOf(LabelTitle3.Text.Substring(LabelTitle3.Text.LastIndexOf("年") - 1, 1)) + 1;
-            while (大限盤10宮字義 != "")
+            宮位 = "子丑寅卯辰巳午未申酉戌亥".IndexOf(LabelTitle3.Text.Substring(LabelTitle3.Text.LastIndexOf("年") - 1, 1)) + 1;
+            while (宮名字義 != "")
             {
-                if (大限10宮X <= 12)
-                    Label宮桓[大限10宮X].Text = 大限盤10宮字義.Substring(0, 3);
+                if (宮位 <= 12)
+                    Label宮桓[宮位].Text = 宮名字義.Substring(0, 3);
                 else
-                    Label宮桓[大限10宮X - 12].Text = 大限盤10宮字義.Substring(0, 3);
-                大限10宮X = 大限10宮X + 1;
-                大限盤10宮字義 = 大限盤10宮字義.Substring(3, 大限盤10宮字義.Length - 3);
+                    Label宮桓[宮位 - 12].Text = 宮名字義.Substring(0, 3);
+                宮位 = 宮位 + 1;
+                宮名字義 = 宮名字義.Substring(3, 宮名字義.Length - 3);
             }
             for (int icount = 1; icount <= 12; icount++)
             {
@@ -606,21 +606,21 @@ namespace privaza
         {
             Count批命類型 = 5;
             排盤前置動作_Click(sender, e);
-            string 大限盤10宮字義 = "流年命流年父流年福流年田流年官流年奴流年遷流年疾流年財流年子流年夫流年兄";
-            int 大限10宮X = 0;
+            string 宮名字義 = "流年命流年父流年福流年田流年官流年奴流年遷流年疾流年財流年子流年夫流年兄";
+            int 宮位 = 0;
             // The branch character just before the last "年" in the title picks the starting house:
             // index in the 子…亥 sequence plus one, so 子 gives house 1 and 亥 gives house 12. If the
             // character is not in the sequence, IndexOf returns -1 and the start becomes 0, which
             // writes into slot 0 of Label宮桓.
-            大限10宮X = "子丑寅卯辰巳午未申酉戌亥".IndexOf(LabelTitle3.Text.Substring(LabelTitle3.Text.LastIndexOf("年") - 1, 1)) + 1;
-            while (大限盤10宮字義 != "")
+            宮位 = "子丑寅卯辰巳午未申酉戌亥".IndexOf(LabelTitle3.Text.Substring(LabelTitle3.Text.LastIndexOf("年") - 1, 1)) + 1;
+            while (宮名字義 != "")
             {
-                if (大限10宮X <= 12)
-                    Label宮桓[大限10宮X].Text = 大限盤10宮字義.Substring(0, 3);
+                if (宮位 <= 12)
+                    Label宮桓[宮位].Text = 宮名字義.Substring(0, 3);
                 else
-                    Label宮桓[大限10宮X - 12].Text = 大限盤10宮字義.Substring(0, 3);
-                大限10宮X = 大限10宮X + 1;
-                大限盤10宮字義 = 大限盤10宮字義.Substring(3, 大限盤10宮字義.Length - 3);
+                    Label宮桓[宮位 - 12].Text = 宮名字義.Substring(0, 3);
+                宮位 = 宮位 + 1;
+                宮名字義 = 宮名字義.Substring(3, 宮名字義.Length - 3);
             }
             for (int icount = 1; icount <= 12; icount++)
             {
@@ -642,7 +642,7 @@ namespace privaza
             }
             // If no house text contains 斗君宮桓, the start stays 0 and the first label goes to slot
             // 0.
-            大限10宮X = 0;
+            宮位 = 0;
             for (int icount = 1; icount <= 12; icount++)
             {
                 if (Label宮桓[icount].Text.IndexOf(斗君宮桓) > -1)
@@ -651,35 +651,35 @@ namespace privaza
                     // moved forward by the lunar month number minus one. For example, with 斗君宮桓 in
                     // house 10 and month 5, the result is 10 + 5 - 1 = 14, which the wrap below
                     // turns into 2.
-                    大限10宮X = day行運農曆日期M + icount - 1;
+                    宮位 = day行運農曆日期M + icount - 1;
                     break;
                 }
             }
             // A single wrap brings the start into 1..12 only when month + house - 1 ≤ 24.
-            if (大限10宮X > 12) { 大限10宮X = 大限10宮X - 12; }
-            大限盤10宮字義 = "流月命流月父流月福流月田流月官流月奴流月遷流月疾流月財流月子流月夫流月兄";
-            while (大限盤10宮字義 != "")
+            if (宮位 > 12) { 宮位 = 宮位 - 12; }
+            宮名字義 = "流月命流月父流月福流月田流月官流月奴流月遷流月疾流月財流月子流月夫流月兄";
+            while (宮名字義 != "")
             {
                 // Placing twelve labels from a start of up to 12 can reach index 23. An index past
                 // the array end throws, and the catch retries 12 lower and then 24 lower. This
                 // relies on the exception rather than on checking the range.
                 try
                 {
-                    Label宮桓[大限10宮X].Text = 大限盤10宮字義.Substring(0, 3);
+                    Label宮桓[宮位].Text = 宮名字義.Substring(0, 3);
                 }
                 catch
                 {
                     try
                     {
-                        Label宮桓[大限10宮X - 12].Text = 大限盤10宮字義.Substring(0, 3);
+                        Label宮桓[宮位 - 12].Text = 宮名字義.Substring(0, 3);
                     }
                     catch
                     {
-                        Label宮桓[大限10宮X - 24].Text = 大限盤10宮字義.Substring(0, 3);
+                        Label宮桓[宮位 - 24].Text = 宮名字義.Substring(0, 3);
                     }
                 }
-                大限10宮X = 大限10宮X + 1;
-                大限盤10宮字義 = 大限盤10宮字義.Substring(3, 大限盤10宮字義.Length - 3);
+                宮位 = 宮位 + 1;
+                宮名字義 = 宮名字義.Substring(3, 宮名字義.Length - 3);
             }
             for (int icount = 1; icount <= 12; icount++)
             {
