@@ -30,7 +30,7 @@ namespace privaza
         /// that exception is not caught. In the server branches it lands in the catch below, after
         /// the earlier buttons have already been added.
         /// </summary>
-        Button[] BB = new Button[500];
+        Button[] 課程按鈕 = new Button[500];
 
         #region 影片目錄表_Load:載入事件
         /// <summary>
@@ -53,7 +53,7 @@ namespace privaza
             int Record1;
             string Record2;
 
-            #region 為 Panel 加入 BB Button 控制代碼
+            #region 為 Panel 加入 課程按鈕 控制代碼
             if (Settings.Default.影片系列選擇 == "Button_技術分析")
             {
                 // Record1 is both the array index and the lesson number written into the Name.
@@ -68,31 +68,31 @@ namespace privaza
                 string strReadLine;
                 while ((strReadLine = fileStream4.ReadLine()) != null)
                 {
-                    BB[Record1] = new Button()
+                    課程按鈕[Record1] = new Button()
                     {
                         ForeColor = Color.White
                         , BackColor = Color.RosyBrown
                         , FlatStyle = FlatStyle.Flat
                         , Text = strReadLine
                     };
-                    // The part after "_" becomes the video file name in BB_Click, so it is written
+                    // The part after "_" becomes the video file name in 課程按鈕_Click, so it is written
                     // in the display script. Changing the prefix before "_" also requires matching
-                    // the nine-character test in BB_Click.
-                    if (Settings.Default.TWCN == true) BB[Record1].Name = "Button技術分析_技術分析第" + Record1.ToString() + "課";
-                    else BB[Record1].Name = "Button技術分析_技术分析第" + Record1.ToString() + "课";
+                    // the nine-character test in 課程按鈕_Click.
+                    if (Settings.Default.TWCN == true) 課程按鈕[Record1].Name = "Button技術分析_技術分析第" + Record1.ToString() + "課";
+                    else 課程按鈕[Record1].Name = "Button技術分析_技术分析第" + Record1.ToString() + "课";
 
                     // Rows are 30 pixels high on a 40-pixel pitch, leaving a 10-pixel gap. For
                     // example, lesson 3 is at y = 8 + 40*2 = 88. The 285-pixel width fits inside
                     // the 340-pixel panel, and the panel's AutoScroll handles lists taller than
                     // 550 pixels.
-                    BB[Record1].SetBounds(9, 8 + 40 * (Record1 - 1), 285, 30);
-                    BB[Record1].FlatAppearance.BorderSize = 0;
-                    BB[Record1].Font = new Font("微軟正黑體", 11.00f);
-                    // Removing the handler before adding it guarantees exactly one BB_Click per
+                    課程按鈕[Record1].SetBounds(9, 8 + 40 * (Record1 - 1), 285, 30);
+                    課程按鈕[Record1].FlatAppearance.BorderSize = 0;
+                    課程按鈕[Record1].Font = new Font("微軟正黑體", 11.00f);
+                    // Removing the handler before adding it guarantees exactly one 課程按鈕_Click per
                     // button. On a freshly created button the removal does nothing.
-                    BB[Record1].Click -= new EventHandler(BB_Click);
-                    BB[Record1].Click += new System.EventHandler(BB_Click);
-                    Panel.Controls.Add(BB[Record1]);
+                    課程按鈕[Record1].Click -= new EventHandler(課程按鈕_Click);
+                    課程按鈕[Record1].Click += new System.EventHandler(課程按鈕_Click);
+                    Panel.Controls.Add(課程按鈕[Record1]);
                     Record1++;
                 }
             }
@@ -106,22 +106,22 @@ namespace privaza
                 string strReadLine;
                 while ((strReadLine = fileStream4.ReadLine()) != null)
                 {
-                    BB[Record1] = new Button()
+                    課程按鈕[Record1] = new Button()
                     {
                         ForeColor = Color.White
                         , BackColor = Color.RosyBrown
                         , FlatStyle = FlatStyle.Flat
                         , Text = strReadLine
                     };
-                    if (Settings.Default.TWCN == true) BB[Record1].Name = "Button選擇權_選擇權第" + Record1.ToString() + "課";
-                    else BB[Record1].Name = "Button選擇權_选择权第" + Record1.ToString() + "课";
+                    if (Settings.Default.TWCN == true) 課程按鈕[Record1].Name = "Button選擇權_選擇權第" + Record1.ToString() + "課";
+                    else 課程按鈕[Record1].Name = "Button選擇權_选择权第" + Record1.ToString() + "课";
 
-                    BB[Record1].SetBounds(9, 8 + 40 * (Record1 - 1), 285, 30);
-                    BB[Record1].FlatAppearance.BorderSize = 0;
-                    BB[Record1].Font = new Font("微軟正黑體", 11.00f);
-                    BB[Record1].Click -= new EventHandler(BB_Click);
-                    BB[Record1].Click += new System.EventHandler(BB_Click);
-                    Panel.Controls.Add(BB[Record1]);
+                    課程按鈕[Record1].SetBounds(9, 8 + 40 * (Record1 - 1), 285, 30);
+                    課程按鈕[Record1].FlatAppearance.BorderSize = 0;
+                    課程按鈕[Record1].Font = new Font("微軟正黑體", 11.00f);
+                    課程按鈕[Record1].Click -= new EventHandler(課程按鈕_Click);
+                    課程按鈕[Record1].Click += new System.EventHandler(課程按鈕_Click);
+                    Panel.Controls.Add(課程按鈕[Record1]);
                     Record1++;
                 }
             }
@@ -135,22 +135,22 @@ namespace privaza
                 string strReadLine;
                 while ((strReadLine = fileStream4.ReadLine()) != null)
                 {
-                    BB[Record1] = new Button()
+                    課程按鈕[Record1] = new Button()
                     {
                         ForeColor = Color.White
                         , BackColor = Color.RosyBrown
                         , FlatStyle = FlatStyle.Flat
                         , Text = strReadLine
                     };
-                    if (Settings.Default.TWCN == true) BB[Record1].Name = "Button盤勢實戰_盤勢實戰第" + Record1.ToString() + "課";
-                    else BB[Record1].Name = "Button盤勢實戰_盘势实战第" + Record1.ToString() + "课";
+                    if (Settings.Default.TWCN == true) 課程按鈕[Record1].Name = "Button盤勢實戰_盤勢實戰第" + Record1.ToString() + "課";
+                    else 課程按鈕[Record1].Name = "Button盤勢實戰_盘势实战第" + Record1.ToString() + "课";
 
-                    BB[Record1].SetBounds(9, 8 + 40 * (Record1 - 1), 285, 30);
-                    BB[Record1].FlatAppearance.BorderSize = 0;
-                    BB[Record1].Font = new Font("微軟正黑體", 11.00f);
-                    BB[Record1].Click -= new EventHandler(BB_Click);
-                    BB[Record1].Click += new System.EventHandler(BB_Click);
-                    Panel.Controls.Add(BB[Record1]);
+                    課程按鈕[Record1].SetBounds(9, 8 + 40 * (Record1 - 1), 285, 30);
+                    課程按鈕[Record1].FlatAppearance.BorderSize = 0;
+                    課程按鈕[Record1].Font = new Font("微軟正黑體", 11.00f);
+                    課程按鈕[Record1].Click -= new EventHandler(課程按鈕_Click);
+                    課程按鈕[Record1].Click += new System.EventHandler(課程按鈕_Click);
+                    Panel.Controls.Add(課程按鈕[Record1]);
                     Record1++;
                 }
             }
@@ -164,22 +164,22 @@ namespace privaza
                 string strReadLine;
                 while ((strReadLine = fileStream4.ReadLine()) != null)
                 {
-                    BB[Record1] = new Button()
+                    課程按鈕[Record1] = new Button()
                     {
                         ForeColor = Color.White
                         , BackColor = Color.RosyBrown
                         , FlatStyle = FlatStyle.Flat
                         , Text = strReadLine
                     };
-                    if (Settings.Default.TWCN == true) BB[Record1].Name = "Button函數指標_函數指標第" + Record1.ToString() + "課";
-                    else BB[Record1].Name = "Button函數指標_函数指标第" + Record1.ToString() + "课";
+                    if (Settings.Default.TWCN == true) 課程按鈕[Record1].Name = "Button函數指標_函數指標第" + Record1.ToString() + "課";
+                    else 課程按鈕[Record1].Name = "Button函數指標_函数指标第" + Record1.ToString() + "课";
 
-                    BB[Record1].SetBounds(9, 8 + 40 * (Record1 - 1), 285, 30);
-                    BB[Record1].FlatAppearance.BorderSize = 0;
-                    BB[Record1].Font = new Font("微軟正黑體", 11.00f);
-                    BB[Record1].Click -= new EventHandler(BB_Click);
-                    BB[Record1].Click += new System.EventHandler(BB_Click);
-                    Panel.Controls.Add(BB[Record1]);
+                    課程按鈕[Record1].SetBounds(9, 8 + 40 * (Record1 - 1), 285, 30);
+                    課程按鈕[Record1].FlatAppearance.BorderSize = 0;
+                    課程按鈕[Record1].Font = new Font("微軟正黑體", 11.00f);
+                    課程按鈕[Record1].Click -= new EventHandler(課程按鈕_Click);
+                    課程按鈕[Record1].Click += new System.EventHandler(課程按鈕_Click);
+                    Panel.Controls.Add(課程按鈕[Record1]);
                     Record1++;
                 }
             }
@@ -193,22 +193,22 @@ namespace privaza
                 string strReadLine;
                 while ((strReadLine = fileStream4.ReadLine()) != null)
                 {
-                    BB[Record1] = new Button()
+                    課程按鈕[Record1] = new Button()
                     {
                         ForeColor = Color.White
                         , BackColor = Color.RosyBrown
                         , FlatStyle = FlatStyle.Flat
                         , Text = strReadLine
                     };
-                    if (Settings.Default.TWCN == true) BB[Record1].Name = "Button江恩理論_江恩理論第" + Record1.ToString() + "課";
-                    else BB[Record1].Name = "Button江恩理論_江恩理论第" + Record1.ToString() + "课";
+                    if (Settings.Default.TWCN == true) 課程按鈕[Record1].Name = "Button江恩理論_江恩理論第" + Record1.ToString() + "課";
+                    else 課程按鈕[Record1].Name = "Button江恩理論_江恩理论第" + Record1.ToString() + "课";
 
-                    BB[Record1].SetBounds(9, 8 + 40 * (Record1 - 1), 285, 30);
-                    BB[Record1].FlatAppearance.BorderSize = 0;
-                    BB[Record1].Font = new Font("微軟正黑體", 11.00f);
-                    BB[Record1].Click -= new EventHandler(BB_Click);
-                    BB[Record1].Click += new System.EventHandler(BB_Click);
-                    Panel.Controls.Add(BB[Record1]);
+                    課程按鈕[Record1].SetBounds(9, 8 + 40 * (Record1 - 1), 285, 30);
+                    課程按鈕[Record1].FlatAppearance.BorderSize = 0;
+                    課程按鈕[Record1].Font = new Font("微軟正黑體", 11.00f);
+                    課程按鈕[Record1].Click -= new EventHandler(課程按鈕_Click);
+                    課程按鈕[Record1].Click += new System.EventHandler(課程按鈕_Click);
+                    Panel.Controls.Add(課程按鈕[Record1]);
                     Record1++;
                 }
             }
@@ -222,22 +222,22 @@ namespace privaza
                 string strReadLine;
                 while ((strReadLine = fileStream4.ReadLine()) != null)
                 {
-                    BB[Record1] = new Button()
+                    課程按鈕[Record1] = new Button()
                     {
                         ForeColor = Color.White
                         , BackColor = Color.RosyBrown
                         , FlatStyle = FlatStyle.Flat
                         , Text = strReadLine
                     };
-                    if (Settings.Default.TWCN == true) BB[Record1].Name = "Button波浪理論_波浪理論第" + Record1.ToString() + "課";
-                    else BB[Record1].Name = "Button波浪理論_波浪理论第" + Record1.ToString() + "课";
+                    if (Settings.Default.TWCN == true) 課程按鈕[Record1].Name = "Button波浪理論_波浪理論第" + Record1.ToString() + "課";
+                    else 課程按鈕[Record1].Name = "Button波浪理論_波浪理论第" + Record1.ToString() + "课";
 
-                    BB[Record1].SetBounds(9, 8 + 40 * (Record1 - 1), 285, 30);
-                    BB[Record1].FlatAppearance.BorderSize = 0;
-                    BB[Record1].Font = new Font("微軟正黑體", 11.00f);
-                    BB[Record1].Click -= new EventHandler(BB_Click);
-                    BB[Record1].Click += new System.EventHandler(BB_Click);
-                    Panel.Controls.Add(BB[Record1]);
+                    課程按鈕[Record1].SetBounds(9, 8 + 40 * (Record1 - 1), 285, 30);
+                    課程按鈕[Record1].FlatAppearance.BorderSize = 0;
+                    課程按鈕[Record1].Font = new Font("微軟正黑體", 11.00f);
+                    課程按鈕[Record1].Click -= new EventHandler(課程按鈕_Click);
+                    課程按鈕[Record1].Click += new System.EventHandler(課程按鈕_Click);
+                    Panel.Controls.Add(課程按鈕[Record1]);
                     Record1++;
                 }
             }
@@ -251,22 +251,22 @@ namespace privaza
                 string strReadLine;
                 while ((strReadLine = fileStream4.ReadLine()) != null)
                 {
-                    BB[Record1] = new Button()
+                    課程按鈕[Record1] = new Button()
                     {
                         ForeColor = Color.White
                         , BackColor = Color.RosyBrown
                         , FlatStyle = FlatStyle.Flat
                         , Text = strReadLine
                     };
-                    if (Settings.Default.TWCN == true) BB[Record1].Name = "Button初階程式_初階程式第" + Record1.ToString() + "課";
-                    else BB[Record1].Name = "Button初階程式_初阶程式第" + Record1.ToString() + "课";
+                    if (Settings.Default.TWCN == true) 課程按鈕[Record1].Name = "Button初階程式_初階程式第" + Record1.ToString() + "課";
+                    else 課程按鈕[Record1].Name = "Button初階程式_初阶程式第" + Record1.ToString() + "课";
 
-                    BB[Record1].SetBounds(9, 8 + 40 * (Record1 - 1), 285, 30);
-                    BB[Record1].FlatAppearance.BorderSize = 0;
-                    BB[Record1].Font = new Font("微軟正黑體", 11.00f);
-                    BB[Record1].Click -= new EventHandler(BB_Click);
-                    BB[Record1].Click += new System.EventHandler(BB_Click);
-                    Panel.Controls.Add(BB[Record1]);
+                    課程按鈕[Record1].SetBounds(9, 8 + 40 * (Record1 - 1), 285, 30);
+                    課程按鈕[Record1].FlatAppearance.BorderSize = 0;
+                    課程按鈕[Record1].Font = new Font("微軟正黑體", 11.00f);
+                    課程按鈕[Record1].Click -= new EventHandler(課程按鈕_Click);
+                    課程按鈕[Record1].Click += new System.EventHandler(課程按鈕_Click);
+                    Panel.Controls.Add(課程按鈕[Record1]);
                     Record1++;
                 }
             }
@@ -280,22 +280,22 @@ namespace privaza
                 string strReadLine;
                 while ((strReadLine = fileStream4.ReadLine()) != null)
                 {
-                    BB[Record1] = new Button()
+                    課程按鈕[Record1] = new Button()
                     {
                         ForeColor = Color.White
                         , BackColor = Color.RosyBrown
                         , FlatStyle = FlatStyle.Flat
                         , Text = strReadLine
                     };
-                    if (Settings.Default.TWCN == true) BB[Record1].Name = "Button進階程式_進階程式第" + Record1.ToString() + "課";
-                    else BB[Record1].Name = "Button進階程式_进阶程式第" + Record1.ToString() + "课";
+                    if (Settings.Default.TWCN == true) 課程按鈕[Record1].Name = "Button進階程式_進階程式第" + Record1.ToString() + "課";
+                    else 課程按鈕[Record1].Name = "Button進階程式_进阶程式第" + Record1.ToString() + "课";
 
-                    BB[Record1].SetBounds(9, 8 + 40 * (Record1 - 1), 285, 30);
-                    BB[Record1].FlatAppearance.BorderSize = 0;
-                    BB[Record1].Font = new Font("微軟正黑體", 11.00f);
-                    BB[Record1].Click -= new EventHandler(BB_Click);
-                    BB[Record1].Click += new System.EventHandler(BB_Click);
-                    Panel.Controls.Add(BB[Record1]);
+                    課程按鈕[Record1].SetBounds(9, 8 + 40 * (Record1 - 1), 285, 30);
+                    課程按鈕[Record1].FlatAppearance.BorderSize = 0;
+                    課程按鈕[Record1].Font = new Font("微軟正黑體", 11.00f);
+                    課程按鈕[Record1].Click -= new EventHandler(課程按鈕_Click);
+                    課程按鈕[Record1].Click += new System.EventHandler(課程按鈕_Click);
+                    Panel.Controls.Add(課程按鈕[Record1]);
                     Record1++;
                 }
             }
@@ -309,22 +309,22 @@ namespace privaza
                 string strReadLine;
                 while ((strReadLine = fileStream4.ReadLine()) != null)
                 {
-                    BB[Record1] = new Button()
+                    課程按鈕[Record1] = new Button()
                     {
                         ForeColor = Color.White
                         , BackColor = Color.RosyBrown
                         , FlatStyle = FlatStyle.Flat
                         , Text = strReadLine
                     };
-                    if (Settings.Default.TWCN == true) BB[Record1].Name = "Button當沖訓練_當沖訓練第" + Record1.ToString() + "課";
-                    else BB[Record1].Name = "Button當沖訓練_当冲训练第" + Record1.ToString() + "课";
+                    if (Settings.Default.TWCN == true) 課程按鈕[Record1].Name = "Button當沖訓練_當沖訓練第" + Record1.ToString() + "課";
+                    else 課程按鈕[Record1].Name = "Button當沖訓練_当冲训练第" + Record1.ToString() + "课";
 
-                    BB[Record1].SetBounds(9, 8 + 40 * (Record1 - 1), 285, 30);
-                    BB[Record1].FlatAppearance.BorderSize = 0;
-                    BB[Record1].Font = new Font("微軟正黑體", 11.00f);
-                    BB[Record1].Click -= new EventHandler(BB_Click);
-                    BB[Record1].Click += new System.EventHandler(BB_Click);
-                    Panel.Controls.Add(BB[Record1]);
+                    課程按鈕[Record1].SetBounds(9, 8 + 40 * (Record1 - 1), 285, 30);
+                    課程按鈕[Record1].FlatAppearance.BorderSize = 0;
+                    課程按鈕[Record1].Font = new Font("微軟正黑體", 11.00f);
+                    課程按鈕[Record1].Click -= new EventHandler(課程按鈕_Click);
+                    課程按鈕[Record1].Click += new System.EventHandler(課程按鈕_Click);
+                    Panel.Controls.Add(課程按鈕[Record1]);
                     Record1++;
                 }
             }
@@ -340,7 +340,7 @@ namespace privaza
                 string strReadLine;
                 while ((strReadLine = fileStream4.ReadLine()) != null)
                 {
-                    BB[Record1] = new Button()
+                    課程按鈕[Record1] = new Button()
                     {
                         Name = "ButtonTX程式碼_TX程式碼第" + Record1.ToString() + "課"
                         , ForeColor = Color.White
@@ -348,18 +348,18 @@ namespace privaza
                         , FlatStyle = FlatStyle.Flat
                         , Text = strReadLine
                     };
-                    BB[Record1].SetBounds(9, 8 + 40 * (Record1 - 1), 285, 30);
-                    BB[Record1].FlatAppearance.BorderSize = 0;
-                    BB[Record1].Font = new Font("微軟正黑體", 11.00f);
-                    BB[Record1].Click -= new EventHandler(BB_Click);
-                    BB[Record1].Click += new System.EventHandler(BB_Click);
-                    Panel.Controls.Add(BB[Record1]);
+                    課程按鈕[Record1].SetBounds(9, 8 + 40 * (Record1 - 1), 285, 30);
+                    課程按鈕[Record1].FlatAppearance.BorderSize = 0;
+                    課程按鈕[Record1].Font = new Font("微軟正黑體", 11.00f);
+                    課程按鈕[Record1].Click -= new EventHandler(課程按鈕_Click);
+                    課程按鈕[Record1].Click += new System.EventHandler(課程按鈕_Click);
+                    Panel.Controls.Add(課程按鈕[Record1]);
                     Record1++;
                 }
             }
             #endregion
 
-            #region 為 Panel 加入 BB Button 控制代碼;另外 Record1 有取代增減情況
+            #region 為 Panel 加入 課程按鈕 控制代碼;另外 Record1 有取代增減情況
             else 
             {
                 // Every series not listed above depends on the server. Any failure in the request,
@@ -403,21 +403,21 @@ namespace privaza
                         string strReadLine1;
                         while ((strReadLine1 = fileStream5.ReadLine()) != null)
                         {
-                            BB[Record1] = new Button()
+                            課程按鈕[Record1] = new Button()
                             {
                                 ForeColor = Color.White
                                 , BackColor = Color.RosyBrown
                                 , FlatStyle = FlatStyle.Flat
                                 , Text = strReadLine1
                             };
-                            if (Settings.Default.TWCN == true) BB[Record1].Name = "Button指標學_指標學第" + Record1.ToString() + "課";
-                            else BB[Record1].Name = "Button指標學_指标学第" + Record1.ToString() + "课";
-                            BB[Record1].SetBounds(9, 8 + 40 * (Record1 - 1), 285, 30);
-                            BB[Record1].FlatAppearance.BorderSize = 0;
-                            BB[Record1].Font = new Font("微軟正黑體", 11.00f);
-                            BB[Record1].Click -= new EventHandler(BB_Click);
-                            BB[Record1].Click += new System.EventHandler(BB_Click);
-                            Panel.Controls.Add(BB[Record1]);
+                            if (Settings.Default.TWCN == true) 課程按鈕[Record1].Name = "Button指標學_指標學第" + Record1.ToString() + "課";
+                            else 課程按鈕[Record1].Name = "Button指標學_指标学第" + Record1.ToString() + "课";
+                            課程按鈕[Record1].SetBounds(9, 8 + 40 * (Record1 - 1), 285, 30);
+                            課程按鈕[Record1].FlatAppearance.BorderSize = 0;
+                            課程按鈕[Record1].Font = new Font("微軟正黑體", 11.00f);
+                            課程按鈕[Record1].Click -= new EventHandler(課程按鈕_Click);
+                            課程按鈕[Record1].Click += new System.EventHandler(課程按鈕_Click);
+                            Panel.Controls.Add(課程按鈕[Record1]);
                             Record1++;
                         }
                         #endregion
@@ -430,7 +430,7 @@ namespace privaza
                         // 40*135 = 5408, reached by scrolling.
                         for (int i = 1; i <= 136; i++)
                         {
-                            BB[i] = new Button()
+                            課程按鈕[i] = new Button()
                             {
                                 Name = "Button盤後解析" + i.ToString()
                                 , ForeColor = Color.White
@@ -438,12 +438,12 @@ namespace privaza
                                 , FlatStyle = FlatStyle.Flat
                                 , Text = "盤後解析第" + i.ToString() + "課"
                             };
-                            BB[i].SetBounds(9, 8 + 40 * (i - 1), 285, 30);
-                            BB[i].FlatAppearance.BorderSize = 0;
-                            BB[i].Font = new Font("微軟正黑體", 11.00f);
-                            BB[i].Click -= new EventHandler(BB_Click);
-                            BB[i].Click += new System.EventHandler(BB_Click);
-                            Panel.Controls.Add(BB[i]);
+                            課程按鈕[i].SetBounds(9, 8 + 40 * (i - 1), 285, 30);
+                            課程按鈕[i].FlatAppearance.BorderSize = 0;
+                            課程按鈕[i].Font = new Font("微軟正黑體", 11.00f);
+                            課程按鈕[i].Click -= new EventHandler(課程按鈕_Click);
+                            課程按鈕[i].Click += new System.EventHandler(課程按鈕_Click);
+                            Panel.Controls.Add(課程按鈕[i]);
                         }
                         #endregion
                     }
@@ -452,23 +452,23 @@ namespace privaza
                         #region 江恩圖像篇
                         for (int i = 1; i <= 11; i++)
                         {
-                            BB[i] = new Button()
+                            課程按鈕[i] = new Button()
                             {
                                 Name = "Button江恩圖像篇" + i.ToString()
                                 , ForeColor = Color.White
                                 , BackColor = Color.RosyBrown
                                 , FlatStyle = FlatStyle.Flat
                             };
-                            // The label is also the file name used in BB_Click, so the simplified
+                            // The label is also the file name used in 課程按鈕_Click, so the simplified
                             // setting requests a simplified file name.
-                            if (Settings.Default.TWCN == true) BB[i].Text = "江恩圖像篇第" + i.ToString() + "課";
-                            else BB[i].Text = "江恩图像篇第" + i.ToString() + "课";
-                            BB[i].SetBounds(9, 8 + 40 * (i - 1), 285, 30);
-                            BB[i].FlatAppearance.BorderSize = 0;
-                            BB[i].Font = new Font("微軟正黑體", 11.00f);
-                            BB[i].Click -= new EventHandler(BB_Click);
-                            BB[i].Click += new System.EventHandler(BB_Click);
-                            Panel.Controls.Add(BB[i]);
+                            if (Settings.Default.TWCN == true) 課程按鈕[i].Text = "江恩圖像篇第" + i.ToString() + "課";
+                            else 課程按鈕[i].Text = "江恩图像篇第" + i.ToString() + "课";
+                            課程按鈕[i].SetBounds(9, 8 + 40 * (i - 1), 285, 30);
+                            課程按鈕[i].FlatAppearance.BorderSize = 0;
+                            課程按鈕[i].Font = new Font("微軟正黑體", 11.00f);
+                            課程按鈕[i].Click -= new EventHandler(課程按鈕_Click);
+                            課程按鈕[i].Click += new System.EventHandler(課程按鈕_Click);
+                            Panel.Controls.Add(課程按鈕[i]);
                         }
                         #endregion
                     }
@@ -477,21 +477,21 @@ namespace privaza
                         #region 江恩距離篇
                         for (int i = 1; i <= 9; i++)
                         {
-                            BB[i] = new Button()
+                            課程按鈕[i] = new Button()
                             {
                                 Name = "Button江恩距離篇" + i.ToString()
                                 , ForeColor = Color.White
                                 , BackColor = Color.RosyBrown
                                 , FlatStyle = FlatStyle.Flat
                             };
-                            if (Settings.Default.TWCN == true) BB[i].Text = "江恩距離篇第" + i.ToString() + "課";
-                            else BB[i].Text = "江恩距离篇第" + i.ToString() + "课";
-                            BB[i].SetBounds(9, 8 + 40 * (i - 1), 285, 30);
-                            BB[i].FlatAppearance.BorderSize = 0;
-                            BB[i].Font = new Font("微軟正黑體", 11.00f);
-                            BB[i].Click -= new EventHandler(BB_Click);
-                            BB[i].Click += new System.EventHandler(BB_Click);
-                            Panel.Controls.Add(BB[i]);
+                            if (Settings.Default.TWCN == true) 課程按鈕[i].Text = "江恩距離篇第" + i.ToString() + "課";
+                            else 課程按鈕[i].Text = "江恩距离篇第" + i.ToString() + "课";
+                            課程按鈕[i].SetBounds(9, 8 + 40 * (i - 1), 285, 30);
+                            課程按鈕[i].FlatAppearance.BorderSize = 0;
+                            課程按鈕[i].Font = new Font("微軟正黑體", 11.00f);
+                            課程按鈕[i].Click -= new EventHandler(課程按鈕_Click);
+                            課程按鈕[i].Click += new System.EventHandler(課程按鈕_Click);
+                            Panel.Controls.Add(課程按鈕[i]);
                         }
                         #endregion
                     }
@@ -500,21 +500,21 @@ namespace privaza
                         #region 江恩角度篇
                         for (int i = 1; i <= 12; i++)
                         {
-                            BB[i] = new Button()
+                            課程按鈕[i] = new Button()
                             {
                                 Name = "Button江恩角度篇" + i.ToString()
                                 , ForeColor = Color.White
                                 , BackColor = Color.RosyBrown
                                 , FlatStyle = FlatStyle.Flat
                             };
-                            if (Settings.Default.TWCN == true) BB[i].Text = "江恩角度篇第" + i.ToString() + "課";
-                            else BB[i].Text = "江恩角度篇第" + i.ToString() + "课";
-                            BB[i].SetBounds(9, 8 + 40 * (i - 1), 285, 30);
-                            BB[i].FlatAppearance.BorderSize = 0;
-                            BB[i].Font = new Font("微軟正黑體", 11.00f);
-                            BB[i].Click -= new EventHandler(BB_Click);
-                            BB[i].Click += new System.EventHandler(BB_Click);
-                            Panel.Controls.Add(BB[i]);
+                            if (Settings.Default.TWCN == true) 課程按鈕[i].Text = "江恩角度篇第" + i.ToString() + "課";
+                            else 課程按鈕[i].Text = "江恩角度篇第" + i.ToString() + "课";
+                            課程按鈕[i].SetBounds(9, 8 + 40 * (i - 1), 285, 30);
+                            課程按鈕[i].FlatAppearance.BorderSize = 0;
+                            課程按鈕[i].Font = new Font("微軟正黑體", 11.00f);
+                            課程按鈕[i].Click -= new EventHandler(課程按鈕_Click);
+                            課程按鈕[i].Click += new System.EventHandler(課程按鈕_Click);
+                            Panel.Controls.Add(課程按鈕[i]);
                         }
                         #endregion
                     }
@@ -523,21 +523,21 @@ namespace privaza
                         #region 江恩表象篇
                         for (int i = 1; i <= 14; i++)
                         {
-                            BB[i] = new Button()
+                            課程按鈕[i] = new Button()
                             {
                                 Name = "Button江恩表象篇" + i.ToString()
                                 , ForeColor = Color.White
                                 , BackColor = Color.RosyBrown
                                 , FlatStyle = FlatStyle.Flat
                             };
-                            if (Settings.Default.TWCN == true) BB[i].Text = "江恩表象篇第" + i.ToString() + "課";
-                            else BB[i].Text = "江恩表象篇第" + i.ToString() + "课";
-                            BB[i].SetBounds(9, 8 + 40 * (i - 1), 285, 30);
-                            BB[i].FlatAppearance.BorderSize = 0;
-                            BB[i].Font = new Font("微軟正黑體", 11.00f);
-                            BB[i].Click -= new EventHandler(BB_Click);
-                            BB[i].Click += new System.EventHandler(BB_Click);
-                            Panel.Controls.Add(BB[i]);
+                            if (Settings.Default.TWCN == true) 課程按鈕[i].Text = "江恩表象篇第" + i.ToString() + "課";
+                            else 課程按鈕[i].Text = "江恩表象篇第" + i.ToString() + "课";
+                            課程按鈕[i].SetBounds(9, 8 + 40 * (i - 1), 285, 30);
+                            課程按鈕[i].FlatAppearance.BorderSize = 0;
+                            課程按鈕[i].Font = new Font("微軟正黑體", 11.00f);
+                            課程按鈕[i].Click -= new EventHandler(課程按鈕_Click);
+                            課程按鈕[i].Click += new System.EventHandler(課程按鈕_Click);
+                            Panel.Controls.Add(課程按鈕[i]);
                         }
                         #endregion
                     }
@@ -551,7 +551,7 @@ namespace privaza
                         string strReadLine1;
                         while ((strReadLine1 = fileStream5.ReadLine()) != null)
                         {
-                            BB[Record1] = new Button()
+                            課程按鈕[Record1] = new Button()
                             {
                                 Name = "ButtonC語言_C第" + Record1.ToString() + "課"
                                 , ForeColor = Color.White
@@ -559,12 +559,12 @@ namespace privaza
                                 , FlatStyle = FlatStyle.Flat
                                 , Text = strReadLine1
                             };
-                            BB[Record1].SetBounds(9, 8 + 40 * (Record1 - 1), 285, 30);
-                            BB[Record1].FlatAppearance.BorderSize = 0;
-                            BB[Record1].Font = new Font("微軟正黑體", 11.00f);
-                            BB[Record1].Click -= new EventHandler(BB_Click);
-                            BB[Record1].Click += new System.EventHandler(BB_Click);
-                            Panel.Controls.Add(BB[Record1]);
+                            課程按鈕[Record1].SetBounds(9, 8 + 40 * (Record1 - 1), 285, 30);
+                            課程按鈕[Record1].FlatAppearance.BorderSize = 0;
+                            課程按鈕[Record1].Font = new Font("微軟正黑體", 11.00f);
+                            課程按鈕[Record1].Click -= new EventHandler(課程按鈕_Click);
+                            課程按鈕[Record1].Click += new System.EventHandler(課程按鈕_Click);
+                            Panel.Controls.Add(課程按鈕[Record1]);
                             Record1++;
                         }
                         #endregion
@@ -579,7 +579,7 @@ namespace privaza
                         string strReadLine1;
                         while ((strReadLine1 = fileStream5.ReadLine()) != null)
                         {
-                            BB[Record1] = new Button()
+                            課程按鈕[Record1] = new Button()
                             {
                                 ForeColor = Color.White
                                 , BackColor = Color.RosyBrown
@@ -588,13 +588,13 @@ namespace privaza
                             };
                             // The Name is always traditional. The click, however, uses the label
                             // text as the file name, so only the label changes with the language.
-                            BB[Record1].Name = "Button直播課程_直播課程第" + Record1.ToString() + "課";
-                            BB[Record1].SetBounds(9, 8 + 40 * (Record1 - 1), 285, 30);
-                            BB[Record1].FlatAppearance.BorderSize = 0;
-                            BB[Record1].Font = new Font("微軟正黑體", 11.00f);
-                            BB[Record1].Click -= new EventHandler(BB_Click);
-                            BB[Record1].Click += new System.EventHandler(BB_Click);
-                            Panel.Controls.Add(BB[Record1]);
+                            課程按鈕[Record1].Name = "Button直播課程_直播課程第" + Record1.ToString() + "課";
+                            課程按鈕[Record1].SetBounds(9, 8 + 40 * (Record1 - 1), 285, 30);
+                            課程按鈕[Record1].FlatAppearance.BorderSize = 0;
+                            課程按鈕[Record1].Font = new Font("微軟正黑體", 11.00f);
+                            課程按鈕[Record1].Click -= new EventHandler(課程按鈕_Click);
+                            課程按鈕[Record1].Click += new System.EventHandler(課程按鈕_Click);
+                            Panel.Controls.Add(課程按鈕[Record1]);
                             Record1++;
                         }
                         #endregion
@@ -616,7 +616,7 @@ namespace privaza
                         int i = 1;
                         while ((strReadLine1 = fileStream1.ReadLine()) != null)
                         {
-                            BB[i] = new Button()
+                            課程按鈕[i] = new Button()
                             {
                                 Name = "Button紫微課程" + i.ToString()
                                 , Text = strReadLine1
@@ -625,12 +625,12 @@ namespace privaza
                                 , BackColor = Color.RosyBrown
                                 , FlatStyle = FlatStyle.Flat
                             };
-                            BB[i].SetBounds(9, 8 + 40 * (i - 1), 285, 30);
-                            BB[i].FlatAppearance.BorderSize = 0;
-                            BB[i].Font = new Font("微軟正黑體", 11.00f);
-                            BB[i].Click -= new EventHandler(BB_Click);
-                            BB[i].Click += new System.EventHandler(BB_Click);
-                            Panel.Controls.Add(BB[i]);
+                            課程按鈕[i].SetBounds(9, 8 + 40 * (i - 1), 285, 30);
+                            課程按鈕[i].FlatAppearance.BorderSize = 0;
+                            課程按鈕[i].Font = new Font("微軟正黑體", 11.00f);
+                            課程按鈕[i].Click -= new EventHandler(課程按鈕_Click);
+                            課程按鈕[i].Click += new System.EventHandler(課程按鈕_Click);
+                            Panel.Controls.Add(課程按鈕[i]);
                             i++;
                         }
                     }
@@ -646,7 +646,7 @@ namespace privaza
                         int i = 1;
                         while ((strReadLine1 = fileStream1.ReadLine()) != null)
                         {
-                            BB[i] = new Button()
+                            課程按鈕[i] = new Button()
                             {
                                 Name = "Button飛星課程" + i.ToString()
                                 , Text = strReadLine1
@@ -655,12 +655,12 @@ namespace privaza
                                 , BackColor = Color.RosyBrown
                                 , FlatStyle = FlatStyle.Flat
                             };
-                            BB[i].SetBounds(9, 8 + 40 * (i - 1), 285, 30);
-                            BB[i].FlatAppearance.BorderSize = 0;
-                            BB[i].Font = new Font("微軟正黑體", 11.00f);
-                            BB[i].Click -= new EventHandler(BB_Click);
-                            BB[i].Click += new System.EventHandler(BB_Click);
-                            Panel.Controls.Add(BB[i]);
+                            課程按鈕[i].SetBounds(9, 8 + 40 * (i - 1), 285, 30);
+                            課程按鈕[i].FlatAppearance.BorderSize = 0;
+                            課程按鈕[i].Font = new Font("微軟正黑體", 11.00f);
+                            課程按鈕[i].Click -= new EventHandler(課程按鈕_Click);
+                            課程按鈕[i].Click += new System.EventHandler(課程按鈕_Click);
+                            Panel.Controls.Add(課程按鈕[i]);
                             i++;
                         }
                     }
@@ -676,7 +676,7 @@ namespace privaza
                         int i = 1;
                         while ((strReadLine1 = fileStream1.ReadLine()) != null)
                         {
-                            BB[i] = new Button()
+                            課程按鈕[i] = new Button()
                             {
                                 Name = "Button紫微飛星" + i.ToString()
                                 , Text = strReadLine1
@@ -685,12 +685,12 @@ namespace privaza
                                 , BackColor = Color.RosyBrown
                                 , FlatStyle = FlatStyle.Flat
                             };
-                            BB[i].SetBounds(9, 8 + 40 * (i - 1), 285, 30);
-                            BB[i].FlatAppearance.BorderSize = 0;
-                            BB[i].Font = new Font("微軟正黑體", 11.00f);
-                            BB[i].Click -= new EventHandler(BB_Click);
-                            BB[i].Click += new System.EventHandler(BB_Click);
-                            Panel.Controls.Add(BB[i]);
+                            課程按鈕[i].SetBounds(9, 8 + 40 * (i - 1), 285, 30);
+                            課程按鈕[i].FlatAppearance.BorderSize = 0;
+                            課程按鈕[i].Font = new Font("微軟正黑體", 11.00f);
+                            課程按鈕[i].Click -= new EventHandler(課程按鈕_Click);
+                            課程按鈕[i].Click += new System.EventHandler(課程按鈕_Click);
+                            Panel.Controls.Add(課程按鈕[i]);
                             i++;
                         }
                     }
@@ -706,7 +706,7 @@ namespace privaza
                         int i = 1;
                         while ((strReadLine1 = fileStream1.ReadLine()) != null)
                         {
-                            BB[i] = new Button()
+                            課程按鈕[i] = new Button()
                             {
                                 Name = "Button四柱八字" + i.ToString()
                                 , Text = strReadLine1
@@ -715,12 +715,12 @@ namespace privaza
                                 , BackColor = Color.RosyBrown
                                 , FlatStyle = FlatStyle.Flat
                             };
-                            BB[i].SetBounds(9, 8 + 40 * (i - 1), 285, 30);
-                            BB[i].FlatAppearance.BorderSize = 0;
-                            BB[i].Font = new Font("微軟正黑體", 11.00f);
-                            BB[i].Click -= new EventHandler(BB_Click);
-                            BB[i].Click += new System.EventHandler(BB_Click);
-                            Panel.Controls.Add(BB[i]);
+                            課程按鈕[i].SetBounds(9, 8 + 40 * (i - 1), 285, 30);
+                            課程按鈕[i].FlatAppearance.BorderSize = 0;
+                            課程按鈕[i].Font = new Font("微軟正黑體", 11.00f);
+                            課程按鈕[i].Click -= new EventHandler(課程按鈕_Click);
+                            課程按鈕[i].Click += new System.EventHandler(課程按鈕_Click);
+                            Panel.Controls.Add(課程按鈕[i]);
                             i++;
                         }
                     }
@@ -736,7 +736,7 @@ namespace privaza
                         int i = 1;
                         while ((strReadLine1 = fileStream1.ReadLine()) != null)
                         {
-                            BB[i] = new Button()
+                            課程按鈕[i] = new Button()
                             {
                                 Name = "Button易卦占卜" + i.ToString()
                                 , Text = strReadLine1
@@ -745,12 +745,12 @@ namespace privaza
                                 , BackColor = Color.RosyBrown
                                 , FlatStyle = FlatStyle.Flat
                             };
-                            BB[i].SetBounds(9, 8 + 40 * (i - 1), 285, 30);
-                            BB[i].FlatAppearance.BorderSize = 0;
-                            BB[i].Font = new Font("微軟正黑體", 11.00f);
-                            BB[i].Click -= new EventHandler(BB_Click);
-                            BB[i].Click += new System.EventHandler(BB_Click);
-                            Panel.Controls.Add(BB[i]);
+                            課程按鈕[i].SetBounds(9, 8 + 40 * (i - 1), 285, 30);
+                            課程按鈕[i].FlatAppearance.BorderSize = 0;
+                            課程按鈕[i].Font = new Font("微軟正黑體", 11.00f);
+                            課程按鈕[i].Click -= new EventHandler(課程按鈕_Click);
+                            課程按鈕[i].Click += new System.EventHandler(課程按鈕_Click);
+                            Panel.Controls.Add(課程按鈕[i]);
                             i++;
                         }
                     }
@@ -771,13 +771,13 @@ namespace privaza
         }
         #endregion
 
-        #region BB_Click:BB事件 BB 為 Button 取代增減
+        #region 課程按鈕_Click:課程按鈕事件
         /// <summary>
         /// A single handler is shared by every generated button. It maps the button's Name prefix
         /// to a video URL, stores that URL in Settings.Default.Videopath, opens the player window
         /// and then closes this menu. A Name that matches no branch does nothing.
         /// </summary>
-        protected void BB_Click(object sender, EventArgs e) 
+        protected void 課程按鈕_Click(object sender, EventArgs e) 
         {
             //創建臨時按鈕
             Button button = (Button)sender;
