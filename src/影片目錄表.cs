@@ -64,9 +64,9 @@ namespace privaza
                 // StringReader.ReadLine splits on "\n", "\r\n" or "\r" and returns null at the
                 // end. A trailing newline does not add an empty lesson, but an empty line in the
                 // middle becomes a blank button.
-                StringReader fileStream4 = new StringReader(課程清單);
+                StringReader 清單讀取器 = new StringReader(課程清單);
                 string strReadLine;
-                while ((strReadLine = fileStream4.ReadLine()) != null)
+                while ((strReadLine = 清單讀取器.ReadLine()) != null)
                 {
                     課程按鈕[課號] = new Button()
                     {
@@ -102,9 +102,9 @@ namespace privaza
                 課號 = 1;
                 if (Settings.Default.TWCN == true) 課程清單 = "選擇權交易原理[上]\n選擇權交易原理[中]\n選擇權交易原理[下]\n價差概論[上]\n價差概論[下]\n四大價差[上]\n四大價差[中]\n四大價差[下]\n價差等比交易法\n價差增值交易法[上]\n價差增值交易法[中]\n價差增值交易法[下]\n乖離交易法[上]\n乖離交易法[中]\n乖離交易法[下]\n動態交易法之賣方基礎[上]\n動態交易法之賣方基礎[中]\n動態交易法之賣方基礎[下]\n動態交易法之策略設計[上]\n動態交易法之策略設計[下]\n動態交易法之分析演練[上]\n動態交易法之分析演練[中]\n動態交易法之分析演練[下]\n波段組合原理[上]\n波段組合原理[下]\n波段二循環操作法[上]\n波段二循環操作法[下]\n平價理論[上]\n平價理論[下]\n釣魚交易系統設計原理[上]\n釣魚交易系統設計原理[下]\n選擇權輔助工具設計[上]\n選擇權輔助工具設計[中]\n選擇權輔助工具設計[下]\n選擇權組合演練[上]\n選擇權組合演練[中]\n選擇權組合演練[下]\n買方拚單之實力策略";
                 else 課程清單 = "选择权交易原理[上]\n选择权交易原理[中]\n选择权交易原理[下]\n价差概论[上]\n价差概论[下]\n四大价差[上]\n四大价差[中]\n四大价差[下]\n价差等比交易法\n价差增值交易法[上]\n价差增值交易法[中]\n价差增值交易法[下]\n乖离交易法[上]\n乖离交易法[中]\n乖离交易法[下]\n动态交易法之卖方基础[上]\n动态交易法之卖方基础[中]\n动态交易法之卖方基础[下]\n动态交易法之策略设计[上]\n动态交易法之策略设计[下]\n动态交易法之分析演练[上]\n动态交易法之分析演练[中]\n动态交易法之分析演练[下]\n波段组合原理[上]\n波段组合原理[下]\n波段二循环操作法[上]\n波段二循环操作法[下]\n平价理论[上]\n平价理论[下]\n钓鱼交易系统设计原理[上]\n钓鱼交易系统设计原理[下]\n选择权辅助工具设计[上]\n选择权辅助工具设计[中]\n选择权辅助工具设计[下]\n选择权组合演练[上]\n选择权组合演练[中]\n选择权组合演练[下]\n买方拼单之实力策略";
-                StringReader fileStream4 = new StringReader(課程清單);
+                StringReader 清單讀取器 = new StringReader(課程清單);
                 string strReadLine;
-                while ((strReadLine = fileStream4.ReadLine()) != null)
+                while ((strReadLine = 清單讀取器.ReadLine()) != null)
                 {
                     課程按鈕[課號] = new Button()
                     {
@@ -131,9 +131,9 @@ namespace privaza
                 課號 = 1;
                 if (Settings.Default.TWCN == true) 課程清單 = "軋空後盤勢慣性\n趨勢反轉跡象\n騙線研判要領\n最準確的方向預測\n爆大量的特別意義\n右肩與最佳空點\n交易心理[上]\n交易心理[下]\n操作的安全性\n出貨或消化賣壓判斷法\n馬奇諾防線[上]\n馬奇諾防線[下]\n解套流程\n外資籌碼分析[上]\n外資籌碼分析[下]\n當沖策略從零到壹[一]\n當沖策略從零到壹[二]\n當沖策略從零到壹[三]\n當沖策略從零到壹[四]\n盤勢分析實戰案例[上]\n盤勢分析實戰案例[下]\n線形預測[一]\n線形預測[二]\n線形預測[三]\n線形預測[四]";
                 else 課程清單 = "轧空后盘势惯性\n趋势反转迹象\n骗线研判要领\n最准确的方向预测\n爆大量的特别意义\n右肩与最佳空点\n交易心理[上]\n交易心理[下]\n操作的安全性\n出货或消化卖压判断法\n马奇诺防线[上]\n马奇诺防线[下]\n解套流程\n外资筹码分析[上]\n外资筹码分析[下]\n当冲策略从零到壹[一]\n当冲策略从零到壹[二]\n当冲策略从零到壹[三]\n当冲策略从零到壹[四]\n盘势分析实战案例[上]\n盘势分析实战案例[下]\n线形预测[一]\n线形预测[二]\n线形预测[三]\n线形预测[四]";
-                StringReader fileStream4 = new StringReader(課程清單);
+                StringReader 清單讀取器 = new StringReader(課程清單);
                 string strReadLine;
-                while ((strReadLine = fileStream4.ReadLine()) != null)
+                while ((strReadLine = 清單讀取器.ReadLine()) != null)
                 {
                     課程按鈕[課號] = new Button()
                     {
@@ -160,9 +160,9 @@ namespace privaza
                 課號 = 1;
                 if (Settings.Default.TWCN == true) 課程清單 = "周轉率[上]\n周轉率[下]\nTAPI指標[上]\nTAPI指標[下]\n法人籌碼[上]\n法人籌碼[下]\n有效強度[一]\n有效強度[二]\n有效強度[三]\n有效強度[四]\n真實區間[上]\n真實區間[下]\n相關係數\n單線價差\n多線價差\n共值價差\n商品價差設計";
                 else 課程清單 = "周转率[上]\n周转率[下]\nTAPI指标[上]\nTAPI指标[下]\n法人筹码[上]\n法人筹码[下]\n有效强度[一]\n有效强度[二]\n有效强度[三]\n有效强度[四]\n真实区间[上]\n真实区间[下]\n相关系数\n单线价差\n多线价差\n共值价差\n商品价差设计";
-                StringReader fileStream4 = new StringReader(課程清單);
+                StringReader 清單讀取器 = new StringReader(課程清單);
                 string strReadLine;
-                while ((strReadLine = fileStream4.ReadLine()) != null)
+                while ((strReadLine = 清單讀取器.ReadLine()) != null)
                 {
                     課程按鈕[課號] = new Button()
                     {
@@ -189,9 +189,9 @@ namespace privaza
                 課號 = 1;
                 if (Settings.Default.TWCN == true) 課程清單 = "江恩甘氏理論[上]\n江恩甘氏理論[下]\n波浪內部結構[上]\n波浪內部結構[下]\n週期表[上]\n週期表[下]\n主宰因數[上]\n主宰因數[下]\n甘氏工具[上]\n甘氏工具[下]\n矩陣跑圖[上]\n矩陣跑圖[下]\n擺盪[上]\n擺盪[下]\n風車[上]\n風車[下]\nConstellate[一]\nConstellate[二]\nConstellate[三]\nConstellate[四]\n靈活基數[上]\n靈活基數[下]\n同位階[上]\n同位階[[下]\n預測系統[上]\n預測系統[下]\n時間推算[上]\n時間推算[下]\n跑圖步驟[上]\n跑圖步驟[下]\n台股後勢示範演練[上]\n台股後勢示範演練[下]\n外匯套利推算[上]\n外匯套利推算[下]\n當沖預測[上]\n當沖預測[下]";
                 else 課程清單 = "江恩甘氏理论[上]\n江恩甘氏理论[下]\n波浪内部结构[上]\n波浪内部结构[下]\n周期表[上]\n周期表[下]\n主宰因数[上]\n主宰因数[下]\n甘氏工具[上]\n甘氏工具[下]\n矩阵跑图[上]\n矩阵跑图[下]\n摆荡[上]\n摆荡[下]\n风车[上]\n风车[下]\nConstellate[一]\nConstellate[二]\nConstellate[三]\nConstellate[四]\n灵活基数[上]\n灵活基数[下]\n同位阶[上]\n同位阶[[下]\n预测系统[上]\n预测系统[下]\n时间推算[上]\n时间推算[下]\n跑图步骤[上]\n跑图步骤[下]\n台股后势示范演练[上]\n台股后势示范演练[下]\n外汇套利推算[上]\n外汇套利推算[下]\n当冲预测[上]\n当冲预测[下]";
-                StringReader fileStream4 = new StringReader(課程清單);
+                StringReader 清單讀取器 = new StringReader(課程清單);
                 string strReadLine;
-                while ((strReadLine = fileStream4.ReadLine()) != null)
+                while ((strReadLine = 清單讀取器.ReadLine()) != null)
                 {
                     課程按鈕[課號] = new Button()
                     {
@@ -218,9 +218,9 @@ namespace privaza
                 課號 = 1;
                 if (Settings.Default.TWCN == true) 課程清單 = "波浪架構\n記數演練\n修正浪\n法則失效與修訂\n交易手法設計\n波浪黃金比例\n大勢記浪\n觀念校正\n中勢記浪[上]\n中勢記浪[下]\n短勢波浪綜合練習[一]\n短勢波浪綜合練習[二]\n短勢波浪綜合練習[三]\n短勢波浪綜合練習[四]\n短勢波浪綜合練習[五]";
                 else 課程清單 = "波浪架构\n记数演练\n修正浪\n法则失效与修订\n交易手法设计\n波浪黄金比例\n大势记浪\n观念校正\n中势记浪[上]\n中势记浪[下]\n短势波浪综合练习[一]\n短势波浪综合练习[二]\n短势波浪综合练习[三]\n短势波浪综合练习[四]\n短势波浪综合练习[五]";
-                StringReader fileStream4 = new StringReader(課程清單);
+                StringReader 清單讀取器 = new StringReader(課程清單);
                 string strReadLine;
-                while ((strReadLine = fileStream4.ReadLine()) != null)
+                while ((strReadLine = 清單讀取器.ReadLine()) != null)
                 {
                     課程按鈕[課號] = new Button()
                     {
@@ -247,9 +247,9 @@ namespace privaza
                 課號 = 1;
                 if (Settings.Default.TWCN == true) 課程清單 = "環境建置\nTS安裝與設定\n圖形處理\n數據源\n指標策略掛載\n語法基礎[上]\n語法基礎[中]\n語法基礎[下]\n委託語法[上]\n委託語法[中]\n委託語法[下]\n換日與當沖\n交易單位自動化\n交叉回測法\n流程控制\n函數迴圈與變數控制\nMcltiCharts[上]\nMcltiCharts[中]\nMcltiCharts[下]\n指令元件";
                 else 課程清單 = "环境建置\nTS安装与设定\n图形处理\n数据源\n指标策略挂载\n语法基础[上]\n语法基础[中]\n语法基础[下]\n委托语法[上]\n委托语法[中]\n委托语法[下]\n换日与当冲\n交易单位自动化\n交叉回测法\n流程控制\n函数回圈与变数控制\nMcltiCharts[上]\nMcltiCharts[中]\nMcltiCharts[下]\n指令元件";
-                StringReader fileStream4 = new StringReader(課程清單);
+                StringReader 清單讀取器 = new StringReader(課程清單);
                 string strReadLine;
-                while ((strReadLine = fileStream4.ReadLine()) != null)
+                while ((strReadLine = 清單讀取器.ReadLine()) != null)
                 {
                     課程按鈕[課號] = new Button()
                     {
@@ -276,9 +276,9 @@ namespace privaza
                 課號 = 1;
                 if (Settings.Default.TWCN == true) 課程清單 = "指標函數開篇\n差異週期設計\n結尾定義\n極值函數\n陣列與數列\n腳本執行";
                 else 課程清單 = "指标函数开篇\n差异周期设计\n结尾定义\n极值函数\n阵列与数列\n脚本执行";
-                StringReader fileStream4 = new StringReader(課程清單);
+                StringReader 清單讀取器 = new StringReader(課程清單);
                 string strReadLine;
-                while ((strReadLine = fileStream4.ReadLine()) != null)
+                while ((strReadLine = 清單讀取器.ReadLine()) != null)
                 {
                     課程按鈕[課號] = new Button()
                     {
@@ -305,9 +305,9 @@ namespace privaza
                 課號 = 1;
                 if (Settings.Default.TWCN == true) 課程清單 = "鑑往知來\n快市手法\n追價手法\n等價手法[上]\n等價手法[下]\n型態手法[上]\n型態手法[下]";
                 else 課程清單 = "鉴往知来\n快市手法\n追价手法\n等价手法[上]\n等价手法[下]\n型态手法[上]\n型态手法[下]";
-                StringReader fileStream4 = new StringReader(課程清單);
+                StringReader 清單讀取器 = new StringReader(課程清單);
                 string strReadLine;
-                while ((strReadLine = fileStream4.ReadLine()) != null)
+                while ((strReadLine = 清單讀取器.ReadLine()) != null)
                 {
                     課程按鈕[課號] = new Button()
                     {
@@ -336,9 +336,9 @@ namespace privaza
                 // fixed in the initializer below.
                 if (Settings.Default.TWCN == true) 課程清單 = "多策略設計[一]\n多策略設計[二]\n多策略設計[三]\n多策略設計[四]";
                 else 課程清單 = "多策略设计[一]\n多策略设计[二]\n多策略设计[三]\n多策略设计[四]";
-                StringReader fileStream4 = new StringReader(課程清單);
+                StringReader 清單讀取器 = new StringReader(課程清單);
                 string strReadLine;
-                while ((strReadLine = fileStream4.ReadLine()) != null)
+                while ((strReadLine = 清單讀取器.ReadLine()) != null)
                 {
                     課程按鈕[課號] = new Button()
                     {
@@ -378,10 +378,10 @@ namespace privaza
                     StreamReader srd = new StreamReader(strm, Encoding.GetEncoding("UTF-8"));
 
                     //StreamReader 將網頁全文 ReadToEnd 轉 文字串流的方式;使 StringReader 抓取
-                    StringReader fileStream4 = new StringReader(srd.ReadToEnd());
+                    StringReader 路徑讀取器 = new StringReader(srd.ReadToEnd());
                     string strReadLine;
                     int 行號 = 1;
-                    while ((strReadLine = fileStream4.ReadLine()) != null)
+                    while ((strReadLine = 路徑讀取器.ReadLine()) != null)
                     {
                         // The line order of VideoPath.txt is fixed: 1 all-series prefix, 2 紫微斗數, 3
                         // 飛星斗數, 4 四柱八字, 5 易卦占卜. Lines after the fifth are ignored, and missing
@@ -399,9 +399,9 @@ namespace privaza
                         課號 = 1;
                         if (Settings.Default.TWCN == true) 課程清單 = "指標的迷思\n無用論\n平衡的存在\n將指標換勢\n指標特性順勢篇\n指標特性極限篇[上]\n指標特性極限篇[下]\n指標特性強弱篇[上]\n指標特性強弱篇[下]\n指標特性區塊篇[上]\n指標特性區塊篇[下]\n指標特性背離篇\n指標特性慣性篇\nExcel_VBA基礎[上]\nExcel_VBA基礎[中]\nExcel_VBA基礎[下]\n模組系統[01]\n模組系統[02]\n模組系統[03]\n模組系統[04]\n模組系統[05]\n模組系統[06]\n模組系統[07]\n模組系統[08]\n模組系統[09]\n模組系統[10]\n模組系統[11]\n模組系統[12]\n模組系統[13]";
                         else 課程清單 = "指标的迷思\n无用论\n平衡的存在\n将指标换势\n指标特性顺势篇\n指标特性极限篇[上]\n指标特性极限篇[下]\n指标特性强弱篇[上]\n指标特性强弱篇[下]\n指标特性区块篇[上]\n指标特性区块篇[下]\n指标特性背离篇\n指标特性惯性篇\nExcel_VBA基础[上]\nExcel_VBA基础[中]\nExcel_VBA基础[下]\n模组系统[01]\n模组系统[02]\n模组系统[03]\n模组系统[04]\n模组系统[05]\n模组系统[06]\n模组系统[07]\n模组系统[08]\n模组系统[09]\n模组系统[10]\n模组系统[11]\n模组系统[12]\n模组系统[13]";
-                        StringReader fileStream5 = new StringReader(課程清單);
+                        StringReader 清單讀取器 = new StringReader(課程清單);
                         string strReadLine1;
-                        while ((strReadLine1 = fileStream5.ReadLine()) != null)
+                        while ((strReadLine1 = 清單讀取器.ReadLine()) != null)
                         {
                             課程按鈕[課號] = new Button()
                             {
@@ -547,9 +547,9 @@ namespace privaza
                         課號 = 1;
                         if (Settings.Default.TWCN == true) 課程清單 = "海悅學院歡迎你\n控鍵語法\n計次器\n鍵盤點擊遊戲\n資料儲存\n檔案下載器[上]\n檔案下載器[下]\n迴圈及多線程\n文字編輯器\n文字擷取\n程式筆記\n學習筆記[上]\n學習筆記[中]\n學習筆記[下]\n關鍵字查詢";
                         else 課程清單 = "海悦学院欢迎你\n控键语法\n计次器\n键盘点击游戏\n资料储存\n档案下载器[上]\n档案下载器[下]\n回圈及多线程\n文字编辑器\n文字撷取\n程式笔记\n学习笔记[上]\n学习笔记[中]\n学习笔记[下]\n关键字查询";
-                        StringReader fileStream5 = new StringReader(課程清單);
+                        StringReader 清單讀取器 = new StringReader(課程清單);
                         string strReadLine1;
-                        while ((strReadLine1 = fileStream5.ReadLine()) != null)
+                        while ((strReadLine1 = 清單讀取器.ReadLine()) != null)
                         {
                             課程按鈕[課號] = new Button()
                             {
@@ -575,9 +575,9 @@ namespace privaza
                         課號 = 1;
                         if (Settings.Default.TWCN == true) 課程清單 = "20191202盤勢波動的情緒影響\n20191209主力成本價指標\n20191216勞累與精力的問題\n20191223價格轉折是否為趨勢反轉\n20200106架構轉K系統\n20200113剛畢業如何確立工作目標\n20200122預測的本質與科學\n20200204商品價格單位轉換\n20200211江恩45度角在生活中的體現\n20200216面對市場的恐懼\n20200217矩陣跑圖法與八卦關聯性\n20200218江恩系統中面積分析法\n20200220為何需要轉K\n20200222從靈性探討生活的目的\n20200225認識巴斯卡三角\n20200225遞迴函數\n20200227蝴蝶效應\n20200303談財運\n20200305量子糾纏與干涉效應\n20200307間歇性斷食\n20200310市場的力量\n20200313差別法的設計\n20200317指標提前反應的原理與參數影響\n20200320籌碼分析均線篇\n20200606停損的概念\n20200613彎路與坑\n20200620方與法的追求\n20200704相似系統基礎篇\n20200725未來參數\n20200726信念建立的實用性\n20200801多空的分離\n20200802知識觀念意識\n20200809專注即視真實\n20200822多空的跳脫現象\n20200905控盤之建倉篇\n20200906萬物的規律\n20200919控盤之控價篇\n20201004控價之出貨篇\n20201017觀測多空力量變化\n20201018河圖洛書\n20210102模組的交易上\n20210102模組的交易中\n20210116模組的交易下\n20211024業務之道";
                         else 課程清單 = "20191202盘势波动的情绪影响\n20191209主力成本价指标\n20191216劳累与精力的问题\n20191223价格转折是否为趋势反转\n20200106架构转K系统\n20200113刚毕业如何确立工作目标\n20200122预测的本质与科学\n20200204商品价格单位转换\n20200211江恩45度角在生活中的体现\n20200216面对市场的恐惧\n20200217矩阵跑图法与八卦关联性\n20200218江恩系统中面积分析法\n20200220为何需要转K\n20200222从灵性探讨生活的目的\n20200225认识巴斯卡三角\n20200225递回函数\n20200227蝴蝶效应\n20200303谈财运\n20200305量子纠缠与干涉效应\n20200307间歇性断食\n20200310市场的力量\n20200313差别法的设计\n20200317指标提前反应的原理与参数影响\n20200320筹码分析均线篇\n20200606停损的概念\n20200613弯路与坑\n20200620方与法的追求\n20200704相似系统基础篇\n20200725未来参数\n20200726信念建立的实用性\n20200801多空的分离\n20200802知识观念意识\n20200809专注即视真实\n20200822多空的跳脱现象\n20200905控盘之建仓篇\n20200906万物的规律\n20200919控盘之控价篇\n20201004控价之出货篇\n20201017观测多空力量变化\n20201018河图洛书\n20210102模组的交易上\n20210102模组的交易中\n20210116模组的交易下\n20211024业务之道";
-                        StringReader fileStream5 = new StringReader(課程清單);
+                        StringReader 清單讀取器 = new StringReader(課程清單);
                         string strReadLine1;
-                        while ((strReadLine1 = fileStream5.ReadLine()) != null)
+                        while ((strReadLine1 = 清單讀取器.ReadLine()) != null)
                         {
                             課程按鈕[課號] = new Button()
                             {
@@ -611,10 +611,10 @@ namespace privaza
                         // AddWord keeps the last fetched list text for the life of the form.
                         AddWord = sd1.ReadToEnd();
 
-                        StringReader fileStream1 = new StringReader(AddWord);
+                        StringReader 清單讀取器 = new StringReader(AddWord);
                         string strReadLine1;
                         int i = 1;
-                        while ((strReadLine1 = fileStream1.ReadLine()) != null)
+                        while ((strReadLine1 = 清單讀取器.ReadLine()) != null)
                         {
                             課程按鈕[i] = new Button()
                             {
@@ -641,10 +641,10 @@ namespace privaza
                         StreamReader sd1 = new StreamReader(s1, Encoding.GetEncoding("UTF-8"));
                         AddWord = sd1.ReadToEnd();
 
-                        StringReader fileStream1 = new StringReader(AddWord);
+                        StringReader 清單讀取器 = new StringReader(AddWord);
                         string strReadLine1;
                         int i = 1;
-                        while ((strReadLine1 = fileStream1.ReadLine()) != null)
+                        while ((strReadLine1 = 清單讀取器.ReadLine()) != null)
                         {
                             課程按鈕[i] = new Button()
                             {
@@ -671,10 +671,10 @@ namespace privaza
                         StreamReader sd1 = new StreamReader(s1, Encoding.GetEncoding("UTF-8"));
                         AddWord = sd1.ReadToEnd();
 
-                        StringReader fileStream1 = new StringReader(AddWord);
+                        StringReader 清單讀取器 = new StringReader(AddWord);
                         string strReadLine1;
                         int i = 1;
-                        while ((strReadLine1 = fileStream1.ReadLine()) != null)
+                        while ((strReadLine1 = 清單讀取器.ReadLine()) != null)
                         {
                             課程按鈕[i] = new Button()
                             {
@@ -701,10 +701,10 @@ namespace privaza
                         StreamReader sd1 = new StreamReader(s1, Encoding.GetEncoding("UTF-8"));
                         AddWord = sd1.ReadToEnd();
 
-                        StringReader fileStream1 = new StringReader(AddWord);
+                        StringReader 清單讀取器 = new StringReader(AddWord);
                         string strReadLine1;
                         int i = 1;
-                        while ((strReadLine1 = fileStream1.ReadLine()) != null)
+                        while ((strReadLine1 = 清單讀取器.ReadLine()) != null)
                         {
                             課程按鈕[i] = new Button()
                             {
@@ -731,10 +731,10 @@ namespace privaza
                         StreamReader sd1 = new StreamReader(s1, Encoding.GetEncoding("UTF-8"));
                         AddWord = sd1.ReadToEnd();
 
-                        StringReader fileStream1 = new StringReader(AddWord);
+                        StringReader 清單讀取器 = new StringReader(AddWord);
                         string strReadLine1;
                         int i = 1;
-                        while ((strReadLine1 = fileStream1.ReadLine()) != null)
+                        while ((strReadLine1 = 清單讀取器.ReadLine()) != null)
                         {
                             課程按鈕[i] = new Button()
                             {
