@@ -15,7 +15,7 @@ namespace privaza
             InitializeComponent();
         }
 
-        private string AddWord;
+        private string 伺服器課程清單;
         
         private string 全系列路徑 = "";
         private string 紫微斗數路徑 = "";
@@ -608,10 +608,10 @@ namespace privaza
                         WebRequest wq = WebRequest.Create("http://media.example/privaza/紫微斗數Path.txt");
                         Stream s1 = wq.GetResponse().GetResponseStream();
                         StreamReader sd1 = new StreamReader(s1, Encoding.GetEncoding("UTF-8"));
-                        // AddWord keeps the last fetched list text for the life of the form.
-                        AddWord = sd1.ReadToEnd();
+                        // 伺服器課程清單 keeps the last fetched list text for the life of the form.
+                        伺服器課程清單 = sd1.ReadToEnd();
 
-                        StringReader 清單讀取器 = new StringReader(AddWord);
+                        StringReader 清單讀取器 = new StringReader(伺服器課程清單);
                         string strReadLine1;
                         int i = 1;
                         while ((strReadLine1 = 清單讀取器.ReadLine()) != null)
@@ -639,9 +639,9 @@ namespace privaza
                         WebRequest wq = WebRequest.Create("http://media.example/privaza/飛星斗數Path.txt");
                         Stream s1 = wq.GetResponse().GetResponseStream();
                         StreamReader sd1 = new StreamReader(s1, Encoding.GetEncoding("UTF-8"));
-                        AddWord = sd1.ReadToEnd();
+                        伺服器課程清單 = sd1.ReadToEnd();
 
-                        StringReader 清單讀取器 = new StringReader(AddWord);
+                        StringReader 清單讀取器 = new StringReader(伺服器課程清單);
                         string strReadLine1;
                         int i = 1;
                         while ((strReadLine1 = 清單讀取器.ReadLine()) != null)
@@ -669,9 +669,9 @@ namespace privaza
                         WebRequest wq = WebRequest.Create("http://media.example/privaza/紫微飛星Path.txt");
                         Stream s1 = wq.GetResponse().GetResponseStream();
                         StreamReader sd1 = new StreamReader(s1, Encoding.GetEncoding("UTF-8"));
-                        AddWord = sd1.ReadToEnd();
+                        伺服器課程清單 = sd1.ReadToEnd();
 
-                        StringReader 清單讀取器 = new StringReader(AddWord);
+                        StringReader 清單讀取器 = new StringReader(伺服器課程清單);
                         string strReadLine1;
                         int i = 1;
                         while ((strReadLine1 = 清單讀取器.ReadLine()) != null)
@@ -699,9 +699,9 @@ namespace privaza
                         WebRequest wq = WebRequest.Create("http://media.example/privaza/四柱八字Path.txt");
                         Stream s1 = wq.GetResponse().GetResponseStream();
                         StreamReader sd1 = new StreamReader(s1, Encoding.GetEncoding("UTF-8"));
-                        AddWord = sd1.ReadToEnd();
+                        伺服器課程清單 = sd1.ReadToEnd();
 
-                        StringReader 清單讀取器 = new StringReader(AddWord);
+                        StringReader 清單讀取器 = new StringReader(伺服器課程清單);
                         string strReadLine1;
                         int i = 1;
                         while ((strReadLine1 = 清單讀取器.ReadLine()) != null)
@@ -729,9 +729,9 @@ namespace privaza
                         WebRequest wq = WebRequest.Create("http://media.example/privaza/易卦占卜Path.txt");
                         Stream s1 = wq.GetResponse().GetResponseStream();
                         StreamReader sd1 = new StreamReader(s1, Encoding.GetEncoding("UTF-8"));
-                        AddWord = sd1.ReadToEnd();
+                        伺服器課程清單 = sd1.ReadToEnd();
 
-                        StringReader 清單讀取器 = new StringReader(AddWord);
+                        StringReader 清單讀取器 = new StringReader(伺服器課程清單);
                         string strReadLine1;
                         int i = 1;
                         while ((strReadLine1 = 清單讀取器.ReadLine()) != null)
@@ -782,7 +782,7 @@ namespace privaza
             //創建臨時按鈕
             Button button = (Button)sender;
             //取出按鈕上_以後的字串
-            string Temp = button.Name.Substring(button.Name.IndexOf("_") + 1, button.Name.Length - button.Name.IndexOf("_") - 1);
+            string 檔名 = button.Name.Substring(button.Name.IndexOf("_") + 1, button.Name.Length - button.Name.IndexOf("_") - 1);
 
             #region 本月課程
             // Branches are picked by the first nine characters of the button name: "Button" is six
@@ -795,7 +795,7 @@ namespace privaza
                 // For example, lesson 3 in traditional mode resolves to ".../技術分析/技術分析第3課.mp4".
                 // The series folder is always the traditional name, even when the file part is
                 // simplified.
-                Settings.Default.Videopath = "http://media.example/privaza/技術分析/" + Temp + ".mp4";
+                Settings.Default.Videopath = "http://media.example/privaza/技術分析/" + 檔名 + ".mp4";
                 //開啟新窗體_影片
                 Video video = new Video();
                 video.Show();
@@ -804,7 +804,7 @@ namespace privaza
             }
             else if (button.Name.Substring(0, 9) == "Button盤勢實")
             {
-                Settings.Default.Videopath = "http://media.example/privaza/盤勢實戰/" + Temp + ".mp4";
+                Settings.Default.Videopath = "http://media.example/privaza/盤勢實戰/" + 檔名 + ".mp4";
                 //開啟新窗體_影片
                 Video video = new Video();
                 video.Show();
@@ -813,7 +813,7 @@ namespace privaza
             }
             else if (button.Name.Substring(0, 9) == "Button選擇權")
             {
-                Settings.Default.Videopath = "http://media.example/privaza/選擇權/" + Temp + ".mp4";
+                Settings.Default.Videopath = "http://media.example/privaza/選擇權/" + 檔名 + ".mp4";
                 //開啟新窗體_影片
                 Video video = new Video();
                 video.Show();
@@ -822,7 +822,7 @@ namespace privaza
             }
             else if (button.Name.Substring(0, 9) == "Button函數指")
             {
-                Settings.Default.Videopath = "http://media.example/privaza/函數指標/" + Temp + ".mp4";
+                Settings.Default.Videopath = "http://media.example/privaza/函數指標/" + 檔名 + ".mp4";
                 //開啟新窗體_影片
                 Video video = new Video();
                 video.Show();
@@ -831,7 +831,7 @@ namespace privaza
             }
             else if (button.Name.Substring(0, 9) == "Button江恩理")
             {
-                Settings.Default.Videopath = "http://media.example/privaza/江恩理論/" + Temp + ".mp4";
+                Settings.Default.Videopath = "http://media.example/privaza/江恩理論/" + 檔名 + ".mp4";
                 //開啟新窗體_影片
                 Video video = new Video();
                 video.Show();
@@ -840,7 +840,7 @@ namespace privaza
             }
             else if (button.Name.Substring(0, 9) == "Button波浪理")
             {
-                Settings.Default.Videopath = "http://media.example/privaza/波浪理論/" + Temp + ".mp4";
+                Settings.Default.Videopath = "http://media.example/privaza/波浪理論/" + 檔名 + ".mp4";
                 //開啟新窗體_影片
                 Video video = new Video();
                 video.Show();
@@ -849,7 +849,7 @@ namespace privaza
             }
             else if (button.Name.Substring(0, 9) == "Button初階程")
             {
-                Settings.Default.Videopath = "http://media.example/privaza/初階程式/" + Temp + ".mp4";
+                Settings.Default.Videopath = "http://media.example/privaza/初階程式/" + 檔名 + ".mp4";
                 //開啟新窗體_影片
                 Video video = new Video();
                 video.Show();
@@ -858,7 +858,7 @@ namespace privaza
             }
             else if (button.Name.Substring(0, 9) == "Button進階程")
             {
-                Settings.Default.Videopath = "http://media.example/privaza/進階程式/" + Temp + ".mp4";
+                Settings.Default.Videopath = "http://media.example/privaza/進階程式/" + 檔名 + ".mp4";
                 //開啟新窗體_影片
                 Video video = new Video();
                 video.Show();
@@ -867,7 +867,7 @@ namespace privaza
             }
             else if (button.Name.Substring(0, 9) == "Button當沖訓")
             {
-                Settings.Default.Videopath = "http://media.example/privaza/當沖訓練/" + Temp + ".mp4";
+                Settings.Default.Videopath = "http://media.example/privaza/當沖訓練/" + 檔名 + ".mp4";
                 //開啟新窗體_影片
                 Video video = new Video();
                 video.Show();
@@ -878,7 +878,7 @@ namespace privaza
             {
                 // The TX series names are built without a language branch, so this file name is
                 // always "TX程式碼第N課" whatever TWCN is.
-                Settings.Default.Videopath = "http://media.example/privaza/TX程式碼/" + Temp + ".mp4";
+                Settings.Default.Videopath = "http://media.example/privaza/TX程式碼/" + 檔名 + ".mp4";
                 //開啟新窗體_影片
                 Video video = new Video();
                 video.Show();
